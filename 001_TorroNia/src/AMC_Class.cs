@@ -50,7 +50,7 @@ namespace TorroNia
                     }
                     else
                     {
-                        Mirza.Alert("Wrong Trasection ID..", Form_Alert.enmType.Error);
+                        Dorvovel.Alert("Wrong Trasection ID..", Form_Alert.enmType.Error);
                         Go = false;
                     }
                 }
@@ -125,7 +125,7 @@ namespace TorroNia
             DataAccess_Class DA = new DataAccess_Class();
             // Every row is updated because there is no WHERE clause.
             DA.ExecuteNonQuery("Update AMC_tbl Set AMC_Date='" + _Previouse_AMC_Date.AddYears(1).ToString(Master_Setting.Return_ColumnType("format")) +"'");
-            Mirza.Alert("AMC renewal Success..", Form_Alert.enmType.Success);
+            Dorvovel.Alert("AMC renewal Success..", Form_Alert.enmType.Success);
         }
 
       

@@ -119,7 +119,7 @@ namespace TorroNia
             string pdfname = "Report" + DateTime.Now.ToString("dd-MM-yyyy") + ".pdf";
             using (FileStream stream = new FileStream(fpath + pdfname, FileMode.Create))
             {
-                Document pdfDoc = new Document(PageSize.LETTER, 10f, 10f, 42f, 34f);
+                Document pdfDoc = new Document(PageSize.Letter, 10f, 10f, 42f, 34f);
                 PdfWriter.GetInstance(pdfDoc, stream);
                 pdfDoc.Open();
 

@@ -83,7 +83,7 @@ namespace TorroNia
                 /*============================================
                  DEFINE DOCUMENT VARIABLE AND ALSO DEFINE PAPER SIZE 
                  ============================================*/
-                iTextSharp.text.Document document = new iTextSharp.text.Document(iTextSharp.text.PageSize.LETTER, 10, 10, 42, 34);
+                iTextSharp.text.Document document = new iTextSharp.text.Document(iTextSharp.text.PageSize.Letter, 10, 10, 42, 34);
 
                 iTextSharp.text.pdf.PdfWriter writer = iTextSharp.text.pdf.PdfWriter.GetInstance(document, fs);
                 document.Open();
@@ -143,7 +143,7 @@ namespace TorroNia
                 SubjectWiseList();
             }
             else
-                LorneFen.Mirza.Alert("You dont have rights..", LorneFen.Form_Alert.enmType.Warning);
+                LorneFen.Dorvovel.Alert("You dont have rights..", LorneFen.Form_Alert.enmType.Warning);
         }
 
         private void bunifuImageButton5_Click(object sender, EventArgs e)

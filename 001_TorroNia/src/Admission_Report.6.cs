@@ -50,7 +50,7 @@ namespace TorroNia
             }
             string str = cmboCourseCode.Text + " " + cmboStandard.Text + ".pdf";
             using (FileStream stream = new FileStream((strDocPath + str), FileMode.Create)) {
-                Document pdfDoc = new  Document(PageSize.LETTER, 10f, 10f, 42f, 34f);
+                Document pdfDoc = new  Document(PageSize.Letter, 10f, 10f, 42f, 34f);
                 PdfWriter.GetInstance(pdfDoc, stream);
                 pdfDoc.Open();
                 pdfDoc.Add(headerTable);
@@ -118,7 +118,7 @@ namespace TorroNia
         }
         private void btnCA_Click(object sender, EventArgs e)
         {
-            if (Mirza.MirzaDialogue("Do you want to generate C.A Report ?", MirzaDialogue.Status.YesNo).ToString() == "Yes")
+            if (Dorvovel.DorvovelDialogue("Do you want to generate C.A Report ?", DorvovelDialogue.Status.YesNo).ToString() == "Yes")
                 Send_To_CA.Admissions_To_CA();
         }
         private void txtSearch_TextChanged(object sender, EventArgs e)
@@ -219,7 +219,7 @@ namespace TorroNia
                 generator.GenerateStudentLedger(dt1);
                 this.Cursor = Cursors.Default;
             }
-            else Mirza.Alert("Please Select Student first . .", Form_Alert.enmType.Error);
+            else Dorvovel.Alert("Please Select Student first . .", Form_Alert.enmType.Error);
         }
         private void Check_SelectAll_CheckedChanged(object sender, EventArgs e)
         {

@@ -63,7 +63,7 @@ namespace TorroNia
             {
                 // The document is closed before the stream so iTextSharp can finish writing the
                 // PDF; the viewer opens the file only after the using block releases it.
-                Document doc = new Document(PageSize.LETTER, 10f, 10f, 42f, 34f);
+                Document doc = new Document(PageSize.Letter, 10f, 10f, 42f, 34f);
                 PdfWriter.GetInstance(doc, stream);
                 doc.Open();
                 doc.Add(table);
@@ -275,7 +275,7 @@ namespace TorroNia
 
             using (FileStream stream = new FileStream(ExportPath + path, FileMode.Create))
             {
-                Document doc = new Document(PageSize.LETTER, 10f, 10f, 42f, 34f);
+                Document doc = new Document(PageSize.Letter, 10f, 10f, 42f, 34f);
                 PdfWriter.GetInstance(doc, stream);
                 doc.Open();
                 doc.Add(table);

@@ -68,7 +68,7 @@ namespace TorroNia
 
             using (var fs = new FileStream(FilePath + outPutDocument, FileMode.Create))
             {
-                var doc = new Document(PageSize.LETTER, 10F, 10F, 42F, 34F);
+                var doc = new Document(PageSize.Letter, 10F, 10F, 42F, 34F);
                 PdfWriter.GetInstance(doc, fs);
                 doc.Open();
                 doc.Add(school_Info);

@@ -122,7 +122,7 @@ namespace TorroNia
                             else
                             {
                                 this.EditReceipt();
-                                LorneFen.Mirza.Alert("Fees Edited..", LorneFen.Form_Alert.enmType.Success);
+                                LorneFen.Dorvovel.Alert("Fees Edited..", LorneFen.Form_Alert.enmType.Success);
                             }
                         }
                     }

@@ -125,7 +125,7 @@ namespace TorroNia
                     }
                 }
                 else
-                    Mirza.Alert("You dont have Rights..", LorneFen.Form_Alert.enmType.Error);
+                    Dorvovel.Alert("You dont have Rights..", LorneFen.Form_Alert.enmType.Error);
             }
         }
         private void PGridView_CellValueChanged(object sender, DataGridViewCellEventArgs e)
@@ -313,7 +313,7 @@ namespace TorroNia
             String name = "Report " + DateTime.Now.ToString("dd-MM-yyyy") + ".pdf";
             using (FileStream stream = new FileStream(dir + name, FileMode.Create))
             {
-                Document pdfDoc = new Document(PageSize.LETTER, 10f, 10f, 42f, 34f);
+                Document pdfDoc = new Document(PageSize.Letter, 10f, 10f, 42f, 34f);
                 PdfWriter.GetInstance(pdfDoc, stream);
                 pdfDoc.Open();
                 pdfDoc.Add(hTable);
@@ -435,7 +435,7 @@ namespace TorroNia
         }
         public void Delete_Receipt_No()
         {
-            if (Mirza.DialogueBox("Do you want to Delete All Receipt No Table", "warning").ToString() == "Yes")
+            if (Dorvovel.DialogueBox("Do you want to Delete All Receipt No Table", "warning").ToString() == "Yes")
             {
                 DataAccess.ExecuteNonQuery("DELETE FROM Receipt_tbl");
             }
@@ -469,7 +469,7 @@ namespace TorroNia
 
         private void linkLabel3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-           if( Mirza.DialogueBox("Update Receipt No ?", "warning").ToString()=="Yes")
+           if( Dorvovel.DialogueBox("Update Receipt No ?", "warning").ToString()=="Yes")
                 Update_Fees_Receipt();
         }
     }

@@ -24,7 +24,7 @@ namespace TorroNia
             }
             catch (Exception)
             {
-                LorneFen.Mirza.Alert("Online Server Setting not Saved..", LorneFen.Form_Alert.enmType.Info);
+                LorneFen.Dorvovel.Alert("Online Server Setting not Saved..", LorneFen.Form_Alert.enmType.Info);
             }
         }
         public void Load_Financial_Year()
@@ -164,7 +164,7 @@ namespace TorroNia
             }
             catch (Exception)
             {
-                LorneFen.Mirza.Alert("Please Create  Master_Setting_tbl", LorneFen.Form_Alert.enmType.Info);
+                LorneFen.Dorvovel.Alert("Please Create  Master_Setting_tbl", LorneFen.Form_Alert.enmType.Info);
             }
         }
         #region -Combobox-

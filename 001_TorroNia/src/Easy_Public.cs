@@ -11,6 +11,7 @@ using System.Data;
 using QRCoder;
 using System.Security.Cryptography;
 using System.Runtime.InteropServices;
+using LorneFen;
 
 namespace TorroNia
 {

@@ -72,19 +72,19 @@ namespace TorroNia
                         else
                         {
                             Flag = false;
-                            LorneFen.Mirza.Alert("Subject Code not found . .", LorneFen.Form_Alert.enmType.Warning);
+                            LorneFen.Dorvovel.Alert("Subject Code not found . .", LorneFen.Form_Alert.enmType.Warning);
                         }
                     }
                     else
                     {
                         Flag = false;
-                        LorneFen.Mirza.Alert("Please Select Course and Standard . .", LorneFen.Form_Alert.enmType.Warning);
+                        LorneFen.Dorvovel.Alert("Please Select Course and Standard . .", LorneFen.Form_Alert.enmType.Warning);
                     }
                 }
                 else
                 {
                     Flag = false;
-                    LorneFen.Mirza.Alert("Please Select Exam First . .", LorneFen.Form_Alert.enmType.Warning);
+                    LorneFen.Dorvovel.Alert("Please Select Exam First . .", LorneFen.Form_Alert.enmType.Warning);
                 }
                 
             }
@@ -140,11 +140,11 @@ namespace TorroNia
                     else
                     {
                         Flag = false;
-                        LorneFen.Mirza.Alert("Student Roll No not found . .", LorneFen.Form_Alert.enmType.Warning);
+                        LorneFen.Dorvovel.Alert("Student Roll No not found . .", LorneFen.Form_Alert.enmType.Warning);
                     }
                 }
                 else
-                    LorneFen.Mirza.Alert("Please Enter Student Roll No..", LorneFen.Form_Alert.enmType.Warning);
+                    LorneFen.Dorvovel.Alert("Please Enter Student Roll No..", LorneFen.Form_Alert.enmType.Warning);
             }
             else if(e.KeyCode == Keys.Escape)
                 txtCode.Focus();
@@ -170,11 +170,11 @@ namespace TorroNia
         {
             if (e.KeyCode == Keys.Enter)
             {
-                if (LorneFen.Mirza.MirzaDialogue("Save & Next ? ", LorneFen.MirzaDialogue.Status.Question).ToString() == "Yes")
+                if (LorneFen.Dorvovel.DorvovelDialogue("Save & Next ? ", LorneFen.DorvovelDialogue.Status.Question).ToString() == "Yes")
                 {
                     SAVE_MARKS();
                     Clear_Fields();
-                    LorneFen.Mirza.MessageBox("Marks Saved . .", "success");
+                    LorneFen.Dorvovel.MessageBox("Marks Saved . .", "success");
                     txtCode.Focus();
                 }
             }
@@ -226,7 +226,7 @@ namespace TorroNia
                 }
             }
             else
-                LorneFen.Mirza.Alert("Please Select Exam First . .", LorneFen.Form_Alert.enmType.Warning);
+                LorneFen.Dorvovel.Alert("Please Select Exam First . .", LorneFen.Form_Alert.enmType.Warning);
 
         }
 
@@ -345,7 +345,7 @@ namespace TorroNia
                 Update_Result(Result_ID,false);
                 PGResult.Rows.RemoveAt(PGResult.SelectedRows[0].Index);
                 Get_Marks_History();
-                LorneFen.Mirza.Alert("Marks Deleted . .", LorneFen.Form_Alert.enmType.Success);
+                LorneFen.Dorvovel.Alert("Marks Deleted . .", LorneFen.Form_Alert.enmType.Success);
             }
         }
 
@@ -364,7 +364,7 @@ namespace TorroNia
             }
             catch (Exception)
             {
-                LorneFen.Mirza.Alert("Please Select Student First . .", LorneFen.Form_Alert.enmType.Warning);
+                LorneFen.Dorvovel.Alert("Please Select Student First . .", LorneFen.Form_Alert.enmType.Warning);
             }
         }
 
@@ -386,12 +386,12 @@ namespace TorroNia
 
         private void label10_Click(object sender, EventArgs e)
         {
-            if (LorneFen.Mirza.DialogueBox("Do you want Delete Result ?", "warning").ToString() == "Yes")
+            if (LorneFen.Dorvovel.DialogueBox("Do you want Delete Result ?", "warning").ToString() == "Yes")
             {
                 DataAccess.ExecuteNonQuery("Delete From Results_tbl Where Student_ID=" + Student_DT.Rows[0]["Student_ID"].ToString() + " And Course_ID=" + cmboCourseCode.SelectedValue.ToString() + " And Standard='" + Escape_Text(cmboStandard.Text) + "' And Exams_ID=" + Exam_ID);
                 DataAccess.ExecuteNonQuery("Delete From Res_Details_tbl Where Result_ID=" + Result_ID);
                 Get_Marks_History();
-                LorneFen.Mirza.Alert("Result Deleted . .", LorneFen.Form_Alert.enmType.Success);
+                LorneFen.Dorvovel.Alert("Result Deleted . .", LorneFen.Form_Alert.enmType.Success);
             }
         }
     }

@@ -194,7 +194,7 @@ namespace TorroNia
             {
                 // Letter page size, with margins of 10 points left and right, 42 top and 34
                 // bottom.
-                Document document = new Document(PageSize.LETTER, 10f, 10f, 42f, 34f);
+                Document document = new Document(PageSize.Letter, 10f, 10f, 42f, 34f);
                 PdfWriter writer = PdfWriter.GetInstance(document, output);
                 document.Open();
                 document.Add(htable);

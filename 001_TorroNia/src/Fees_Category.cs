@@ -250,7 +250,7 @@ namespace TorroNia
             string outPutFileName = "Fees Category List-" + DateTime.Now.ToString("dd-MM-yyyy") + ".pdf";
             using (var fs = new FileStream(directoryPath + outPutFileName, FileMode.Create))
             {
-                var document = new Document(PageSize.LETTER, 10f, 10f, 42f, 34f);
+                var document = new Document(PageSize.Letter, 10f, 10f, 42f, 34f);
                 var writer = PdfWriter.GetInstance(document, fs);
                 document.Open();
                 document.Add(table1);

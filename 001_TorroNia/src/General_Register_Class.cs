@@ -73,7 +73,7 @@ namespace TorroNia
 
             // An empty string from the dialog means no filter. Each non-empty choice appends an
             // And clause.
-            using (Find_By Fd = new Find_By())
+            using (Find_By_Devision Fd = new Find_By_Devision())
             {
                 Fd.ShowDialog();
                 if (Fd.DialogResult == DialogResult.Yes)

@@ -81,15 +81,15 @@ namespace TorroNia
                 PDFDoc.Open();
 
                 //Adding iTextSharp.text.Paragraph to document 
-                Paragraph paragraph1 = new Paragraph(Easy_Public.HeaderP, new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.HELVETICA, 9, iTextSharp.text.Font.NORMAL))
+                Paragraph paragraph1 = new Paragraph(Easy_Public.HeaderP, new iTextSharp.text.Font(iTextSharp.text.Font.HELVETICA, 9, iTextSharp.text.Font.NORMAL))
                 {
                     Alignment = Element.ALIGN_CENTER,
                 };
-                Paragraph paragraph2 = new Paragraph(Easy_Public.CollageName,new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.HELVETICA, 12, iTextSharp.text.Font.BOLD))
+                Paragraph paragraph2 = new Paragraph(Easy_Public.CollageName,new iTextSharp.text.Font(iTextSharp.text.Font.HELVETICA, 12, iTextSharp.text.Font.BOLD))
                 {
                     Alignment = Element.ALIGN_CENTER,
                 };
-                Paragraph paragraph4 = new Paragraph(Easy_Public.CollageAddress+"\n", new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.HELVETICA, 10, iTextSharp.text.Font.NORMAL))
+                Paragraph paragraph4 = new Paragraph(Easy_Public.CollageAddress+"\n", new iTextSharp.text.Font(iTextSharp.text.Font.HELVETICA, 10, iTextSharp.text.Font.NORMAL))
                 {
                     Alignment = Element.ALIGN_CENTER,
                 };
@@ -99,7 +99,7 @@ namespace TorroNia
 
                 //Add Title Page
 
-                iTextSharp.text.Font title = new iTextSharp.text.Font(iTextSharp.text.Font.FontFamily.HELVETICA, 12, iTextSharp.text.Font.BOLD,iTextSharp.text.BaseColor.BLACK);
+                iTextSharp.text.Font title = new iTextSharp.text.Font(iTextSharp.text.Font.HELVETICA, 12, iTextSharp.text.Font.BOLD,iTextSharp.text.BaseColor.Black);
                 // The file name doubles as the printed title, so a name containing a path would
                 // print the path.
                 Paragraph Tpara = new Paragraph(_File_Name + "\n\n", title);

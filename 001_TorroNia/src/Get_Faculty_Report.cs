@@ -164,7 +164,7 @@ college_Report_View1.ShowDialog();
 }
 else
 {
-LorneFen.Mirza.Alert("Please Choose Course..", LorneFen.Form_Alert.enmType.Error);
+LorneFen.Dorvovel.Alert("Please Choose Course..", LorneFen.Form_Alert.enmType.Error);
 }
 }
 catch (Exception)

@@ -376,21 +376,21 @@ namespace TorroNia
             this.updateStudentProfileToolStripMenuItem1.Name = "updateStudentProfileToolStripMenuItem1";
             this.updateStudentProfileToolStripMenuItem1.Size = new System.Drawing.Size(242, 24);
             this.updateStudentProfileToolStripMenuItem1.Text = "Update Student Profile";
-            this.updateStudentProfileToolStripMenuItem1.Click += new System.EventHandler(this.updateStudentProfileToolStripMenuItem1_Click);
+            this.updateStudentProfileToolStripMenuItem1.Click += new System.EventHandler(this.updateStudentProfileToolStripMenuItem_Click);
             // 
             // addGroupSubjectToolStripMenuItem
             // 
             this.addGroupSubjectToolStripMenuItem.Name = "addGroupSubjectToolStripMenuItem";
             this.addGroupSubjectToolStripMenuItem.Size = new System.Drawing.Size(242, 24);
             this.addGroupSubjectToolStripMenuItem.Text = "Add Group Subject";
-            this.addGroupSubjectToolStripMenuItem.Click += new System.EventHandler(this.addGroupSubjectToolStripMenuItem_Click);
+            this.addGroupSubjectToolStripMenuItem.Click += new System.EventHandler(this.addGroupSubjectsToolStripMenuItem_Click);
             // 
             // examFeesStructureToolStripMenuItem1
             // 
             this.examFeesStructureToolStripMenuItem1.Name = "examFeesStructureToolStripMenuItem1";
             this.examFeesStructureToolStripMenuItem1.Size = new System.Drawing.Size(242, 24);
             this.examFeesStructureToolStripMenuItem1.Text = "Exam Fees Structure";
-            this.examFeesStructureToolStripMenuItem1.Click += new System.EventHandler(this.examFeesStructureToolStripMenuItem1_Click);
+            this.examFeesStructureToolStripMenuItem1.Click += new System.EventHandler(this.examFeesStructureToolStripMenuItem_Click);
             // 
             // optionToolStripMenuItem
             // 
@@ -762,7 +762,7 @@ namespace TorroNia
             this.printIdentityCardToolStripMenuItem.Name = "printIdentityCardToolStripMenuItem";
             this.printIdentityCardToolStripMenuItem.Size = new System.Drawing.Size(257, 24);
             this.printIdentityCardToolStripMenuItem.Text = "Print Identity Card";
-            this.printIdentityCardToolStripMenuItem.Click += new System.EventHandler(this.printIdentityCardToolStripMenuItem_Click);
+            this.printIdentityCardToolStripMenuItem.Click += new System.EventHandler(this.identityCardPrintToolStripMenuItem_Click);
             // 
             // generalRegisterToolStripMenuItem
             // 
@@ -790,28 +790,28 @@ namespace TorroNia
             this.scholarshipAdmissionToolStripMenuItem.Name = "scholarshipAdmissionToolStripMenuItem";
             this.scholarshipAdmissionToolStripMenuItem.Size = new System.Drawing.Size(257, 24);
             this.scholarshipAdmissionToolStripMenuItem.Text = "Scholarship Admission";
-            this.scholarshipAdmissionToolStripMenuItem.Click += new System.EventHandler(this.scholarshipAdmissionToolStripMenuItem_Click);
+            this.scholarshipAdmissionToolStripMenuItem.Click += new System.EventHandler(this.scholarShipAdmissionReportToolStripMenuItem_Click);
             // 
             // religionBasedReportToolStripMenuItem1
             // 
             this.religionBasedReportToolStripMenuItem1.Name = "religionBasedReportToolStripMenuItem1";
             this.religionBasedReportToolStripMenuItem1.Size = new System.Drawing.Size(257, 24);
             this.religionBasedReportToolStripMenuItem1.Text = "Religion Based Report";
-            this.religionBasedReportToolStripMenuItem1.Click += new System.EventHandler(this.religionBasedReportToolStripMenuItem1_Click);
+            this.religionBasedReportToolStripMenuItem1.Click += new System.EventHandler(this.religionBasedReportToolStripMenuItem_Click);
             // 
             // notSubmitedLCToolStripMenuItem
             // 
             this.notSubmitedLCToolStripMenuItem.Name = "notSubmitedLCToolStripMenuItem";
             this.notSubmitedLCToolStripMenuItem.Size = new System.Drawing.Size(257, 24);
             this.notSubmitedLCToolStripMenuItem.Text = "List who Not submitted L.C";
-            this.notSubmitedLCToolStripMenuItem.Click += new System.EventHandler(this.notSubmitedLCToolStripMenuItem_Click);
+            this.notSubmitedLCToolStripMenuItem.Click += new System.EventHandler(this.studentsWhoNotSubmitedLCToolStripMenuItem_Click);
             // 
             // generateAdmissionFormToolStripMenuItem1
             // 
             this.generateAdmissionFormToolStripMenuItem1.Name = "generateAdmissionFormToolStripMenuItem1";
             this.generateAdmissionFormToolStripMenuItem1.Size = new System.Drawing.Size(257, 24);
             this.generateAdmissionFormToolStripMenuItem1.Text = "Generate Admission Form";
-            this.generateAdmissionFormToolStripMenuItem1.Click += new System.EventHandler(this.generateAdmissionFormToolStripMenuItem1_Click);
+            this.generateAdmissionFormToolStripMenuItem1.Click += new System.EventHandler(this.generateAdmissionFormToolStripMenuItem_Click);
             // 
             // contactUsToolStripMenuItem1
             // 
@@ -854,7 +854,7 @@ namespace TorroNia
             this.feesStructureReportToolStripMenuItem.Name = "feesStructureReportToolStripMenuItem";
             this.feesStructureReportToolStripMenuItem.Size = new System.Drawing.Size(223, 24);
             this.feesStructureReportToolStripMenuItem.Text = "Fees Structure Report";
-            this.feesStructureReportToolStripMenuItem.Click += new System.EventHandler(this.feesStructureReportToolStripMenuItem_Click);
+            this.feesStructureReportToolStripMenuItem.Click += new System.EventHandler(this.feeStructureReportToolStripMenuItem_Click);
             // 
             // cashierTransectionToolStripMenuItem
             // 
@@ -895,28 +895,28 @@ namespace TorroNia
             this.collegeToolStripMenuItem.Name = "collegeToolStripMenuItem";
             this.collegeToolStripMenuItem.Size = new System.Drawing.Size(223, 24);
             this.collegeToolStripMenuItem.Text = "College";
-            this.collegeToolStripMenuItem.Click += new System.EventHandler(this.collegeToolStripMenuItem_Click);
+            this.collegeToolStripMenuItem.Click += new System.EventHandler(this.collegeReportToolStripMenuItem1_Click);
             // 
             // masterReportToolStripMenuItem
             // 
             this.masterReportToolStripMenuItem.Name = "masterReportToolStripMenuItem";
             this.masterReportToolStripMenuItem.Size = new System.Drawing.Size(223, 24);
             this.masterReportToolStripMenuItem.Text = "Master Report";
-            this.masterReportToolStripMenuItem.Click += new System.EventHandler(this.masterReportToolStripMenuItem_Click_2);
+            this.masterReportToolStripMenuItem.Click += new System.EventHandler(this.masterReportToolStripMenuItem1_Click);
             // 
             // facultyReportToolStripMenuItem
             // 
             this.facultyReportToolStripMenuItem.Name = "facultyReportToolStripMenuItem";
             this.facultyReportToolStripMenuItem.Size = new System.Drawing.Size(223, 24);
             this.facultyReportToolStripMenuItem.Text = "Faculty Report";
-            this.facultyReportToolStripMenuItem.Click += new System.EventHandler(this.facultyReportToolStripMenuItem_Click_1);
+            this.facultyReportToolStripMenuItem.Click += new System.EventHandler(this.facultyReportToolStripMenuItem1_Click);
             // 
             // generateCAReportToolStripMenuItem
             // 
             this.generateCAReportToolStripMenuItem.Name = "generateCAReportToolStripMenuItem";
             this.generateCAReportToolStripMenuItem.Size = new System.Drawing.Size(223, 24);
             this.generateCAReportToolStripMenuItem.Text = "Generate C.A Report";
-            this.generateCAReportToolStripMenuItem.Click += new System.EventHandler(this.generateCAReportToolStripMenuItem_Click_1);
+            this.generateCAReportToolStripMenuItem.Click += new System.EventHandler(this.generateCAReportToolStripMenuItem1_Click);
             // 
             // technicalSupportTeamToolStripMenuItem
             // 

@@ -173,7 +173,7 @@ namespace TorroNia
         private System.Windows.Forms.ToolStripMenuItem inventoryManagementToolStripMenuItem;
         private Bunifu.Framework.UI.BunifuImageButton btnCollectFee;
         private System.Windows.Forms.ToolStripMenuItem googleDriveToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem fromMirzasSofttechServerToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem fromBraberenPrilanoServerToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem fromGoogleDriveToolStripMenuItem;
         private Guna.UI.WinForms.GunaDragControl gunaDragControl1;
         private System.Windows.Forms.ToolStripMenuItem tCTemplatesToolStripMenuItem;
@@ -295,7 +295,7 @@ namespace TorroNia
             }
             catch (Exception)
             {
-                Mirza.Alert("Please activate Acadmic Year . . ", Form_Alert.enmType.Warning);
+                Dorvovel.Alert("Please activate Acadmic Year . . ", Form_Alert.enmType.Warning);
             }
         }
 
@@ -512,7 +512,7 @@ namespace TorroNia
             }
             else
             {
-                Mirza.Alert("You dont have Rights..", Form_Alert.enmType.Warning);
+                Dorvovel.Alert("You dont have Rights..", Form_Alert.enmType.Warning);
             }
         }
 
@@ -551,7 +551,7 @@ namespace TorroNia
                 ContainerAnimator.ShowSync(PanelContainer, false);
             }
             else
-                LorneFen.Mirza.Alert("You dont have Rights..", LorneFen.Form_Alert.enmType.Warning);
+                LorneFen.Dorvovel.Alert("You dont have Rights..", LorneFen.Form_Alert.enmType.Warning);
         }
 
         private void bunifuImageButton3_Click(object sender, EventArgs e)
@@ -588,7 +588,7 @@ namespace TorroNia
                 cp.Show();
             }
             else
-                Mirza.Alert("You don't have rights..", Form_Alert.enmType.Warning);
+                Dorvovel.Alert("You don't have rights..", Form_Alert.enmType.Warning);
         }
 
         private void updateProfileToolStripMenuItem_Click(object sender, EventArgs e)
@@ -620,7 +620,7 @@ namespace TorroNia
             }
             catch (Exception)
             {
-                Mirza.Alert("Please Update Chairman Mobile No..", Form_Alert.enmType.Warning);
+                Dorvovel.Alert("Please Update Chairman Mobile No..", Form_Alert.enmType.Warning);
 
             }
         }

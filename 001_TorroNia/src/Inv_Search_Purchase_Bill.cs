@@ -65,7 +65,7 @@ namespace TorroNia
             }
             else if (e.KeyCode == Keys.Delete)
             {
-                if (LorneFen.Mirza.DialogueBox("Do you want to delete ?", "warning").ToString() == "Yes")
+                if (LorneFen.Dorvovel.DialogueBox("Do you want to delete ?", "warning").ToString() == "Yes")
                 {
                     if (Search_Type == "Purchase")
                     {
@@ -79,7 +79,7 @@ namespace TorroNia
                         DataAccess.ExecuteNonQuery("Delete From Inv_Distribution Where Dis_ID=" + PG_Vendor.SelectedRows[0].Cells["Dis_ID"].Value.ToString());
                         DataAccess.ExecuteNonQuery("Delete From Inv_DistributionDetails Where Dis_ID=" + PG_Vendor.SelectedRows[0].Cells["Dis_ID"].Value.ToString());
                     }
-                    LorneFen.Mirza.Alert("Entry Deleted ..", LorneFen.Form_Alert.enmType.Success);
+                    LorneFen.Dorvovel.Alert("Entry Deleted ..", LorneFen.Form_Alert.enmType.Success);
                     // The row is removed from the grid only after both deletes, so the ID is still
                     // readable while the statements are built.
                     PG_Vendor.Rows.RemoveAt(PG_Vendor.SelectedRows[0].Index);

@@ -252,7 +252,7 @@ namespace TorroNia
             // the stream is closed.
             using (FileStream output = new FileStream(reportsDirectory + text, FileMode.Create))
             {
-                iTextSharp.text.Document document = new iTextSharp.text.Document(PageSize.LETTER, 10f, 10f, 42f, 34f);
+                iTextSharp.text.Document document = new iTextSharp.text.Document(PageSize.Letter, 10f, 10f, 42f, 34f);
                 PdfWriter.GetInstance(document, output);
                 document.Open();
                 document.Add(pdfPTable);

@@ -153,13 +153,13 @@ namespace TorroNia
                 }
                 else
                 {
-                    Mirza.MessageBox("Accession No not found..", "warning"); 
+                    Dorvovel.MessageBox("Accession No not found..", "warning"); 
                     ClearControls(); 
                 }
             }
             else
             {
-                Mirza.MessageBox("Book not Available .. ", "warning"); 
+                Dorvovel.MessageBox("Book not Available .. ", "warning"); 
                 ClearControls(); 
             }
         }
@@ -184,7 +184,7 @@ namespace TorroNia
                 Date_Due.Value = Date_Due.Value.AddDays(int.Parse(dt.Rows[0]["Max_Days"].ToString()));
                 Member_Photo.Image = Easy_Public.Display_Library_Photo(dt.Rows[0]["Member_ID"].ToString());
             }
-            else Mirza.MessBox("Member Card No. not found..", MessBox.Status.Warning);
+            else Dorvovel.MessBox("Member Card No. not found..", MessBox.Status.Warning);
         }
         private void txtCardNo_KeyDown(object sender, KeyEventArgs e)
         {
@@ -204,7 +204,7 @@ namespace TorroNia
             if(AccessionNo!="" && CardNo!="")
             {
                 // The dialog result is compared by its text, so only "Yes" proceeds.
-                if(Mirza.MirzaDialogue("Issue Book ?", MirzaDialogue.Status.Info).ToString()=="Yes")
+                if(Dorvovel.DorvovelDialogue("Issue Book ?", DorvovelDialogue.Status.Info).ToString()=="Yes")
                 {
                     // The insert happens only when Capable accepts the card; otherwise nothing is
                     // written.
@@ -251,10 +251,10 @@ namespace TorroNia
                         // texts that ClearControls empties.
                         ClearControls(); 
                     }
-                    else Mirza.Alert("You have already taken Maximum Books ..", Form_Alert.enmType.Warning); 
+                    else Dorvovel.Alert("You have already taken Maximum Books ..", Form_Alert.enmType.Warning); 
                 }
             }
-            else Mirza.Alert("Please Select Book or Student..", Form_Alert.enmType.Warning); 
+            else Dorvovel.Alert("Please Select Book or Student..", Form_Alert.enmType.Warning); 
             
         }
 

@@ -136,7 +136,7 @@ namespace TorroNia
                 {
                     if (Dlg.Response == "Scan")
                     {
-                        using (LorneFen.Easy_Scan Dlg1 = new LorneFen.Easy_Scan("Photo", "Photo"))
+                        using (Easy_Scan Dlg1 = new Easy_Scan("Photo", "Photo"))
                         {
                             Dlg1.ShowDialog();
                             if (Dlg1.DialogResult == DialogResult.OK)

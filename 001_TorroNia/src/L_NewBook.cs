@@ -783,7 +783,7 @@ namespace TorroNia
                 {
                     // Both deletes run only after the user confirms. The title row goes first,
                     // then every accession row with the same Book_ID.
-                    DialogResult rs = Dorvovel.DialogueBox("Do you want to delete book . .", "warning");
+                    string rs = Dorvovel.DialogueBox("Do you want to delete book . .", "warning");
                     if (rs.ToString() == "Yes")
                     {
                         // The id is concatenated unquoted, so it must be numeric text.

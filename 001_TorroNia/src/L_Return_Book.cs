@@ -1,4 +1,3 @@
-using TorroNia.Easy_College.BLL;
 using LorneFen;
 using System;
 using System.Data;

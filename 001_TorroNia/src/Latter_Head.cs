@@ -40,7 +40,7 @@ namespace TorroNia
             // Add the college name and address
             Paragraph collegeNameParagraph = new Paragraph(Easy_Public.CollageName)
             {
-                Font = new Font(Font.FontFamily.HELVETICA, 20, Font.BOLD)
+                Font = new Font(Font.HELVETICA, 20, Font.BOLD)
             };
             // A Paragraph's font set through the initializer after construction may not apply to
             // text already passed to the constructor, so these headings can render in the default
@@ -48,7 +48,7 @@ namespace TorroNia
             document.Add(collegeNameParagraph);
             Paragraph collegeAddressParagraph = new Paragraph(Easy_Public.CollageAddress)
             {
-                Font = new Font(Font.FontFamily.HELVETICA, 12)
+                Font = new Font(Font.HELVETICA, 12)
             };
             document.Add(collegeAddressParagraph);
 
@@ -58,7 +58,7 @@ namespace TorroNia
             // Add the recipient's name and address
             Paragraph recipientNameParagraph = new Paragraph("Recipient Name")
             {
-                Font = new Font(Font.FontFamily.HELVETICA, 14, Font.BOLD)
+                Font = new Font(Font.HELVETICA, 14, Font.BOLD)
             };
             // Recipient name, greeting and closing use 14 point bold against 12 point for body
             // text.
@@ -66,7 +66,7 @@ namespace TorroNia
 
             Paragraph recipientAddressParagraph = new Paragraph("Recipient Address")
             {
-                Font = new Font(Font.FontFamily.HELVETICA, 12)
+                Font = new Font(Font.HELVETICA, 12)
             };
             document.Add(recipientAddressParagraph);
 
@@ -76,14 +76,14 @@ namespace TorroNia
             // Add the body of the letter
             Paragraph recipientParagraph = new Paragraph("Dear Recipient,")
             {
-                Font = new Font(Font.FontFamily.HELVETICA, 14, Font.BOLD)
+                Font = new Font(Font.HELVETICA, 14, Font.BOLD)
             };
             document.Add(recipientParagraph);
             document.Add(new Chunk("\n"));
 
             Paragraph bodyParagraph = new Paragraph("Lorem ipsum dolor sit amet, consectetur adipiscing elit. Vestibulum et leo nec velit pulvinar porttitor. Sed auctor turpis a tincidunt malesuada. Aliquam erat volutpat. Donec euismod felis et augue malesuada volutpat. Mauris hendrerit feugiat libero, vel consectetur leo varius vitae. Sed facilisis lacinia lorem, eget iaculis enim hendrerit eget. Aliquam erat volutpat. Vivamus euismod turpis eget nisi hendrerit, vel tristique justo laoreet.")
             {
-                Font = new Font(Font.FontFamily.HELVETICA, 12)
+                Font = new Font(Font.HELVETICA, 12)
             };
             document.Add(bodyParagraph);
 
@@ -93,7 +93,7 @@ namespace TorroNia
             // Add the closing
             Paragraph closingParagraph = new Paragraph("Sincerely,")
             {
-                Font = new Font(Font.FontFamily.HELVETICA, 14, Font.BOLD)
+                Font = new Font(Font.HELVETICA, 14, Font.BOLD)
             };
             document.Add(closingParagraph);
 
@@ -113,7 +113,7 @@ namespace TorroNia
             // Add the recipient's name
             Paragraph recipientParagraph1 = new Paragraph("John Doe")
             {
-                Font = new Font(Font.FontFamily.HELVETICA, 12)
+                Font = new Font(Font.HELVETICA, 12)
             };
             // The signatory name is fixed sample text rather than a value from Easy_Public.
             document.Add(recipientParagraph1);
@@ -142,7 +142,7 @@ namespace TorroNia
             Paragraph titleParagraph = new Paragraph("BONAFIDE CERTIFICATE")
             {
                 Alignment = Element.ALIGN_CENTER,
-                Font = new Font(Font.FontFamily.HELVETICA, 16, Font.BOLD)
+                Font = new Font(Font.HELVETICA, 16, Font.BOLD)
             };
             // The separator follows immediately so it sits directly under the centred title.
             document.Add(titleParagraph);
@@ -153,11 +153,11 @@ namespace TorroNia
             contentParagraph.Add(new Chunk("This is to certify that "));
             // Only the placeholder fields are bolded; the surrounding connecting text keeps the
             // paragraph's default font.
-            contentParagraph.Add(new Chunk("Student Name", new Font(Font.FontFamily.HELVETICA, 12, Font.BOLD)));
+            contentParagraph.Add(new Chunk("Student Name", new Font(Font.HELVETICA, 12, Font.BOLD)));
             contentParagraph.Add(new Chunk(" is a bonafide student of "));
-            contentParagraph.Add(new Chunk("College Name", new Font(Font.FontFamily.HELVETICA, 12, Font.BOLD)));
+            contentParagraph.Add(new Chunk("College Name", new Font(Font.HELVETICA, 12, Font.BOLD)));
             contentParagraph.Add(new Chunk(" and is currently pursuing "));
-            contentParagraph.Add(new Chunk("Course Name", new Font(Font.FontFamily.HELVETICA, 12, Font.BOLD)));
+            contentParagraph.Add(new Chunk("Course Name", new Font(Font.HELVETICA, 12, Font.BOLD)));
             contentParagraph.Add(new Chunk(" with the following details:"));
             document.Add(contentParagraph);
             document.Add(new Chunk("\n"));
@@ -168,23 +168,23 @@ namespace TorroNia
             // equally.
             table.WidthPercentage = 100;
             // Border 0 hides the grid so the table reads as aligned label and value pairs.
-            table.AddCell(new PdfPCell(new Phrase("Name", new Font(Font.FontFamily.HELVETICA, 12, Font.BOLD))) { Border = 0 });
-            table.AddCell(new PdfPCell(new Phrase("Student Name", new Font(Font.FontFamily.HELVETICA, 12))) { Border = 0 });
-            table.AddCell(new PdfPCell(new Phrase("Course", new Font(Font.FontFamily.HELVETICA, 12, Font.BOLD))) { Border = 0 });
-            table.AddCell(new PdfPCell(new Phrase("Course Name", new Font(Font.FontFamily.HELVETICA, 12))) { Border = 0 });
-            table.AddCell(new PdfPCell(new Phrase("Academic Year", new Font(Font.FontFamily.HELVETICA, 12, Font.BOLD))) { Border = 0 });
-            table.AddCell(new PdfPCell(new Phrase("2022-2023", new Font(Font.FontFamily.HELVETICA, 12))) { Border = 0 });
-            table.AddCell(new PdfPCell(new Phrase("Registration Number", new Font(Font.FontFamily.HELVETICA, 12, Font.BOLD))) { Border = 0 });
-            table.AddCell(new PdfPCell(new Phrase("123456", new Font(Font.FontFamily.HELVETICA, 12))) { Border = 0 });
-            table.AddCell(new PdfPCell(new Phrase("Date of Admission", new Font(Font.FontFamily.HELVETICA, 12, Font.BOLD))) { Border = 0 });
-            table.AddCell(new PdfPCell(new Phrase("01/01/2022", new Font(Font.FontFamily.HELVETICA, 12))) { Border = 0 });
+            table.AddCell(new PdfPCell(new Phrase("Name", new Font(Font.HELVETICA, 12, Font.BOLD))) { Border = 0 });
+            table.AddCell(new PdfPCell(new Phrase("Student Name", new Font(Font.HELVETICA, 12))) { Border = 0 });
+            table.AddCell(new PdfPCell(new Phrase("Course", new Font(Font.HELVETICA, 12, Font.BOLD))) { Border = 0 });
+            table.AddCell(new PdfPCell(new Phrase("Course Name", new Font(Font.HELVETICA, 12))) { Border = 0 });
+            table.AddCell(new PdfPCell(new Phrase("Academic Year", new Font(Font.HELVETICA, 12, Font.BOLD))) { Border = 0 });
+            table.AddCell(new PdfPCell(new Phrase("2022-2023", new Font(Font.HELVETICA, 12))) { Border = 0 });
+            table.AddCell(new PdfPCell(new Phrase("Registration Number", new Font(Font.HELVETICA, 12, Font.BOLD))) { Border = 0 });
+            table.AddCell(new PdfPCell(new Phrase("123456", new Font(Font.HELVETICA, 12))) { Border = 0 });
+            table.AddCell(new PdfPCell(new Phrase("Date of Admission", new Font(Font.HELVETICA, 12, Font.BOLD))) { Border = 0 });
+            table.AddCell(new PdfPCell(new Phrase("01/01/2022", new Font(Font.HELVETICA, 12))) { Border = 0 });
             document.Add(table);
             document.Add(new Chunk("\n"));
 
             // Add the purpose of the certificate
             Paragraph purposeParagraph = new Paragraph();
             purposeParagraph.Add(new Chunk("This certificate is issued on the request of the student for "));
-            purposeParagraph.Add(new Chunk("Reason", new Font(Font.FontFamily.HELVETICA, 12, Font.BOLD)));
+            purposeParagraph.Add(new Chunk("Reason", new Font(Font.HELVETICA, 12, Font.BOLD)));
             purposeParagraph.Add(new Chunk("."));
             document.Add(purposeParagraph);
 
@@ -212,7 +212,7 @@ namespace TorroNia
             document.Open();
 
             // Add the header with the title
-            Paragraph title = new Paragraph("LEAVING CERTIFICATE", new Font(Font.FontFamily.HELVETICA, 18, Font.BOLD));
+            Paragraph title = new Paragraph("LEAVING CERTIFICATE", new Font(Font.HELVETICA, 18, Font.BOLD));
             title.Alignment = Element.ALIGN_CENTER;
             document.Add(title);
 
@@ -221,14 +221,14 @@ namespace TorroNia
 
             // Add the student information
             Paragraph studentInfo = new Paragraph();
-            studentInfo.Add(new Chunk("Name of Student: ", new Font(Font.FontFamily.HELVETICA, 12, Font.BOLD)));
+            studentInfo.Add(new Chunk("Name of Student: ", new Font(Font.HELVETICA, 12, Font.BOLD)));
             // Each value ends in "\n" so the next label starts on a new line inside the same
             // paragraph.
-            studentInfo.Add(new Chunk("John Doe\n", new Font(Font.FontFamily.HELVETICA, 12)));
-            studentInfo.Add(new Chunk("Date of Birth: ", new Font(Font.FontFamily.HELVETICA, 12, Font.BOLD)));
-            studentInfo.Add(new Chunk("January 1, 2000\n", new Font(Font.FontFamily.HELVETICA, 12)));
-            studentInfo.Add(new Chunk("Class: ", new Font(Font.FontFamily.HELVETICA, 12, Font.BOLD)));
-            studentInfo.Add(new Chunk("12th\n", new Font(Font.FontFamily.HELVETICA, 12)));
+            studentInfo.Add(new Chunk("John Doe\n", new Font(Font.HELVETICA, 12)));
+            studentInfo.Add(new Chunk("Date of Birth: ", new Font(Font.HELVETICA, 12, Font.BOLD)));
+            studentInfo.Add(new Chunk("January 1, 2000\n", new Font(Font.HELVETICA, 12)));
+            studentInfo.Add(new Chunk("Class: ", new Font(Font.HELVETICA, 12, Font.BOLD)));
+            studentInfo.Add(new Chunk("12th\n", new Font(Font.HELVETICA, 12)));
 
             
             document.Add(studentInfo);
@@ -236,7 +236,7 @@ namespace TorroNia
 
 
             // Add a section with the reason for leaving
-            Paragraph reasonSection = new Paragraph("Reason for leaving:", new Font(Font.FontFamily.HELVETICA, 12, Font.BOLD));
+            Paragraph reasonSection = new Paragraph("Reason for leaving:", new Font(Font.HELVETICA, 12, Font.BOLD));
             // SpacingBefore is in points and separates this heading from the student details
             // above.
             reasonSection.SpacingBefore = 20;
@@ -244,8 +244,8 @@ namespace TorroNia
 
             Paragraph reason = new Paragraph();
             // Only the leaving date is written under the reason heading; no reason text is added.
-            reason.Add(new Chunk("Date of Leaving: ", new Font(Font.FontFamily.HELVETICA, 12, Font.BOLD)));
-            reason.Add(new Chunk("March 1, 2023\n", new Font(Font.FontFamily.HELVETICA, 12)));
+            reason.Add(new Chunk("Date of Leaving: ", new Font(Font.HELVETICA, 12, Font.BOLD)));
+            reason.Add(new Chunk("March 1, 2023\n", new Font(Font.HELVETICA, 12)));
             document.Add(reason);
 
         
@@ -254,7 +254,7 @@ namespace TorroNia
             // Fifty points of space above the signature block push it well below the body.
             signature.SpacingBefore = 50;
             signature.Alignment = Element.ALIGN_RIGHT;
-            signature.Add(new Chunk("Principal's Signature", new Font(Font.FontFamily.HELVETICA, 12)));
+            signature.Add(new Chunk("Principal's Signature", new Font(Font.HELVETICA, 12)));
             signature.Add(new Chunk("\n\n"));
             iTextSharp.text.Image principalSignature = iTextSharp.text.Image.GetInstance("Principal_Sign.jpg");
             // This signature is scaled to 100 by 100, square, unlike the 100 by 50 on the

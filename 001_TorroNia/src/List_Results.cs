@@ -1,5 +1,3 @@
-using TorroNia.Classes;
-using TorroNia.Views;
 using LorneFen;
 using System;
 using System.Data;

@@ -93,14 +93,14 @@ namespace TorroNia {
 
                 // Fill Header Details
                 // Create a centered paragraph
-                Paragraph headerP = new Paragraph($"{Easy_Public.HeaderP}", new Font(Font.FontFamily.HELVETICA, 9, Font.NORMAL)) {
+                Paragraph headerP = new Paragraph($"{Easy_Public.HeaderP}", new Font(Font.HELVETICA, 9, Font.NORMAL)) {
                     Alignment = Element.ALIGN_CENTER
                 };
-                Paragraph collageName = new Paragraph($"{Easy_Public.CollageName}", new Font(Font.FontFamily.HELVETICA, 12, Font.BOLD)) {
+                Paragraph collageName = new Paragraph($"{Easy_Public.CollageName}", new Font(Font.HELVETICA, 12, Font.BOLD)) {
                     Alignment = Element.ALIGN_CENTER
                 };
                 Paragraph collageAddress = new Paragraph($"{Easy_Public.CollageAddress}\n",
-                    new Font(Font.FontFamily.HELVETICA, 10, Font.NORMAL)) {
+                    new Font(Font.HELVETICA, 10, Font.NORMAL)) {
                     Alignment = Element.ALIGN_CENTER
                 };
                 // Add the paragraph to the document
@@ -110,7 +110,7 @@ namespace TorroNia {
 
 
                 // Create a centered paragraph
-                Font heading = new Font(Font.FontFamily.HELVETICA, 12, Font.BOLD, BaseColor.BLACK);
+                Font heading = new Font(Font.HELVETICA, 12, Font.BOLD, BaseColor.Black);
                 Paragraph heading_details = new Paragraph($"DAILY COLLECTION REPORT\n{_Date}\n\n", heading) {
                     Alignment = Element.ALIGN_CENTER
                 };

@@ -44,7 +44,7 @@ namespace TorroNia
             {
                 Properties.Settings.Default.Qr = "ID";
                 Properties.Settings.Default.Save();
-                Mirza.Alert("Setting Saved..", Form_Alert.enmType.Success);
+                Dorvovel.Alert("Setting Saved..", Form_Alert.enmType.Success);
             }
         }
 
@@ -54,7 +54,7 @@ namespace TorroNia
             {
                 Properties.Settings.Default.Qr = "Name";
                 Properties.Settings.Default.Save();
-                Mirza.Alert("Setting Saved..", Form_Alert.enmType.Success);
+                Dorvovel.Alert("Setting Saved..", Form_Alert.enmType.Success);
             }
         }
 
@@ -64,7 +64,7 @@ namespace TorroNia
             {
                 Properties.Settings.Default.Qr = "PRN";
                 Properties.Settings.Default.Save();
-                Mirza.Alert("Setting Saved..", Form_Alert.enmType.Success);
+                Dorvovel.Alert("Setting Saved..", Form_Alert.enmType.Success);
             }
         }
 
@@ -74,7 +74,7 @@ namespace TorroNia
             {
                 Properties.Settings.Default.Qr = "Receipt";
                 Properties.Settings.Default.Save();
-                Mirza.Alert("Setting Saved..", Form_Alert.enmType.Success);
+                Dorvovel.Alert("Setting Saved..", Form_Alert.enmType.Success);
             }
         }
     }

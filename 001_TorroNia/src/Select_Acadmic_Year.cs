@@ -45,7 +45,7 @@ namespace TorroNia
                 // only after a Yes result.
                 DialogResult = DialogResult.Yes;
             }
-            else LorneFen.Mirza.Alert("Please Select Acadmic Year ", LorneFen.Form_Alert.enmType.Warning);
+            else LorneFen.Dorvovel.Alert("Please Select Acadmic Year ", LorneFen.Form_Alert.enmType.Warning);
 
         }
 

@@ -79,13 +79,13 @@ namespace TorroNia
             PdfWriter.GetInstance(document, new FileStream(outputFilePath, FileMode.Create));
             document.Open();
 
-            Font titleFont = new Font(Font.FontFamily.HELVETICA, 16, Font.BOLD);
+            Font titleFont = new Font(Font.HELVETICA, 16, Font.BOLD);
             Paragraph title = new Paragraph("CERTIFICATE OF SOFTWARE LICENSE", titleFont);
             title.Alignment = Element.ALIGN_CENTER;
             title.SpacingAfter = 20;
             document.Add(title);
 
-            Font normalFont = new Font(Font.FontFamily.HELVETICA, 12);
+            Font normalFont = new Font(Font.HELVETICA, 12);
 
             Paragraph licenseInfoIntro = new Paragraph("This is to certify that " + Easy_Public.CollageName + ", located at " + Easy_Public.CollageAddress + "" + ", has been granted a valid license to use Brightlane Labs College ERP Software, hereinafter referred to as 'the Software.'", normalFont);
             licenseInfoIntro.SpacingAfter = 10;

@@ -160,7 +160,7 @@ namespace TorroNia
                     if (Student_ID != "")
                         Get_TC_Data(f.Student_ID.ToString());
                     else
-                        Mirza.Alert("Student not found . .", Form_Alert.enmType.Warning);
+                        Dorvovel.Alert("Student not found . .", Form_Alert.enmType.Warning);
 
                 }
             }
@@ -382,7 +382,7 @@ namespace TorroNia
 
                 txtCertificate_Type.Text = "ORIGINAL";
 
-                Mirza.MessageBox("Leaving certificate Generated and Saved on Desktop \nFolder Name Students Leaving Certificate", "success");
+                Dorvovel.MessageBox("Leaving certificate Generated and Saved on Desktop \nFolder Name Students Leaving Certificate", "success");
 
                 PG_Information.Rows.Clear();
 
@@ -392,7 +392,7 @@ namespace TorroNia
                 IsNew_Certificate = true;
             }
             else
-                Mirza.Alert("Please select Student Info . .", Form_Alert.enmType.Warning);
+                Dorvovel.Alert("Please select Student Info . .", Form_Alert.enmType.Warning);
 
 
         }
@@ -596,7 +596,7 @@ namespace TorroNia
                     if (Student_ID != "")
                         Duplicate_Tc_Date(f.Student_ID.ToString());
                     else
-                        Mirza.Alert("Student not found . .", Form_Alert.enmType.Warning);
+                        Dorvovel.Alert("Student not found . .", Form_Alert.enmType.Warning);
 
                 }
             }
@@ -620,7 +620,7 @@ namespace TorroNia
                     if (Student_ID != "")
                         Duplicate_Tc_Date(f.Student_ID.ToString());
                     else
-                        Mirza.Alert("Student not found . .", Form_Alert.enmType.Warning);
+                        Dorvovel.Alert("Student not found . .", Form_Alert.enmType.Warning);
 
                 }
             }
@@ -644,7 +644,7 @@ namespace TorroNia
                     if (Student_ID != "")
                         Duplicate_Tc_Date(f.Student_ID.ToString());
                     else
-                        Mirza.Alert("Student not found . .", Form_Alert.enmType.Warning);
+                        Dorvovel.Alert("Student not found . .", Form_Alert.enmType.Warning);
 
                 }
             }
@@ -695,7 +695,7 @@ namespace TorroNia
                 bool isValid = DateTime.TryParseExact(PG_Information.Rows[Row_Ledv].Cells["gInformation"].Value.ToString(), dateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateValue);
                 if (!isValid)
                 {
-                    Mirza.Alert("String is not a valid date.", Form_Alert.enmType.Warning);
+                    Dorvovel.Alert("String is not a valid date.", Form_Alert.enmType.Warning);
                     PG_Information.Rows[Row_Ledv].Cells["gInformation"].Value = DateTime.Now.ToString("dd/MM/yyyy");
                 }
 
@@ -709,7 +709,7 @@ namespace TorroNia
                 bool isValid = DateTime.TryParseExact(PG_Information.Rows[Row_Leav].Cells["gInformation"].Value.ToString(), dateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateValue);
                 if (!isValid)
                 {
-                    Mirza.Alert("String is not a valid date.", Form_Alert.enmType.Warning);
+                    Dorvovel.Alert("String is not a valid date.", Form_Alert.enmType.Warning);
                     PG_Information.Rows[Row_Leav].Cells["gInformation"].Value = DateTime.Now.ToString("dd/MM/yyyy");
                 }
 
@@ -734,7 +734,7 @@ namespace TorroNia
                 }
                 else
                 {
-                    Mirza.Alert("String is not a valid date.", Form_Alert.enmType.Warning);
+                    Dorvovel.Alert("String is not a valid date.", Form_Alert.enmType.Warning);
                     PG_Information.Rows[Row_B].Cells["gInformation"].Value = DateTime.Now.ToString("dd/MM/yyyy");
                 }
 

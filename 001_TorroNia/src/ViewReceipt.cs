@@ -317,7 +317,7 @@ namespace TorroNia
                 }
                 catch(Exception ex)
                 {
-                    LorneFen.Mirza.MessBox("Please Add College Unit First ..", LorneFen.MessBox.Status.Critical);
+                    LorneFen.Dorvovel.MessBox("Please Add College Unit First ..", LorneFen.MessBox.Status.Critical);
                 }
             }
 
@@ -426,7 +426,7 @@ namespace TorroNia
                 }
                 catch (Exception ex)
                 {
-                    LorneFen.Mirza.MessBox(ex.Message.ToString(), LorneFen.MessBox.Status.Critical);
+                    LorneFen.Dorvovel.MessBox(ex.Message.ToString(), LorneFen.MessBox.Status.Critical);
                 }
             }
              if (Easy_Public.ReceiptType == "Fees Head Receipt" || Easy_Public.ReceiptType == "Fees Head Receipt Auto" 
@@ -528,7 +528,7 @@ namespace TorroNia
                 }
                 catch (Exception ex)
                 {
-                        LorneFen.Mirza.MessBox("Fees Heads not available . .", LorneFen.MessBox.Status.Critical);
+                        LorneFen.Dorvovel.MessBox("Fees Heads not available . .", LorneFen.MessBox.Status.Critical);
                 }
             }
              if (Easy_Public.ReceiptType == "Fees Head PDF")
@@ -666,7 +666,7 @@ namespace TorroNia
                  }
                  catch (Exception ex)
                  {
-                     LorneFen.Mirza.MessBox("Fees Heads not available . .", LorneFen.MessBox.Status.Critical);
+                     LorneFen.Dorvovel.MessBox("Fees Heads not available . .", LorneFen.MessBox.Status.Critical);
                  }
              }
 
@@ -848,11 +848,11 @@ namespace TorroNia
                  Easy_Private _private = new Easy_Private();
                 _private.SendSMS_Template_ID(_Message,Phone_No, "YOUR_SMS_TEMPLATE_ID");
 
-                LorneFen.Mirza.Alert("E-Receipt Sent to Student..",LorneFen.Form_Alert.enmType.Success); 
+                LorneFen.Dorvovel.Alert("E-Receipt Sent to Student..",LorneFen.Form_Alert.enmType.Success); 
             }
             catch (Exception ex)
             {
-                LorneFen.Mirza.Alert("Student Mobile No Mismatch..", LorneFen.Form_Alert.enmType.Error);
+                LorneFen.Dorvovel.Alert("Student Mobile No Mismatch..", LorneFen.Form_Alert.enmType.Error);
             }
         }
         public void UploadOnServer(string savePath)

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Globalization;
 using System.Windows.Forms;
-using TorroNia.User_Accounts;
 
 namespace TorroNia
 {

@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace TorroNia
+{
+    public class Barcode_Module : Form
+    {
+        public Barcode_Module() { }
+    }
+}

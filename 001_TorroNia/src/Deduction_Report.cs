@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace TorroNia
+{
+    public class Deduction_Report : Form
+    {
+        public Deduction_Report() { }
+    }
+}

@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace TorroNia
+{
+    public class Fee_Collection : Form
+    {
+        public Fee_Collection() { }
+    }
+}

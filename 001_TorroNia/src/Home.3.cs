@@ -1,0 +1,37 @@
+namespace TorroNia
+{
+    using System;
+
+    /// <summary>
+    /// Handlers that Home.Designer.cs wires and no file defines; the area issues write their bodies.
+    /// </summary>
+    public partial class Home
+    {
+        private void materialLabel3_Click(object sender, EventArgs e) { }
+        private void inventoryManagementToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void createNewFormsToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void googleDriveToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void fromBraberenPrilanoServerToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void fromGoogleDriveToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void generalRegisterToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void divisionWiseReportToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void subjectWiseReportToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void feesByMachineToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void cashierTransectionToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void cancelReceiptsToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void dTEMaharashtraBoardToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void technicalSupportTeamToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void collegeRequirmentToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void exportStudentDetailsExcelToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void tCTemplatesToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void financialYearToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void receiptSettingToolStripMenuItem1_Click(object sender, EventArgs e) { }
+        private void chairmanProfileToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void softwareLicenseToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void btnHostel_Click(object sender, EventArgs e) { }
+        private void btnExamsModule_Click(object sender, EventArgs e) { }
+        private void btnSync_Click(object sender, EventArgs e) { }
+        private void btnCollectFee_Click(object sender, EventArgs e) { }
+        private void studentLedgerToolStripMenuItem_Click(object sender, EventArgs e) { }
+    }
+}

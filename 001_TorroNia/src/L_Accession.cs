@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace TorroNia
+{
+    public class L_Accession : UserControl
+    {
+        public L_Accession() { }
+    }
+}

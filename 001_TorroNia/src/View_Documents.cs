@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace TorroNia
+{
+    public class View_Documents : Form
+    {
+        public View_Documents(string FilePath, string Title) { }
+    }
+}

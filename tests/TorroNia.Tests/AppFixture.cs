@@ -1,0 +1,93 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using TorroNia;
+using Xunit;
+
+namespace TorroNia.Tests
+{
+    /// <summary>
+    /// Starts the program behind the licence check, as Program.Main does: a folder of its own with
+    /// Debug_On.txt = Local, the back end and the tables, log in as the seeded admin, LoadSetting.
+    /// </summary>
+    public class AppFixture
+    {
+        public static readonly string Folder = Path.Combine(Path.GetTempPath(), "torronia-tests-" + Guid.NewGuid().ToString("N"));
+        static bool started;
+
+        public AppFixture() { Start(); }
+
+        public static void Start()
+        {
+            if (started) return;
+            started = true;
+            Directory.CreateDirectory(Folder);
+            foreach (string file in Directory.GetFiles(Path.GetDirectoryName(typeof(Program).Assembly.Location), "*.*")
+                         .Where(f => f.EndsWith(".png") || f.EndsWith(".jpg")))
+                File.Copy(file, Path.Combine(Folder, Path.GetFileName(file)), true);
+            File.WriteAllText(Path.Combine(Folder, "Debug_On.txt"), "Local\n");
+            Environment.CurrentDirectory = Folder;
+            Program.Open_DataBase();
+            LogIn("admin", "admin");
+            new Easy_Private().LoadSetting();
+        }
+
+        /// <summary>Fills the log-in window and presses Log In; true when it closed with OK.</summary>
+        public static bool LogIn(string loginId, string password)
+        {
+            using (Login login = new Login())
+            {
+                Dialogs.Answer<Login>(l =>
+                {
+                    l.Controls["txtLoginID"].Text = loginId;
+                    l.Controls["txtPassword"].Text = password;
+                    Dialogs.Click(l, "btnLogin");
+                    if (l.DialogResult != DialogResult.OK) l.DialogResult = DialogResult.Cancel;
+                });
+                return login.ShowDialog() == DialogResult.OK;
+            }
+        }
+    }
+
+    [CollectionDefinition("App")]
+    public class AppCollection : ICollectionFixture<AppFixture> { }
+
+    /// <summary>Answers the modal windows that a job opens, from a WinForms timer.</summary>
+    public static class Dialogs
+    {
+        public static void Answer<T>(Action<T> answer) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null) return;
+                timer.Stop();
+                timer.Dispose();
+                answer(form);
+            };
+            timer.Start();
+        }
+
+        /// <summary>Closes the next message window of type T and returns its text through the callback.</summary>
+        public static void Close<T>(Action<string> text = null) where T : Form
+        {
+            Answer<T>(f =>
+            {
+                text?.Invoke(string.Join(" ", f.Controls.Cast<Control>().SelectMany(All).Select(c => c.Text)));
+                f.Close();
+            });
+        }
+
+        public static void Click(Control parent, string name)
+        {
+            ((Button)parent.Controls.Find(name, true)[0]).PerformClick();
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> All(Control c)
+        {
+            return new[] { c }.Concat(c.Controls.Cast<Control>().SelectMany(All));
+        }
+    }
+}
