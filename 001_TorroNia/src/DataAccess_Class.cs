@@ -5,6 +5,7 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 
@@ -115,6 +116,48 @@ namespace TorroNia
         {
             int x = ExecuteNonQuery("Update " + Table + " Set " + Query + " Where " + Where);
             return x;
+        }
+
+        /// <summary>
+        /// Runs a query whose @names take the values in the order they first appear, for example
+        /// GetTable_Parameters("Select * From Users_tbl Where Login_ID=@Login", "admin").
+        /// </summary>
+        public DataTable GetTable_Parameters(string Query, params object[] Values)
+        {
+            DataTable table = new DataTable();
+            using (System.Data.Common.DbConnection con = Easy_Public.IsSQL ? (System.Data.Common.DbConnection)new SqlConnection(Easy_Public.ConnectionStrSQL) : new OleDbConnection(Easy_Public.ConnectionStr))
+            {
+                con.Open();
+                using (System.Data.Common.DbDataReader reader = Parameter_Command(con, Query, Values).ExecuteReader())
+                    table.Load(reader);
+            }
+            return table;
+        }
+
+        /// <summary>
+        /// Insert, Update or Delete with values as parameters, in the way of GetTable_Parameters.
+        /// </summary>
+        public int ExecuteNonQuery_Parameters(string Query, params object[] Values)
+        {
+            using (System.Data.Common.DbConnection con = Easy_Public.IsSQL ? (System.Data.Common.DbConnection)new SqlConnection(Easy_Public.ConnectionStrSQL) : new OleDbConnection(Easy_Public.ConnectionStr))
+            {
+                con.Open();
+                return Parameter_Command(con, Query, Values).ExecuteNonQuery();
+            }
+        }
+
+        private System.Data.Common.DbCommand Parameter_Command(System.Data.Common.DbConnection con, string Query, object[] Values)
+        {
+            var names = System.Text.RegularExpressions.Regex.Matches(Query, @"@\w+").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Value).Distinct().ToList();
+            if (con is SqlConnection)
+            {
+                SqlCommand command = new SqlCommand(Query, (SqlConnection)con);
+                for (int i = 0; i < Values.Length; i++) command.Parameters.AddWithValue(names[i], Values[i] ?? DBNull.Value);
+                return command;
+            }
+            OleDbCommand oleDbCommand = new OleDbCommand(Query, (OleDbConnection)con);
+            for (int i = 0; i < Values.Length; i++) oleDbCommand.Parameters.AddWithValue(names[i], Values[i] ?? DBNull.Value);
+            return oleDbCommand;
         }
 
         /// <summary>

@@ -23,8 +23,7 @@ namespace TorroNia
                 else Easy_Public.MessageBox("Wrong OTP..", "warning");
                 return;
             }
-            // GetData_Parameter binds the two values as @From and @To.
-            dt = DataAccess.GetData_Parameter("Select User_ID,User_Name,MobileNo From Users_tbl Where Login_ID=@From And User_Password=@To", txtLoginID.Text.Trim(), txtPassword.Text);
+            dt = DataAccess.GetTable_Parameters("Select User_ID,User_Name,MobileNo From Users_tbl Where Login_ID=@Login_ID And User_Password=@User_Password", txtLoginID.Text.Trim(), txtPassword.Text);
             if (dt.Rows.Count == 0)
             {
                 Easy_Public.MessageBox("Wrong Login ID or Password..", "warning");
