@@ -408,8 +408,8 @@ namespace TorroNia
         {
             get
             {
-                // This is the update manifest that DoUpdate downloads.
-                return new Uri("https://updates.example/Projects/EasyCollege/update.xml");
+                // This is the update manifest that DoUpdate downloads; app.config can name another.
+                return new Uri(System.Configuration.ConfigurationManager.AppSettings["UpdateXmlLocation"] ?? "https://updates.example/Projects/EasyCollege/update.xml");
             }
         }
 

@@ -27,9 +27,8 @@ namespace TorroNia
             {
                 using (StreamWriter CreateFile = File.CreateText(Server_Name_File))
                 {
-                    // The placeholder written here is not loaded into Easy_Public.Server on this
-                    // run; on a first run Server keeps its previous value.
                     CreateFile.WriteLine("Enter Server Name");
+                    Easy_Public.Server = "Enter Server Name";
                 }
             }
             #endregion

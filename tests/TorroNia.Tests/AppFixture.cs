@@ -80,9 +80,11 @@ namespace TorroNia.Tests
             });
         }
 
+        /// <summary>Clicks the named control as a user would: its Click event runs the handlers it is wired to.</summary>
         public static void Click(Control parent, string name)
         {
-            ((Button)parent.Controls.Find(name, true)[0]).PerformClick();
+            Control control = parent.Controls.Find(name, true)[0];
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
         }
 
         static System.Collections.Generic.IEnumerable<Control> All(Control c)
