@@ -10,9 +10,37 @@ namespace TorroNia
         private void materialLabel3_Click(object sender, EventArgs e) { }
         private void inventoryManagementToolStripMenuItem_Click(object sender, EventArgs e) { }
         private void createNewFormsToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void googleDriveToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void googleDriveToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                LorneFen.Google_Drive_Manager.Google_Drive_Upload(DataBase_File(), "Braberen Prilano", Easy_Public.CollageName);
+                LorneFen.Dorvovel.Alert("Backup uploaded to Google Drive..", LorneFen.Form_Alert.enmType.Success);
+            }
+            catch (Exception ex)
+            {
+                Easy_Public.MessageBox("Backup not uploaded: " + ex.Message, "warning");
+            }
+        }
         private void fromBraberenPrilanoServerToolStripMenuItem_Click(object sender, EventArgs e) { }
-        private void fromGoogleDriveToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void fromGoogleDriveToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                LorneFen.Google_Drive_Manager.DownloadClientBackupFromGoogleDrive("Braberen Prilano", Easy_Public.CollageName, System.IO.Path.GetFileName(DataBase_File()));
+                LorneFen.Dorvovel.Alert("Backup downloaded from Google Drive..", LorneFen.Form_Alert.enmType.Success);
+            }
+            catch (Exception ex)
+            {
+                Easy_Public.MessageBox("Backup not downloaded: " + ex.Message, "warning");
+            }
+        }
+
+        /// <summary>The database file that the Access connection string names.</summary>
+        private static string DataBase_File()
+        {
+            return System.Text.RegularExpressions.Regex.Match(Easy_Public.ConnectionStr, @"Data Source=([^;]+)").Groups[1].Value.Trim();
+        }
         private void generalRegisterToolStripMenuItem_Click(object sender, EventArgs e) { }
         private void divisionWiseReportToolStripMenuItem_Click(object sender, EventArgs e) { }
         private void subjectWiseReportToolStripMenuItem_Click(object sender, EventArgs e) { }

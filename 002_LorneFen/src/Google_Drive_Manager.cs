@@ -37,7 +37,8 @@ namespace LorneFen
             var service = new DriveService(new BaseClientService.Initializer
             {
                 HttpClientInitializer = credential,
-                ApplicationName = "Braberen Prilano"
+                ApplicationName = "Braberen Prilano",
+                BaseUri = System.Configuration.ConfigurationManager.AppSettings["GoogleDriveBaseUri"]
             });
 
 
@@ -102,7 +103,8 @@ namespace LorneFen
             var service = new DriveService(new BaseClientService.Initializer
             {
                 HttpClientInitializer = credential,
-                ApplicationName = "Braberen Prilano"
+                ApplicationName = "Braberen Prilano",
+                BaseUri = System.Configuration.ConfigurationManager.AppSettings["GoogleDriveBaseUri"]
             });
 
             // Find the parent folder ID

@@ -111,7 +111,7 @@ namespace TorroNia.Tests
             {
                 if (answerYes) Dialogs.Answer<MessageDialogue>(f => { Dialogs.Close<MessageB>(text => message = text); Dialogs.Click(f, "btnYes"); });
                 else Dialogs.Close<MessageB>(text => message = text);
-                home.GetType().GetMethod("checkForUpdateToolStripMenuItem_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(home, new object[] { null, EventArgs.Empty });
+                Menu_Click(home, "checkForUpdateToolStripMenuItem_Click");
                 server.Stop();
             }
             return message;
@@ -170,6 +170,27 @@ namespace TorroNia.Tests
             Assert.Contains("RCPT TO:<principal@college.test>", received.ToString());
             Assert.Contains("MAIL FROM:<office@college.test>", received.ToString());
             Assert.Contains("Subject: Fees report", received.ToString());
+        }
+
+        [Fact]
+        public void Google_Drive_Backup_Uploads_And_Downloads_The_Same_Bytes()
+        {
+            using (var drive = new GoogleDriveStandIn.DriveStandIn(18490))
+            using (Home home = new Home(""))
+            {
+                GoogleDriveStandIn.DriveStandIn.SignIn();
+                byte[] database = File.ReadAllBytes("MyCollege_DB.accdb");
+                Menu_Click(home, "googleDriveToolStripMenuItem_Click");
+                Assert.Equal(database, drive.Content("MyCollege_DB.accdb"));
+                File.Delete("MyCollege_DB.accdb");
+                Menu_Click(home, "fromGoogleDriveToolStripMenuItem_Click");
+                Assert.Equal(database, File.ReadAllBytes("MyCollege_DB.accdb"));
+            }
+        }
+
+        static void Menu_Click(Form form, string handler)
+        {
+            form.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
         }
 
         [Fact]
