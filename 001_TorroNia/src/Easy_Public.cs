@@ -136,7 +136,15 @@ namespace TorroNia
         public static bool IsConnectedToInternet()
         {
             int Desc;
-            return InternetGetConnectedState(out Desc, 0);
+            try
+            {
+                return InternetGetConnectedState(out Desc, 0);
+            }
+            catch (DllNotFoundException)
+            {
+                // wininet.dll is Windows only; elsewhere a network that is up counts.
+                return System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable();
+            }
         }
         #endregion
 

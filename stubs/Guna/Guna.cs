@@ -146,6 +146,9 @@ namespace Guna.UI.WinForms
         public int Radius { get; set; }
         public HorizontalAlignment TextAlign { get; set; } = HorizontalAlignment.Center;
 
+        // About gives it a transparent back colour, as the real control allows.
+        public GunaButton() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
+
         protected virtual Color Fill { get { return BaseColor; } }
 
         protected override void OnTextChanged(System.EventArgs e) { base.OnTextChanged(e); Invalidate(); }

@@ -194,6 +194,24 @@ namespace TorroNia.Tests
         }
 
         [Fact]
+        public void About_Shows_This_Computer_And_No_Licence_Key()
+        {
+            using (About about = new About())
+            {
+                about.Show();
+                Assert.Equal(FoxLearn.License.ComputerInfo.GetComputerId(), about.Controls.Find("lblProductID", true)[0].Text);
+                Assert.Equal("?", about.Controls.Find("lblProductKey", true)[0].Text);
+            }
+        }
+
+        [Fact]
+        public void Internet_Check_Answers_Without_Windows()
+        {
+            Assert.Equal(System.Net.NetworkInformation.NetworkInterface.GetIsNetworkAvailable(), Dorvovel.IsConnectedToInternet());
+            Assert.Equal(Dorvovel.IsConnectedToInternet(), Easy_Public.IsConnectedToInternet());
+        }
+
+        [Fact]
         public void Table_Creator_Creates_In_Each_Back_End_And_Refuses_Bad_Input()
         {
             var columns = new Dictionary<string, string> { { "Id", "INT" }, { "Name", "NVARCHAR(50)" } };
