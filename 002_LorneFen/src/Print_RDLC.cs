@@ -13,6 +13,7 @@ namespace LorneFen
             {
                 viewer.LocalReport.ReportPath = report.ReportPath;
                 viewer.LocalReport.EnableExternalImages = report.EnableExternalImages;
+                viewer.LocalReport.SetParameters(report.GetParameters());
                 foreach (ReportDataSource source in report.DataSources)
                 {
                     viewer.LocalReport.DataSources.Add(source);

@@ -31,6 +31,9 @@ namespace Microsoft.Reporting.WinForms
             Parameters.AddRange(list);
         }
 
+        // The parameters set so far (Print_RDLC hands them on to the viewer that prints).
+        public IEnumerable<ReportParameter> GetParameters() => Parameters;
+
         // Nothing is cached: Render and ReportViewer.RefreshReport read the current values.
         public void Refresh() { }
 
