@@ -111,6 +111,22 @@ namespace TorroNia.Tests
         }
 
         [Fact]
+        public void Home_Side_Menu_Collapses_And_Opens()
+        {
+            using (Home home = new Home(""))
+            {
+                home.Show();
+                Control menu = home.Controls.Find("SideMenu", true)[0];
+                Dialogs.Click(home, "btnMenu");
+                Assert.Equal(54, menu.Width);
+                Dialogs.Click(home, "btnMenu");
+                Assert.Equal(294, menu.Width);
+                Assert.Equal(Easy_Public.CollageName, home.Controls.Find("lblHeaderSchoolName", true)[0].Text);
+                Assert.Equal(Easy_Public.Logo, ((PictureBox)home.Controls.Find("LogoPicture", true)[0]).ImageLocation);
+            }
+        }
+
+        [Fact]
         public void Startup_Form_Opens_Home_In_Each_View_And_Refuses_A_Librarian()
         {
             using (Startup_Form start = new Startup_Form())
