@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using LorneFen;
 using TorroNia;
@@ -82,6 +84,46 @@ namespace TorroNia.Tests
             Assert.True(AppFixture.LogIn("admin", "admin"));
             Assert.Equal("1", Easy_Public.User_ID);
             Assert.Equal("Super Admin", Easy_Public.User_Name);
+        }
+
+        [Fact]
+        public void Log_In_With_Otp_On_Asks_For_The_Code_Sent_By_Sms()
+        {
+            string url = DataAccess.ExecuteScaler("Select Url From SMSAlert_tbl Where ID=1");
+            HttpListener gateway = new HttpListener();
+            gateway.Prefixes.Add("http://127.0.0.1:18470/");
+            gateway.Start();
+            try
+            {
+                DataAccess.ExecuteNonQuery_Parameters("Update SMSAlert_tbl Set Url=@Url Where ID=1", "http://127.0.0.1:18470/sms?to=");
+                Properties.Settings.Default.OTP_Status = "True";
+                string sms = null;
+                var received = gateway.GetContextAsync().ContinueWith(t => { sms = t.Result.Request.RawUrl; t.Result.Response.Close(); });
+                using (Login login = new Login())
+                {
+                    Dialogs.Answer<Login>(l =>
+                    {
+                        l.Controls["txtLoginID"].Text = "admin";
+                        l.Controls["txtPassword"].Text = "admin";
+                        Dialogs.Click(l, "btnLogin");
+                        Assert.True(l.Controls["txtOTP"].Visible);
+                        received.Wait(5000);
+                        Dialogs.Close<MessageB>();
+                        l.Controls["txtOTP"].Text = "000000x";
+                        Dialogs.Click(l, "btnLogin");
+                        l.Controls["txtOTP"].Text = Regex.Match(Uri.UnescapeDataString(sms), @"OTP is (\d{6})").Groups[1].Value;
+                        Dialogs.Click(l, "btnLogin");
+                    });
+                    Assert.Equal(DialogResult.OK, login.ShowDialog());
+                }
+                Assert.StartsWith("/sms?to=9000000000", sms);
+            }
+            finally
+            {
+                Properties.Settings.Default.OTP_Status = "False";
+                DataAccess.ExecuteNonQuery_Parameters("Update SMSAlert_tbl Set Url=@Url Where ID=1", url);
+                gateway.Close();
+            }
         }
 
         [Fact]
