@@ -146,7 +146,7 @@ namespace TorroNia
             }
         }
 
-        private System.Data.Common.DbCommand Parameter_Command(System.Data.Common.DbConnection con, string Query, object[] Values)
+        internal static System.Data.Common.DbCommand Parameter_Command(System.Data.Common.DbConnection con, string Query, object[] Values)
         {
             var names = System.Text.RegularExpressions.Regex.Matches(Query, @"@\w+").Cast<System.Text.RegularExpressions.Match>().Select(m => m.Value).Distinct().ToList();
             if (con is SqlConnection)

@@ -361,6 +361,8 @@ namespace SqliteStandIn
         static string Code(string s, bool access, bool create, List<string> names, string today)
         {
             s = Regex.Replace(s, @"@@IDENTITY\b", "last_insert_rowid()", I);
+            // T-SQL's N'…' (a Unicode string literal): the text that follows is the literal.
+            if (!access) s = Regex.Replace(s, @"(?<!\w)N$", "");
             s = Regex.Replace(s, @"\bINFORMATION_SCHEMA\.TABLES\b", "(SELECT name COLLATE NOCASE AS TABLE_NAME FROM sqlite_master WHERE type='table')", I);
             s = Regex.Replace(s, @"\bDate\(\)\s*-\s*([\w.]+)", "(julianday('" + today + "') - julianday($1))", I);
             s = Regex.Replace(s, @"\bDate\(\)", "'" + today + "'", I);

@@ -1,0 +1,60 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using LorneFen;
+using TorroNia;
+using Xunit;
+
+namespace TorroNia.Tests
+{
+    /// <summary>The online server (its stand-in database that OnlineCon names), online admissions and backups.</summary>
+    [Collection("App")]
+    public class OnlineTests
+    {
+        readonly DataAccess_Class DataAccess = new DataAccess_Class();
+        readonly DataAccess_SQL Online = new DataAccess_SQL();
+
+        public OnlineTests()
+        {
+            if (Online.ExecuteScaler("Select Count(*) From INFORMATION_SCHEMA.TABLES Where TABLE_NAME='Products_tbl'") != "0") return;
+            string schema = File.ReadAllText(Path.Combine(Path.GetDirectoryName(typeof(OnlineTests).Assembly.Location), "Online_DB.sql"));
+            foreach (string statement in schema.Split(';').Select(s => string.Join("\n", s.Split('\n').Where(l => !l.StartsWith("--")))).Where(s => s.Trim() != ""))
+                Online.ExecuteNonQuery(statement);
+            Online.InsertInto("Products_tbl", "Prod_ID,Pass,User_Name,College_Name", "501,'pw-501','webadmin','Online Test College'");
+        }
+
+        static bool Server_Login(string prodId, string password, Action<string> message)
+        {
+            using (Online_Server_Login login = new Online_Server_Login())
+            {
+                Dialogs.Answer<Online_Server_Login>(f =>
+                {
+                    f.Controls.Find("txtProdID", true)[0].Text = prodId;
+                    f.Controls.Find("txtPassword", true)[0].Text = password;
+                    Dialogs.Close<MessageB>(message);
+                    Dialogs.Click(f, "btnLogin");
+                    if (f.DialogResult != DialogResult.OK) f.Close();
+                });
+                return login.ShowDialog() == DialogResult.OK;
+            }
+        }
+
+        [Fact]
+        public void Server_Login_Sets_The_Session_And_Refuses_A_Wrong_Id()
+        {
+            string message = null;
+            Assert.False(Server_Login("502", "pw-501", text => message = text));
+            Assert.Contains("Wrong Product ID or Password", message);
+
+            Assert.True(Server_Login("501", "pw-501", null));
+            Assert.Equal("501", Easy_Public.Product_ID);
+            Assert.Equal("Online Test College", Easy_Public.Online_College_Name);
+            Assert.Equal("501", Properties.Settings.Default.Online_Prod_ID);
+            Easy_Public.Product_ID = "";
+            new Easy_Private().OnlineServer_Check();
+            Assert.Equal("501", Easy_Public.Product_ID);
+        }
+    }
+}
