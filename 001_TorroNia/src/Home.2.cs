@@ -840,7 +840,7 @@ namespace TorroNia
                     }
                     else
                     {
-                        backup.SQL_Backup("galvetia_Blank_DB", Path);
+                        backup.SQL_Backup(new System.Data.SqlClient.SqlConnectionStringBuilder(Easy_Public.ConnectionStrSQL).InitialCatalog, Path);
                     }
                 }
             }

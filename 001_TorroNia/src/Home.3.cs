@@ -14,7 +14,7 @@ namespace TorroNia
         {
             try
             {
-                LorneFen.Google_Drive_Manager.Google_Drive_Upload(DataBase_File(), "Braberen Prilano", Easy_Public.CollageName);
+                LorneFen.Google_Drive_Manager.Google_Drive_Upload(Backup_Class.DataBase_File(), "Braberen Prilano", Easy_Public.CollageName);
                 LorneFen.Dorvovel.Alert("Backup uploaded to Google Drive..", LorneFen.Form_Alert.enmType.Success);
             }
             catch (Exception ex)
@@ -22,24 +22,34 @@ namespace TorroNia
                 Easy_Public.MessageBox("Backup not uploaded: " + ex.Message, "warning");
             }
         }
-        private void fromBraberenPrilanoServerToolStripMenuItem_Click(object sender, EventArgs e) { }
+        private void fromBraberenPrilanoServerToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // The restore from our server, the way Backup > Our Server uploads.
+            if (Easy_Public.DialogueBox("Do you want to download the DataBase backup from our server..", "warning").ToString() == "Yes")
+            {
+                if (Easy_Public.IsConnectedToInternet())
+                {
+                    DataAccess.CloseConnection();
+                    using (Backup_Form b = new Backup_Form("Download"))
+                    {
+                        b.ShowDialog();
+                    }
+                }
+                else
+                    Easy_Public.MessageBox("Check Your Internet Connection ..", "warning");
+            }
+        }
         private void fromGoogleDriveToolStripMenuItem_Click(object sender, EventArgs e)
         {
             try
             {
-                LorneFen.Google_Drive_Manager.DownloadClientBackupFromGoogleDrive("Braberen Prilano", Easy_Public.CollageName, System.IO.Path.GetFileName(DataBase_File()));
+                LorneFen.Google_Drive_Manager.DownloadClientBackupFromGoogleDrive("Braberen Prilano", Easy_Public.CollageName, System.IO.Path.GetFileName(Backup_Class.DataBase_File()));
                 LorneFen.Dorvovel.Alert("Backup downloaded from Google Drive..", LorneFen.Form_Alert.enmType.Success);
             }
             catch (Exception ex)
             {
                 Easy_Public.MessageBox("Backup not downloaded: " + ex.Message, "warning");
             }
-        }
-
-        /// <summary>The database file that the Access connection string names.</summary>
-        private static string DataBase_File()
-        {
-            return System.Text.RegularExpressions.Regex.Match(Easy_Public.ConnectionStr, @"Data Source=([^;]+)").Groups[1].Value.Trim();
         }
         private void generalRegisterToolStripMenuItem_Click(object sender, EventArgs e) { }
         private void divisionWiseReportToolStripMenuItem_Click(object sender, EventArgs e) { }

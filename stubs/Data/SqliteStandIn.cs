@@ -351,6 +351,8 @@ namespace SqliteStandIn
                 i = j;
             }
             string result = sb.ToString();
+            // T-SQL's BACKUP DATABASE [name] TO DISK=file: a copy of the database file.
+            result = Regex.Replace(result, @"^\s*BACKUP\s+DATABASE\s+\S+\s+TO\s+DISK\s*=\s*", "VACUUM INTO ", I);
             Match top = Regex.Match(result, @"^\s*SELECT\s+TOP\s+(\d+)\s+", I);
             if (top.Success)
                 result = "SELECT " + result.Substring(top.Length).TrimEnd().TrimEnd(';') + " LIMIT " + top.Groups[1].Value;

@@ -56,5 +56,44 @@ namespace TorroNia.Tests
             new Easy_Private().OnlineServer_Check();
             Assert.Equal("501", Easy_Public.Product_ID);
         }
+
+        static string Users(string connection)
+        {
+            string before = Easy_Public.ConnectionStr;
+            try
+            {
+                Easy_Public.ConnectionStr = connection;
+                return new DataAccess_Class().ExecuteScaler("Select Count(User_ID) From Users_tbl");
+            }
+            finally { Easy_Public.ConnectionStr = before; }
+        }
+
+        [Fact]
+        public void Offline_Backup_Writes_A_Copy_That_Opens_With_The_Same_Rows()
+        {
+            string folder = Directory.CreateDirectory(Path.Combine(AppFixture.Folder, "backups")).FullName;
+            Assert.True(new Backup_Class().BackupOffline(folder));
+            string copy = Directory.GetFiles(folder, "MyCollege_DB *.accdb").Single();
+            Assert.Equal(Users(Easy_Public.ConnectionStr), Users("Data Source=" + copy));
+
+            new Backup_Class().SQL_Backup("MyCollege_DB", folder);
+            Assert.Equal(Users(Easy_Public.ConnectionStr), Users("Data Source=" + Directory.GetFiles(folder, "MyCollege_DB *.bak").Single()));
+        }
+
+        [Fact]
+        public void Our_Server_Backup_Uploads_The_Database_And_Restores_It()
+        {
+            using (var server = new OnlineServerStandIn.FileServer(18495))
+            {
+                byte[] database = File.ReadAllBytes("MyCollege_DB.accdb");
+                using (Backup_Form upload = new Backup_Form("Upload"))
+                    Assert.Equal(DialogResult.OK, upload.ShowDialog());
+                Assert.Equal(database, server.Files["/Projects/Data_Base_Backup/" + Easy_Public.CollageName + "/MyCollege_DB.accdb"]);
+                File.Delete("MyCollege_DB.accdb");
+                using (Backup_Form download = new Backup_Form("Download"))
+                    Assert.Equal(DialogResult.OK, download.ShowDialog());
+                Assert.Equal(database, File.ReadAllBytes("MyCollege_DB.accdb"));
+            }
+        }
     }
 }
