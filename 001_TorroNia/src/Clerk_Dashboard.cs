@@ -193,7 +193,7 @@ namespace TorroNia
         {
             // The whole link is lowercased before shortening. The digits of the ID are unchanged
             // by this.
-            String tURL = "http://tinyurl.com/api-create.php?url=" + strURL.ToLower();
+            String tURL = (System.Configuration.ConfigurationManager.AppSettings["UrlShortener"] ?? "http://tinyurl.com/api-create.php?url=") + strURL.ToLower();
             HttpWebRequest p = (HttpWebRequest)WebRequest.Create(tURL);
             p.Method = "GET";
             HttpWebResponse g = (HttpWebResponse)p.GetResponse();

@@ -836,7 +836,7 @@ namespace TorroNia
         }
         private string ShrinkURL(string strURL)
         {
-            string apiURL = "http://tinyurl.com/api-create.php?url=" + strURL.ToLower();
+            string apiURL = (System.Configuration.ConfigurationManager.AppSettings["UrlShortener"] ?? "http://tinyurl.com/api-create.php?url=") + strURL.ToLower();
             System.Net.HttpWebRequest tinyURLRequest = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(apiURL);
             tinyURLRequest.Method = "GET";
             System.Net.HttpWebResponse tinyResponse = (System.Net.HttpWebResponse)tinyURLRequest.GetResponse();

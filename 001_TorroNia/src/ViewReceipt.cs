@@ -839,7 +839,7 @@ namespace TorroNia
                 URLk = _Path + PdfName;
                 UploadOnServer(URLk);
 
-                string NewURl = ShrinkURL("https://files.example/Projects/Data_Base_Backup/" +Easy_Public.CollageName+"/"+ FileName + ".pdf");
+                string NewURl = ShrinkURL(Backup_Class.Server_Folder + FileName + ".pdf");
 
             string _Message = Name + "\n E-Receipt-" + NewURl + "\n"
                         + Easy_Public.CollageName;
@@ -874,7 +874,7 @@ namespace TorroNia
         }
         string ShrinkURL(string strURL)
         {
-            string apiURL = "http://tinyurl.com/api-create.php?url=" + strURL.ToLower();
+            string apiURL = (System.Configuration.ConfigurationManager.AppSettings["UrlShortener"] ?? "http://tinyurl.com/api-create.php?url=") + strURL.ToLower();
 
             var httpRequest = (HttpWebRequest)WebRequest.Create(apiURL);
 
