@@ -351,6 +351,8 @@ namespace SqliteStandIn
                 i = j;
             }
             string result = sb.ToString();
+            // Keys are written as given anyway: SET IDENTITY_INSERT has nothing to do here.
+            if (Regex.IsMatch(result, @"^\s*SET\s+IDENTITY_INSERT\b", I)) result = "SELECT 1";
             // T-SQL's BACKUP DATABASE [name] TO DISK=file: a copy of the database file.
             result = Regex.Replace(result, @"^\s*BACKUP\s+DATABASE\s+\S+\s+TO\s+DISK\s*=\s*", "VACUUM INTO ", I);
             Match top = Regex.Match(result, @"^\s*SELECT\s+TOP\s+(\d+)\s+", I);

@@ -81,6 +81,29 @@ namespace TorroNia.Tests
         }
 
         [Fact]
+        public void Conversion_Copies_Every_Table_And_Row_Into_The_SQL_Database()
+        {
+            string sql = "Server=127.0.0.1;Database=" + Path.Combine(AppFixture.Folder, "converted") + ";";
+            string before = Easy_Public.ConnectionStrSQL;
+            string[] tables = DataAccess.GetTableData("Select TABLE_NAME From INFORMATION_SCHEMA.TABLES").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray();
+            string[] counts = tables.Select(t => DataAccess.ExecuteScaler("Select Count(*) From " + t)).ToArray();
+            try
+            {
+                Easy_Public.IsSQL = true;
+                new Convert_to_Online_DB().Convert_SQL(Easy_Public.ConnectionStr, sql);
+                Easy_Public.ConnectionStrSQL = sql;
+                Assert.Equal(counts, tables.Select(t => DataAccess.ExecuteScaler("Select Count(*) From " + t)).ToArray());
+                Assert.Equal("admin", DataAccess.ExecuteScaler("Select Login_ID From Users_tbl Where User_ID=1"));
+                Assert.True(DataAccess.Insert(new[] { "User_Name" }, new[] { "After Conversion" }, "Users_tbl") > int.Parse(counts[Array.IndexOf(tables, "Users_tbl")]));
+            }
+            finally
+            {
+                Easy_Public.IsSQL = false;
+                Easy_Public.ConnectionStrSQL = before;
+            }
+        }
+
+        [Fact]
         public void Our_Server_Backup_Uploads_The_Database_And_Restores_It()
         {
             using (var server = new OnlineServerStandIn.FileServer(18495))
