@@ -68,7 +68,21 @@ namespace TorroNia
         private void softwareLicenseToolStripMenuItem_Click(object sender, EventArgs e) { }
         private void btnHostel_Click(object sender, EventArgs e) { }
         private void btnExamsModule_Click(object sender, EventArgs e) { }
-        private void btnSync_Click(object sender, EventArgs e) { }
+        private void btnSync_Click(object sender, EventArgs e)
+        {
+            // The session takes the online login saved on this PC, then counts the applications
+            // waiting on the online server.
+            Easy.OnlineServer_Check();
+            try
+            {
+                string pending = new DataAccess_SQL().GetTable_Parameters("Select Count(ID) From Admissions_tbl Where Prod_ID=@Prod_ID And Admission_Status='Pending'", Easy_Public.Product_ID).Rows[0][0].ToString();
+                Easy_Public.MessageBox("Online Server Synced..\n" + pending + " Pending Online Admissions", "success");
+            }
+            catch (Exception)
+            {
+                Easy_Public.MessageBox("Check your internet connection \nConnection failed..", "warning");
+            }
+        }
         private void btnCollectFee_Click(object sender, EventArgs e) { }
         private void studentLedgerToolStripMenuItem_Click(object sender, EventArgs e) { }
     }

@@ -33,7 +33,7 @@ namespace TorroNia.Tests
                 {
                     f.Controls.Find("txtProdID", true)[0].Text = prodId;
                     f.Controls.Find("txtPassword", true)[0].Text = password;
-                    Dialogs.Close<MessageB>(message);
+                    if (message != null) Dialogs.Close<MessageB>(message);
                     Dialogs.Click(f, "btnLogin");
                     if (f.DialogResult != DialogResult.OK) f.Close();
                 });
@@ -101,6 +101,36 @@ namespace TorroNia.Tests
                 Easy_Public.IsSQL = false;
                 Easy_Public.ConnectionStrSQL = before;
             }
+        }
+
+        [Fact]
+        public void Sync_Counts_The_Pending_Applications_And_Groups_Are_Added_Online()
+        {
+            Assert.True(Server_Login("501", "pw-501", null));
+            Online.InsertInto("Admissions_tbl", "Prod_ID,Full_Name,Admission_Status", "501,'Sync Pending','Pending'");
+            string pending = Online.ExecuteScaler("Select Count(ID) From Admissions_tbl Where Prod_ID=501 And Admission_Status='Pending'");
+            string message = null;
+            using (Home home = new Home(""))
+            {
+                Dialogs.Close<MessageB>(text => message = text);
+                Dialogs.Click(home, "btnSync");
+            }
+            Assert.Contains(pending + " Pending Online Admissions", message);
+
+            using (Server_Management server = new Server_Management("501", "webadmin"))
+            {
+                server.Show();
+                Dialogs.Click(server, "btnGroups");
+            }
+            W_CreateGroups groups = Application.OpenForms.OfType<W_CreateGroups>().Last();
+            ((ComboBox)groups.Controls.Find("cmboCourseCode", true)[0]).SelectedValue = 1;
+            ((ComboBox)groups.Controls.Find("cmboGroup", true)[0]).SelectedIndex = 1;
+            groups.Controls.Find("txtSubject", true)[0].Text = "Marathi Literature";
+            groups.Controls.Find("txtChoose", true)[0].Text = "1";
+            Dialogs.Close<MessageB>();
+            Dialogs.Click(groups, "button1");
+            groups.Close();
+            Assert.Equal("501", Online.ExecuteScaler("Select Prod_ID From Group_tbl Where Subject='Marathi Literature' And Course_ID=1"));
         }
 
         [Fact]
