@@ -107,7 +107,7 @@ namespace TorroNia.Tests
         public void Sync_Counts_The_Pending_Applications_And_Groups_Are_Added_Online()
         {
             Assert.True(Server_Login("501", "pw-501", null));
-            Online.InsertInto("Admissions_tbl", "Prod_ID,Full_Name,Admission_Status", "501,'Sync Pending','Pending'");
+            Online.InsertInto("Admissions_tbl", "Prod_ID,Full_Name,Course_ID,Standard,Admission_Date,Admission_Status", "501,'Sync Pending',1,'F.Y','2025-06-01','Pending'");
             string pending = Online.ExecuteScaler("Select Count(ID) From Admissions_tbl Where Prod_ID=501 And Admission_Status='Pending'");
             string message = null;
             using (Home home = new Home(""))
