@@ -310,7 +310,8 @@ namespace TorroNia
         public DataGridViewImageColumn ImageToGridView(string ImagName)
         {
             DataGridViewImageColumn Btn = new DataGridViewImageColumn();
-            System.Drawing.Image MyImage = System.Drawing.Image.FromFile(ImagName + ".png");
+            // The picture files are named in lower case (LC_Report asks for "View").
+            System.Drawing.Image MyImage = System.Drawing.Image.FromFile(ImagName.ToLower() + ".png");
             Btn.Image = MyImage;
             Btn.ImageLayout = DataGridViewImageCellLayout.Zoom;
             Btn.HeaderText = "";
