@@ -7,6 +7,13 @@ namespace TorroNia
 {
     public partial class Admission_Report : UserControl
     {
+        private void Admission_Report_Load(object sender, EventArgs e)
+        {
+            EasyPrivate.AcadmicYearCombo(cmboAcadmicYear);
+            EasyPrivate.CourseCombo(cmboCourseCode);
+            new Standard_Combo(cmboStandard);
+        }
+
         public void FillGridView() //Fillig GridView
         {
             // Empty the grid first so rows from an earlier search are not kept and the serial

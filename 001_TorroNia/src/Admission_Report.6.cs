@@ -35,8 +35,7 @@ namespace TorroNia
             {
                 PdfPCell cell = new PdfPCell(new Phrase(8, column.HeaderText, Font));
                 cell.BackgroundColor = new BaseColor(240, 240, 240);
-                int c = PGridView.Rows[0].Cells.Count;
-                float[] d = { 0f, .4f, 2f, 1.3f, 1, .6f, 1.2f, 0f, .9f, .8f, 0.8f ,0f, 0f, 0f, 0f, 0f, 0f, 0f};
+                float[] d = { 0f, 0f, .4f, 2f, 1.3f, 1, .6f, 1.2f, 0f, .9f, .8f, 0.8f ,0f, 0f, 0f, 0f};
                 table.SetWidths(d);
                 table.AddCell(cell);
             }
@@ -141,7 +140,7 @@ namespace TorroNia
             data1.Columns.Add("Student_Subjects");
             for (int i = 0; i < PGridView.Rows.Count; i++)
             {
-                string Student_ID = PGridView.Rows[i].Cells["Student_ID"].Value.ToString();
+                string Student_ID = PGridView.Rows[i].Cells["gStudent_ID"].Value.ToString();
                 string Name = PGridView.Rows[i].Cells["Name"].Value.ToString();
                 string FName = PGridView.Rows[i].Cells["Father_Name"].Value.ToString();
                 string Course_Code = PGridView.Rows[i].Cells["Course_Code"].Value.ToString();
@@ -169,6 +168,7 @@ namespace TorroNia
         }
         private void PGridView_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             Easy_Public.Advance_Profile(PGridView.Rows[e.RowIndex].Cells["gStudent_ID"].Value.ToString());
         }
         private void btnUpdate_Click(object sender, EventArgs e)

@@ -16,7 +16,11 @@ namespace TorroNia
         GeneratePDF_Class PDFClass = new GeneratePDF_Class();
         DataTable dt = new DataTable();
         bool Status;
-        string SubQuery, MasterQuery, FooterQuery, DateQuery, OnlineMasterQuery;
+        string SubQuery;
+        string MasterQuery = "Select S.Student_ID,S.Name,S.Father_Name,C.Course_Code,S.Standard,S.PRN_No,S.Aadhar_No,S.Mobile_No,S.Birth_Date,S.Admission_Date,S.Admission_Type,F.Fee_Amount,S.InsertBy,S.Course_ID,S.Status From Students_tbl S,Course_tbl C,AdmissionFee_tbl F Where S.Course_ID=C.Course_ID And S.Student_ID=F.Student_ID And S.Standard=F.Standard";
+        string FooterQuery = "Select Count(S.Student_ID) From Students_tbl S,Course_tbl C,AdmissionFee_tbl F Where S.Course_ID=C.Course_ID And S.Student_ID=F.Student_ID And S.Standard=F.Standard";
+        string DateQuery = " And S.Admission_Date BETWEEN @From And @To";
+        string OnlineMasterQuery = "Select S.Student_ID,S.Name,S.Father_Name,S.Mother_Name,S.Gender,S.PRN_No,S.Aadhar_No,S.Mobile_No,S.Birth_Date,S.Religion,S.St_Cast,S.Admission_Date,S.Admission_Type,F.Fee_Amount,S.InsertBy,S.Course_ID,S.Standard,S.Status,S.Acadmic_ID From Students_tbl S,Course_tbl C,AdmissionFee_tbl F Where S.Course_ID=C.Course_ID And S.Student_ID=F.Student_ID And S.Standard=F.Standard";
 
         private ComboBox cmboAcadmicYear, cmboCourseCode, cmboStandard;
         private RadioButton RadioAll, RadioScholarship, RadioDue, RadioPaid, RadioPending, RadioLeaved;
@@ -110,6 +114,7 @@ namespace TorroNia
             this.Controls.Add(this.PGridView);
             this.Controls.Add(bottom);
             this.Controls.Add(top);
+            this.Load += Admission_Report_Load;
             this.Name = "Admission_Report";
             this.Size = new System.Drawing.Size(1100, 600);
         }

@@ -49,9 +49,9 @@ namespace TorroNia
             {
                 foreach (DataGridViewCell cell in rows.Cells)
                 {
-                    // Every grid cell is printed, including the button columns at index 15 and 16;
-                    // a cell whose Value is null throws here.
-                    PdfPCell r = new PdfPCell(new Phrase(8, cell.Value.ToString(), Fonts));
+                    // Every grid cell is printed, including the button columns at index 15 and 16,
+                    // whose Value is null and prints empty.
+                    PdfPCell r = new PdfPCell(new Phrase(8, Convert.ToString(cell.Value), Fonts));
                     table2.AddCell(r);
                 }
             }
@@ -267,7 +267,7 @@ namespace TorroNia
             {
                 foreach (DataGridViewCell cell in rows.Cells)
                 {
-                    PdfPCell r = new PdfPCell(new Phrase(8, cell.Value.ToString(), Fonts));
+                    PdfPCell r = new PdfPCell(new Phrase(8, Convert.ToString(cell.Value), Fonts));
                     table2.AddCell(r);
                 }
             }

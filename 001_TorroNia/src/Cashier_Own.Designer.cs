@@ -7,7 +7,7 @@ namespace TorroNia
     /// <summary>
     /// Designer half of Cashier_Own (lost): the constructor, the controls and fields its two pieces
     /// use, and a plain layout (filter panel on the left, grid filling the rest). FillGridView and
-    /// SumOFAmount are declared empty here; the [fees] issue writes them.
+    /// SumOFAmount show the search result and its total.
     /// </summary>
     public partial class Cashier_Own
     {
@@ -33,9 +33,48 @@ namespace TorroNia
             InitializeComponent();
         }
 
-        public void FillGridView() { }
+        private void Cashier_Own_Load(object sender, EventArgs e)
+        {
+            this.Dock = DockStyle.Fill;
+            UserLogin = " And C.InsertBy='" + Easy_Public.User_Name.Replace("'", "''") + "'";
+            Easy_Private EasyPrivate = new Easy_Private();
+            EasyPrivate.AcadmicYearCombo(cmboAcadmicYear);
+            EasyPrivate.CourseCombo(cmboCourseCode);
+            cmboFeesCategory.Items.Add("All . .");
+            foreach (DataRow dr in DataAccess.GetTableData("Select Fees_Name From FeesCategory_tbl").Rows)
+                cmboFeesCategory.Items.Add(dr[0].ToString());
+            cmboFeesType.SelectedIndex = 0;
+            cmboFeesCategory.SelectedIndex = 0;
+            new Standard_Combo(cmboStandard);
+        }
 
-        public void SumOFAmount() { }
+        /// <summary>
+        /// Shows dt with a serial number first and the view and cross image columns last (17
+        /// columns: view at 15, delete at 16, as the click and print handlers expect).
+        /// </summary>
+        public void FillGridView()
+        {
+            PGridView.Columns.Clear();
+            dt.Columns.Add("SrNo").SetOrdinal(0);
+            for (int i = 0; i < dt.Rows.Count; i++)
+                dt.Rows[i]["SrNo"] = (i + 1).ToString();
+            PGridView.DataSource = dt;
+            PGridView.Columns["Cashier_ID"].Visible = false;
+            PGridView.Columns["Student_ID"].Visible = false;
+            PGridView.Columns.Add(DataAccess.ImageToGridView("view"));
+            PGridView.Columns["view"].Width = 30;
+            PGridView.Columns.Add(DataAccess.ImageToGridView("cross"));
+            PGridView.Columns["cross"].Width = 30;
+            SumOFAmount();
+        }
+
+        public void SumOFAmount()
+        {
+            double Sum = 0;
+            for (int i = 0; i < PGridView.Rows.Count; i++)
+                Sum += double.Parse(PGridView.Rows[i].Cells["Amount"].Value.ToString());
+            lblTotal.Text = Sum.ToString("N");
+        }
 
         private void InitializeComponent()
         {
@@ -67,6 +106,7 @@ namespace TorroNia
             this.Controls.Add(this.PGridView);
             this.Controls.Add(this.PanelAcc);
             this.Name = "Cashier_Own";
+            this.Load += Cashier_Own_Load;
             this.Size = new System.Drawing.Size(1100, 600);
         }
     }

@@ -56,9 +56,8 @@ namespace TorroNia
             {
                 foreach (DataGridViewCell datacell in datarow.Cells)
                 {
-                    // Every cell is written as text, so a null cell value fails here and stops the
-                    // PDF.
-                    PdfPCell cell = new PdfPCell(new Phrase(8, datacell.Value.ToString(), fFont) { });
+                    // Every cell is written as text; the image columns' null value prints empty.
+                    PdfPCell cell = new PdfPCell(new Phrase(8, Convert.ToString(datacell.Value), fFont) { });
                     table.AddCell(cell);
                 }
             }

@@ -81,7 +81,7 @@ namespace TorroNia
             else if (Type == "CHARACTER CERTIFICATE")
                 Title = "To the best of my knowledge and belief, Shre/Smt/Kum. " + Dt.Rows[0]["Name"].ToString() + " bears/bore a good moral character";
             else if (Type == "NO DUES CERTIFICATE")
-                Title = "To the best of my knowledge and belief, Shre/Smt/Kum. " + Dt.Rows[0]["Name"].ToString() + " bears/bore a good moral character";
+                Title = "To the best of my knowledge and belief, Shre/Smt/Kum. " + Dt.Rows[0]["Name"].ToString() + " has no dues outstanding towards this institution";
 
             string StartPath = System.Windows.Forms.Application.StartupPath;
             reportViewer1.LocalReport.ReportPath = StartPath + @"\RDLC Reports\Certificate.rdlc";

@@ -113,19 +113,12 @@ namespace TorroNia
             }
             if (colName == "cross")
             {
-                if (Easy_Public.IsEdit_Fee == true)
+                Insert_Queries insert = new Insert_Queries();
+                if (insert.Delete_Cashier_Transection(PGridView.Rows[e.RowIndex].Cells["Cashier_ID"].Value.ToString()))
                 {
-                    if (Easy_Public.DialogueBox("Do you want to Delete Transection ..", "warning").ToString() == "Yes")
-                    {
-                        DataAccess.ExecuteNonQuery("Delete From Cashier_tbl Where Cashier_ID=" + PGridView.Rows[e.RowIndex].Cells["Cashier_ID"].Value.ToString());
-                        DataAccess.ExecuteNonQuery("Delete From LEDGER_tbl Where Receipt_No='" + PGridView.Rows[e.RowIndex].Cells["Receipt_No"].Value.ToString().Replace("'", "''") + "'");
-
-                        PGridView.Rows.RemoveAt(e.RowIndex);
-                        Easy_Public.MessageBox("Transection Deleted ..", "success");
-                    }
+                    PGridView.Rows.RemoveAt(e.RowIndex);
+                    Easy_Public.MessageBox("Transection Deleted ..", "success");
                 }
-                else
-                    Dorvovel.Alert("You dont have Rights..", LorneFen.Form_Alert.enmType.Error);
             }
         }
         private void PGridView_CellValueChanged(object sender, DataGridViewCellEventArgs e)
@@ -305,7 +298,7 @@ namespace TorroNia
             {
                 foreach (DataGridViewCell cell in row.Cells)
                 {
-                    PdfPCell cell2 = new PdfPCell(new Phrase(8, cell.Value.ToString(), FontComic));
+                    PdfPCell cell2 = new PdfPCell(new Phrase(8, Convert.ToString(cell.Value), FontComic));
                     table.AddCell(cell2);
                 }
             }
@@ -352,7 +345,7 @@ namespace TorroNia
             lblCounterCash.Text = Easy_Public.User_Name + " Today's Counter Cash Rs." + sum.ToString("N");
 
             //debit
-            string debitExp = DataAccess.ExecuteScaler("Select Sum(Debit) fROM Ledger_tbl Where InsertBy='" + Easy_Public.User_Name + "' And InsertDate='" + DateTo.Value.ToString("yyyy.MM.dd") + "'");
+            string debitExp = DataAccess.ExecuteScaler("Select Sum(Debit) fROM Ledger_tbl Where InsertBy='" + Easy_Public.User_Name + "' And InsertDate='" + DateTo.Value.ToString(Master_Setting.Return_ColumnType("format")) + "'");
             double debit = 0;
             if (debitExp != "")
             {
@@ -380,7 +373,7 @@ namespace TorroNia
             lblCounterCash.Text = Easy_Public.User_Name + " Today's Counter Cash Rs." + sum.ToString("N");
 
             //debit
-           string debitExp = DataAccess.ExecuteScaler("Select Sum(Debit) fROM Ledger_tbl Where InsertBy='"+Easy_Public.User_Name+"' And InsertDate='"+DateTo.Value.ToString("yyyy.MM.dd")+"'");
+           string debitExp = DataAccess.ExecuteScaler("Select Sum(Debit) fROM Ledger_tbl Where InsertBy='"+Easy_Public.User_Name+"' And InsertDate='"+DateTo.Value.ToString(Master_Setting.Return_ColumnType("format"))+"'");
             double debit = 0;
             if (debitExp != "")
             {

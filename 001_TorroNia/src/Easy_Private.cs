@@ -74,6 +74,10 @@ namespace TorroNia
                     Easy_Public.IsAdmin = true;
                     Easy_Public.IsLibrarian = true;
                 }
+                else if (Easy_Public.Rights == "Clerk")
+                {
+                    Easy_Public.IsClerk = true;
+                }
                 else if (Easy_Public.Rights == "Teacher")
                 {
                     Easy_Public.IsTeacher = true;
@@ -105,8 +109,9 @@ namespace TorroNia
                 {
                     using (StreamWriter sw = File.CreateText(path))
                     {
-                        sw.WriteLine("Regular");
+                        sw.WriteLine("Regular Receipt");
                     }
+                    Easy_Public.ReceiptType = "Regular Receipt";
                 }
                 //Receipt Prifix
                 string path1 = "Receipt_Prifix.txt";
@@ -124,6 +129,7 @@ namespace TorroNia
                     {
                         sw.WriteLine("KCK");
                     }
+                    Easy_Public.SchoolReceiptPrefix = "KCK";
                 }
                 LoadUser_MasterSeting();
                 Easy_Public.Enroll_Balanace = Properties.Settings.Default.Enrollment.ToString();
@@ -321,6 +327,17 @@ namespace TorroNia
         {
             string _Search = SqlText(SearchText);
             dt = DataAccess.GetTableData("Select Student_ID,Name,Father_Name,PRN_No,Mobile_No,Admission_Date From STUDENTS_tbl Where Course_ID=" + Course_ID + " And Standard='" + Standard + "' And(Name Like '%" + _Search + "%' or Mobile_No Like '%" + _Search + "%' or Aadhar_No Like '%" + _Search + "%') order by Student_ID Desc");
+            return dt;
+        }
+        ///<summary>
+        ///Search Student in every course by name, mobile, PRN, Aadhar or Student_ID (Find_Student);
+        ///Active leaves out the students who left (DeActive).
+        ///</summary>
+        public DataTable SearchStudent(string SearchText, bool Active)
+        {
+            int _ID;
+            int.TryParse(SearchText, out _ID);
+            dt = DataAccess.GetTable_Parameters("Select Student_ID,Name,Father_Name,PRN_No,Mobile_No,Admission_Date From STUDENTS_tbl Where (Name Like @Search or Mobile_No Like @Search or PRN_No Like @Search or Aadhar_No Like @Search or Student_ID=@ID)" + (Active ? " And Status<>'DeActive'" : "") + " order by Student_ID Desc", "%" + SearchText + "%", _ID);
             return dt;
         }
         #endregion
@@ -592,6 +609,8 @@ namespace TorroNia
             {
                 string bal = DataAccess.ExecuteScaler("Select F.Fee_Amount-(Select Sum(Entry_Amount) From FeeEntry_tbl Where FEE_ID=F.FEE_ID) as Balance From AdmissionFee_tbl F Where F.Course_ID=" + Course_ID + " And F.Standard='" + Standard + "' And F.Student_ID=" + Student_ID);
                 if (bal != "") Balance = double.Parse(bal.ToString());
+                // With no fee entry the Sum is Null and so is the difference: nothing is paid yet.
+                else Balance = GetAdmissionFee(Student_ID, Course_ID, Standard);
             }
             catch (Exception)
             {

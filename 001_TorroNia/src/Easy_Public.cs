@@ -71,8 +71,9 @@ namespace TorroNia
         public static string SchoolReceiptPrefix = "";
         public static string ReceiptType = "";
         
-        public static string ReportsDirectory = "Documents Directory\\\\General Reports \\\\";
-        public static string ReportsDirectoryV = "Documents Directory\\\\General Reports\\\\";
+        // Built with the system's separator: the folder must be the same one on Windows and under Mono.
+        public static string ReportsDirectory = "Documents Directory" + System.IO.Path.DirectorySeparatorChar + "General Reports" + System.IO.Path.DirectorySeparatorChar;
+        public static string ReportsDirectoryV = ReportsDirectory;
         public static string CA_Report = Application.StartupPath + "\\Documents Directory\\CA Reports\\";
         #endregion
 

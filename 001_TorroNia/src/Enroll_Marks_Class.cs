@@ -67,10 +67,10 @@ namespace TorroNia
             dataTable = this.DataAccess.GetTableData(string.Concat(new string[] { "Select ID From Results_tbl Where Student_ID=", SqlNumber(this.Student_DT.Rows[0]["Student_ID"].ToString()), " And Standard='", SqlText(this.Student_DT.Rows[0]["Standard"].ToString()), "' And Course_ID=", SqlNumber(this.Student_DT.Rows[0]["Course_ID"].ToString()), " And Exams_ID=", SqlNumber(_Exam_ID) }));
             if (dataTable.Rows.Count <= 0)
             {
-                // First mark for this exam: the header is created with this subject's marks and an
-                // empty result and grade. Its totals are not recomputed on this path.
-                int num = this.Insert_New_Result(_Course_ID, _Standard, Student_ID, _Exam_ID, this.ExamSubject_DT.Rows[0]["Min_Marks"].ToString(), this.ExamSubject_DT.Rows[0]["Max_Marks"].ToString(), _Obtained, "", 0, "");
-                this.Insert_Result_Details(num.ToString(), this.ExamSubject_DT.Rows[0]["ID"].ToString(), this.ExamSubject_DT.Rows[0]["Min_Marks"].ToString(), this.ExamSubject_DT.Rows[0]["Max_Marks"].ToString(), _Obtained, _Remark, _Miduim);
+                // First mark for this exam: the header is created under the chosen year, then its
+                // totals, result and grade are computed from this subject as on every later mark.
+                int num = this.Insert_New_Result(_Course_ID, _Standard, Student_ID, _Exam_ID, this.ExamSubject_DT.Rows[0]["Min_Marks"].ToString(), this.ExamSubject_DT.Rows[0]["Max_Marks"].ToString(), _Obtained, "", 0, "", Acadmic_ID);
+                this.Update_Result(num.ToString(), this.ExamSubject_DT.Rows[0]["ID"].ToString(), this.ExamSubject_DT.Rows[0]["Min_Marks"].ToString(), this.ExamSubject_DT.Rows[0]["Max_Marks"].ToString(), _Obtained, _Remark, _Miduim);
                 return;
             }
             // A header already exists, so the subject row is replaced and the header totals are
@@ -99,12 +99,12 @@ namespace TorroNia
             this.ExamSubject_DT = this.DataAccess.GetTableData(string.Concat(new string[] { "Select ID,Subject,Max_Marks,Min_Marks From ExamSubjects_tbl Where Sub_Code='", SqlText(_Sub_Code), "' And Course_ID=", SqlNumber(Course_ID), " And Standard='", SqlText(Standard), "'" }));
         }
 
-        public int Insert_New_Result(string _Course_ID, string _Standard, string _Student_ID, string _Exam_ID, string _Min, string _Max, string _Obtained, string _Result, double _Percentage, string _Grade)
+        public int Insert_New_Result(string _Course_ID, string _Standard, string _Student_ID, string _Exam_ID, string _Min, string _Max, string _Obtained, string _Result, double _Percentage, string _Grade, string _Acadmic_ID)
         {
             string[] columnName = new string[] { "Course_ID", "Standard", "Student_ID", "Exams_ID", "Acadmic_ID", "Max_Marks", "Min_Marks", "Marks_Obtained", "Result", "Percentage", "Grade", "SDate", "InsertBy" };
             // Percentage is formatted as "00.00", so 5.5 is stored as "05.50". The date uses the
             // current culture's short format.
-            string[] columnValue = new string[] { _Course_ID, _Standard, _Student_ID, _Exam_ID.ToString(), Easy_Public.Acadmic_ID.ToString(), _Max, _Min, _Obtained, _Result, _Percentage.ToString("00.00"), _Grade, DateTime.Now.ToShortDateString().ToString(), Easy_Public.User_Name };
+            string[] columnValue = new string[] { _Course_ID, _Standard, _Student_ID, _Exam_ID.ToString(), _Acadmic_ID, _Max, _Min, _Obtained, _Result, _Percentage.ToString("00.00"), _Grade, DateTime.Now.ToShortDateString().ToString(), Easy_Public.User_Name };
             int num = this.DataAccess.Insert(columnName, columnValue, "Results_tbl");
             return num;
         }

@@ -222,7 +222,7 @@ namespace TorroNia
                 else
                 {
                     int _resutl_id = Insert_New_Result();
-                    Insert_Result_Details(_resutl_id.ToString());
+                    Update_Result(_resutl_id.ToString(), true);
                 }
             }
             else
@@ -235,7 +235,7 @@ namespace TorroNia
             string[] Fields = { "Course_ID", "Standard", "Student_ID", "Exams_ID", "Acadmic_ID", "Max_Marks", 
                      "Min_Marks", "Marks_Obtained","Result","Percentage","Grade","SDate","InsertBy" };
             string[] Values = { Student_DT.Rows[0]["Course_ID"].ToString(), Student_DT.Rows[0]["Standard"].ToString(), Student_DT.Rows[0]["Student_ID"].ToString(),
-                                 Exam_ID.ToString(),Easy_Public.Acadmic_ID.ToString(),Exams_DT.Rows[0]["Max_Marks"].ToString(),Exams_DT.Rows[0]["Min_Marks"].ToString(),
+                                 Exam_ID.ToString(),cmboAcadmicYear.SelectedValue.ToString(),Exams_DT.Rows[0]["Max_Marks"].ToString(),Exams_DT.Rows[0]["Min_Marks"].ToString(),
                                  txtObtained.Text,RESULT,Percentage.ToString(),GRADE,DateTime.Now.ToShortDateString(),Easy_Public.User_Name};
             int _res = DataAccess.Insert(Fields, Values, "Results_tbl");
             return _res;

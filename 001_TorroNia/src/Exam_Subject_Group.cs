@@ -67,11 +67,20 @@ namespace TorroNia
 			// values.
 			if ((int)this.cmboCourseCode.SelectedValue != 0 && this.txtSub_Code.Text != "" && this.cmboStandard.SelectedIndex != 0)
 			{
+				// The subject is the exam subject with this code in the chosen course and standard.
+				System.Data.DataTable _Subject = this.DataAccess.GetTable_Parameters("Select ID From ExamSubjects_tbl Where Sub_Code=@Code And Course_ID=@Course And Standard=@Standard", this.txtSub_Code.Text, (int)this.cmboCourseCode.SelectedValue, this.cmboStandard.Text);
+				if (_Subject.Rows.Count == 0)
+				{
+					Dorvovel.Alert("Subject Code not found . .", Form_Alert.enmType.Warning);
+					return;
+				}
+				this.Subject_ID = _Subject.Rows[0]["ID"].ToString();
 				// Deleting any existing link for this subject, course and standard before
 				// inserting keeps at most one row per combination, so saving twice does not
 				// duplicate it.
 				this.DataAccess.ExecuteNonQuery(string.Concat(new string[] { "Delete From ExamSubGroup_tbl Where Course_ID=", this.cmboCourseCode.SelectedValue.ToString(), " And Standard='", SqlText(this.cmboStandard.Text), "' And Subject_ID=", this.Subject_ID }));
 				this.DataAccess.Insert(new string[] { "Subject_ID", "Course_ID", "Standard", "InsertBy" }, new string[] { this.Subject_ID, this.cmboCourseCode.SelectedValue.ToString(), this.cmboStandard.Text, Easy_Public.User_Name }, "ExamSubGroup_tbl");
+				this.PGridView.DataSource = this.DataAccess.GetTable_Parameters("Select S.Sub_Code,S.Subject From ExamSubGroup_tbl G,ExamSubjects_tbl S Where G.Subject_ID=S.ID And G.Course_ID=@Course And G.Standard=@Standard", (int)this.cmboCourseCode.SelectedValue, this.cmboStandard.Text);
                 return;
 			}
 			Dorvovel.Alert("Please Select Fields  . .", Form_Alert.enmType.Alert);

@@ -436,9 +436,9 @@ namespace TorroNia
 
         private void materialRadioButton1_CheckedChanged(object sender, EventArgs e)
         {
-            // This block runs only when materialRadioButton2 is checked, and only when a year
-            // other than 0 is chosen. Otherwise the unfiltered all-course view is rebuilt.
-            if (materialRadioButton2.Checked == true)
+            // This block runs only when this button is checked and a year other than 0 is chosen.
+            // Otherwise the unfiltered all-course view is rebuilt.
+            if (materialRadioButton1.Checked == true && (int)cmboAcadmicYear.SelectedValue != 0)
             {
                 if ((int)cmboAcadmicYear.SelectedValue != 0)
                 {

@@ -322,7 +322,8 @@ namespace TorroNia
 
         private void feeStructureReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            // The fee structures of Master > Fees Structure (Fees_Head_tbl), to Excel.
+            Export_To_Excel_Class.ExportToExcel(DataAccess.GetTableData("Select C.Course_Code,F.Standard,F.Fees_Type,F.F1,F.F2,F.F3,F.F4,F.F5,F.F6,F.F7,F.F8,F.F9,F.F10,F.F11,F.F12,F.F13,F.F14,F.F15,F.F16,F.F17,F.F18,F.F19,F.F20,F.F21,F.F22,F.F23,F.F24,F.F25,F.F26,F.F27,F.Tot From Fees_Head_tbl F,Course_tbl C Where F.Course_ID=C.Course_ID Order By C.Course_Code,F.Standard,F.Fees_Type"), null);
         }
 
         private void examFeesStructureToolStripMenuItem_Click(object sender, EventArgs e)
@@ -332,7 +333,18 @@ namespace TorroNia
 
         private void updateStudentProfileToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            // The student's extra information (Dynamic_Info) for the student chosen.
+            using (Find_Student f = new Find_Student("Update Student Profile", true))
+            {
+                f.ShowDialog();
+                if (f.DialogResult == DialogResult.OK)
+                {
+                    using (Dynamic_Info d = new Dynamic_Info(f.Student_ID.ToString()))
+                    {
+                        d.ShowDialog();
+                    }
+                }
+            }
         }
 
         /// <summary>
@@ -351,7 +363,8 @@ namespace TorroNia
 
         private void religionBasedReportToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            // Active admissions of the session's year counted by religion, to Excel.
+            Export_To_Excel_Class.ExportToExcel(DataAccess.GetTable_Parameters("Select S.Religion,Count(S.Student_ID) as Students From Students_tbl S Where S.Status='Active' And S.Acadmic_ID=@Year Group By S.Religion", Easy_Public.Acadmic_ID), null);
         }
 
         private void checkForUpdateToolStripMenuItem_Click(object sender, EventArgs e)
@@ -468,7 +481,8 @@ namespace TorroNia
 
         private void activeEmailServiceToolStripMenuItem_Click(object sender, EventArgs e)
         {
-         
+            // The mail form with the college's own mail account.
+            Dorvovel.Send_EmailShow(Easy_Public.AdminEmail, Easy_Public.AdminPassword);
         }
 
         private void btnServerLogin_Click(object sender, EventArgs e)
@@ -547,6 +561,11 @@ namespace TorroNia
 
         private void sendReportToChairmanToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            // Today's reports of Send Reports Via SMS, each asking before it is sent.
+            todasDebitCreditToolStripMenuItem_Click(sender, e);
+            todaysAdmissionToolStripMenuItem_Click(sender, e);
+            todaysFEEToolStripMenuItem_Click(sender, e);
+            todaysCollectionToolStripMenuItem_Click(sender, e);
         }
 
         private void studentIdentityCardsToolStripMenuItem_Click(object sender, EventArgs e)
@@ -556,7 +575,8 @@ namespace TorroNia
 
         private void studentsWhoNotSubmitedLCToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            LC_Report lc = new LC_Report();
+            lc.Show();
         }
 
         private void collegeReportToolStripMenuItem_Click(object sender, EventArgs e)
@@ -685,9 +705,10 @@ namespace TorroNia
             // The extension is always .jpg whatever the source format, because the save below
             // always encodes JPEG.
             String filename = RootPath + _St_ID.ToString() + ".jpg";
-            // The folder is created on first use, so a new share or path needs no setup.
+            // The folder is created on first use, so a new share or path needs no setup. (Mono maps
+            // "\" in file names but not in new folder names, hence the separator here.)
             if (!Directory.Exists(RootPath))
-                Directory.CreateDirectory(RootPath);
+                Directory.CreateDirectory(RootPath.Replace('\\', Path.DirectorySeparatorChar));
             // FileMode.Create replaces any photo already saved for the same student.
             var imagestream = new FileStream(filename, FileMode.Create);
             image.Save(imagestream, ImageFormat.Jpeg);
@@ -707,7 +728,8 @@ namespace TorroNia
 
         private void addGroupSubjectsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            Add_Group_Subject g = new Add_Group_Subject();
+            g.Show();
         }
 
         private void generateCAReportToolStripMenuItem_Click(object sender, EventArgs e)
@@ -797,7 +819,8 @@ namespace TorroNia
 
         private void identityCardPrintToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            IdentityCard_View i = new IdentityCard_View();
+            i.Show();
         }
 
         private void onlineBackupToolStripMenuItem_Click(object sender, EventArgs e)

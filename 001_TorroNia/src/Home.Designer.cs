@@ -811,7 +811,7 @@ namespace TorroNia
             this.generateAdmissionFormToolStripMenuItem1.Name = "generateAdmissionFormToolStripMenuItem1";
             this.generateAdmissionFormToolStripMenuItem1.Size = new System.Drawing.Size(257, 24);
             this.generateAdmissionFormToolStripMenuItem1.Text = "Generate Admission Form";
-            this.generateAdmissionFormToolStripMenuItem1.Click += new System.EventHandler(this.generateAdmissionFormToolStripMenuItem_Click);
+            this.generateAdmissionFormToolStripMenuItem1.Click += new System.EventHandler(this.generateAdmissionFormToolStripMenuItem1_Click);
             // 
             // contactUsToolStripMenuItem1
             // 

@@ -479,7 +479,9 @@ namespace TorroNia
 
         private void aboutUsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            // Reporting Master > Admission: the admission photo sheet of the session's year.
+            Adm_Show_Photo a = new Adm_Show_Photo(" And S.Status='Active' And S.Acadmic_ID=" + Easy_Public.Acadmic_ID.ToString(), lblAcadmicYear.Text, Adm_Show_Photo.ReportType.AdmissionReportWithPhoto);
+            a.Show();
         }
 
         private void btnDashboard_Click(object sender, EventArgs e)

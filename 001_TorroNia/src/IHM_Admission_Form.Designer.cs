@@ -5,7 +5,7 @@ namespace TorroNia
 
     /// <summary>
     /// The part of IHM_Admission_Form that IHM_Admission_Form.cs (its InitializeComponent) needs:
-    /// constructor, components, Dispose, the control fields and the handlers it wires.
+    /// constructor, components, Dispose and the control fields (its handlers are in IHM_Admission_Form.2.cs).
     /// </summary>
     public partial class IHM_Admission_Form
     {
@@ -24,13 +24,6 @@ namespace TorroNia
             }
             base.Dispose(disposing);
         }
-
-        private void IHM_Admission_Form_Load(object sender, EventArgs e) { }
-        private void txtAppNo_Enter(object sender, EventArgs e) { }
-        private void txtAppNo_KeyDown(object sender, KeyEventArgs e) { }
-        private void txtAppNo_Leave(object sender, EventArgs e) { }
-        private void pictureBox2_Click(object sender, EventArgs e) { }
-        private void btn_Report1_Click(object sender, EventArgs e) { }
 
         private System.Windows.Forms.Panel Panel_Body;
         private System.Windows.Forms.Label label97;

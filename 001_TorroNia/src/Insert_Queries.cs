@@ -147,11 +147,12 @@ namespace TorroNia
                             // ToShortDateString, which follows the current culture.
                             Cancel_Receipt(Cashier_ID, dt.Rows[0]["FEE_Name"].ToString(), dt.Rows[0]["Student_ID"].ToString(), dt.Rows[0]["Course_ID"].ToString(), dt.Rows[0]["Standard"].ToString(), dt.Rows[0]["Amount"].ToString(), dt.Rows[0]["Receipt_No"].ToString(),DateTime.Parse( dt.Rows[0]["Receipt_Date"].ToString()).ToShortDateString(),DateTime.Now.ToShortDateString(),Easy_Public.User_Name,Cashier_ID, dt.Rows[0]["InsertDate"].ToString(), dt.Rows[0]["Fees_Type"].ToString());
                             // The cancellation row is written before the deletes, so the record of
-                            // the receipt is kept even if a delete then fails. The three deletes
-                            // do not share a transaction.
+                            // the receipt is kept even if a delete then fails. The deletes do not
+                            // share a transaction.
                             DataAccess.ExecuteNonQuery("Delete From Cashier_tbl Where Cashier_ID=" + ToSqlId(Cashier_ID));
                             DataAccess.ExecuteNonQuery("Delete From FeeEntry_tbl Where Cashier_ID=" + ToSqlId(Cashier_ID));
                             DataAccess.ExecuteNonQuery("Delete From Exam_tbl Where Cashier_ID=" + ToSqlId(Cashier_ID));
+                            DataAccess.ExecuteNonQuery_Parameters("Delete From Ledger_tbl Where Receipt_No=@Receipt_No", dt.Rows[0]["Receipt_No"].ToString());
                             result = true;
                         }
                         else if(Easy_Public.IsSuperAdmin)
@@ -160,6 +161,7 @@ namespace TorroNia
                             DataAccess.ExecuteNonQuery("Delete From Cashier_tbl Where Cashier_ID=" + ToSqlId(Cashier_ID));
                             DataAccess.ExecuteNonQuery("Delete From FeeEntry_tbl Where Cashier_ID=" + ToSqlId(Cashier_ID));
                             DataAccess.ExecuteNonQuery("Delete From Exam_tbl Where Cashier_ID=" + ToSqlId(Cashier_ID));
+                            DataAccess.ExecuteNonQuery_Parameters("Delete From Ledger_tbl Where Receipt_No=@Receipt_No", dt.Rows[0]["Receipt_No"].ToString());
                             result = true;
                         }
                         else

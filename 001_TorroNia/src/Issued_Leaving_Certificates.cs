@@ -104,6 +104,14 @@ namespace TorroNia
             this.lblTotal.Text = this.PGridView.Rows.Count.ToString() + " Tot Leaved.";
         }
 
+        /// <summary>
+        /// Prints the rows the grid shows now (all, searched or filtered by date) as a PDF.
+        /// </summary>
+        private void btnPrint_Click(object sender, EventArgs e)
+        {
+            new GeneratePDF_Class().Generate_Report("Issued Leaving Certificates", this.dt.Copy(), 7);
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && this.components != null)
@@ -306,6 +314,7 @@ namespace TorroNia
             this.btnPrint.TabIndex = 622;
             this.btnPrint.TabStop = false;
             this.btnPrint.Zoom = 10;
+            this.btnPrint.Click += new EventHandler(this.btnPrint_Click);
 
             this.txtSearchText.BackColor = Color.White;
             this.txtSearchText.BorderColorFocused = Color.Blue;

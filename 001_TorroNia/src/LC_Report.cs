@@ -239,9 +239,9 @@ namespace TorroNia
                 foreach (DataGridViewCell cell in item.Cells)
                 {
                     // Every grid cell is written, hidden ones included, so each row fills exactly
-                    // ColumnCount PDF cells and rows stay aligned with the header. A null cell
-                    // value throws here.
-                    PdfPCell dgvPDFCell = new PdfPCell(new Phrase(8f, cell.Value.ToString(), font));
+                    // ColumnCount PDF cells and rows stay aligned with the header. The View image
+                    // cells hold no value and are written empty.
+                    PdfPCell dgvPDFCell = new PdfPCell(new Phrase(8f, Convert.ToString(cell.Value), font));
                     pdfPTable3.AddCell(dgvPDFCell);
                 }
             }

@@ -264,8 +264,8 @@ namespace TorroNia
                                                    ",Name='" + txtName.Text.Replace("'", "''") + "'" +
                                                    ",Father_Name='" + txtFatherName.Text.Replace("'", "''") + "'" +
                                                    ",Address='" + txtAddress.Text.Replace("'", "''") + "'" +
-                                                   ",City='" + txtDistric.Text.Replace("'", "''") + "'" +
-                                                   ",Distr='" + txtVillage.Text.Replace("'", "''") + "'" +
+                                                   ",City='" + txtVillage.Text.Replace("'", "''") + "'" +
+                                                   ",Distr='" + txtDistric.Text.Replace("'", "''") + "'" +
                                                    ",Contact1='" + txtContact1.Text.Replace("'", "''") + "'" +
                                                    ",Contact2='" + txtContact2.Text.Replace("'", "''") + "'" +
                                                    ",Remark='" + txtRemarks.Text.Replace("'", "''") + "'",
@@ -338,10 +338,10 @@ namespace TorroNia
                         txtName.Text = dt.Rows[0]["Name"].ToString();
                         txtFatherName.Text = dt.Rows[0]["Father_Name"].ToString();
                         txtAddress.Text = dt.Rows[0]["Address"].ToString();
-                        txtDistric.Text = dt.Rows[0]["City"].ToString();
+                        txtDistric.Text = dt.Rows[0]["Distr"].ToString();
                         txtContact1.Text = dt.Rows[0]["Contact1"].ToString();
                         txtContact2.Text = dt.Rows[0]["Contact2"].ToString();
-                        txtVillage.Text = dt.Rows[0]["Distr"].ToString();
+                        txtVillage.Text = dt.Rows[0]["City"].ToString();
                         txtRemarks.Text = dt.Rows[0]["Remark"].ToString();
                         cmboGroup.SelectedValue = dt.Rows[0]["Group_ID"].ToString();
 

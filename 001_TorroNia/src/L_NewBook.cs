@@ -671,14 +671,15 @@ namespace TorroNia
                 int _AccessionNo = 0;
                 try
                 {
-                    // The next accession number continues from the last Acc_No (highest
-                    // Accession_ID) of the highest Book_ID in this library. If there is no row or
-                    // the value is not numeric, _AccessionNo stays 0 and numbering starts at 1.
-                    // Any exception here is swallowed with the same result.
-                    string no = DataAccess.ExecuteScaler("SELECT Acc_No FROM BookAccession_tbl Where Book_ID= (SELECT MAX(Book_ID) FROM BookAccession_tbl Where Library_ID=" + L_Library.Library_ID.ToString() + ") ORDER BY Accession_ID DESC").ToString();
-                    // TryParse leaves 0 when the last number has letters in it, so the sequence
-                    // restarts at 1.
-                    int.TryParse(no, out _AccessionNo);
+                    // The next accession number continues from the highest numeric Acc_No in
+                    // this library; numbers with letters in them (renamed or entered by hand) are
+                    // passed over, so they do not restart the sequence at 1. If there is none,
+                    // _AccessionNo stays 0 and numbering starts at 1.
+                    foreach (DataRow row in DataAccess.GetTable_Parameters("SELECT Acc_No FROM BookAccession_tbl Where Library_ID=@Lib", L_Library.Library_ID).Rows)
+                    {
+                        int no;
+                        if (int.TryParse(row["Acc_No"].ToString(), out no) && no > _AccessionNo) _AccessionNo = no;
+                    }
                 }
                 catch (Exception)
                 {

@@ -17,9 +17,10 @@ namespace TorroNia
     {
         /// <summary>
         /// Needs logo.png and Principal_Sign.jpg in the working directory; a missing image throws
-        /// after the file is created, leaving the document unclosed.
+        /// after the file is created, leaving the document unclosed. The recipient and the body are
+        /// the text Letter_Head's user typed.
         /// </summary>
-        public void Generate_Latter_Head()
+        public void Generate_Latter_Head(string Recipient_Name, string Recipient_Address, string Body)
         {
             // Create a new document
             Document document = new Document();
@@ -31,7 +32,7 @@ namespace TorroNia
             document.Open();
 
             // Add the logo to the document
-            iTextSharp.text.Image logo = iTextSharp.text.Image.GetInstance("logo.png");
+            iTextSharp.text.Image logo = iTextSharp.text.Image.GetInstance(Path.GetFullPath("logo.png"));
             // Scale the logo down to fit the page
             logo.ScaleAbsolute(60, 50);
             // Add the logo to the document
@@ -56,7 +57,7 @@ namespace TorroNia
             document.Add(new Chunk(new iTextSharp.text.pdf.draw.LineSeparator()));
 
             // Add the recipient's name and address
-            Paragraph recipientNameParagraph = new Paragraph("Recipient Name")
+            Paragraph recipientNameParagraph = new Paragraph(Recipient_Name)
             {
                 Font = new Font(Font.HELVETICA, 14, Font.BOLD)
             };
@@ -64,7 +65,7 @@ namespace TorroNia
             // text.
             document.Add(recipientNameParagraph);
 
-            Paragraph recipientAddressParagraph = new Paragraph("Recipient Address")
+            Paragraph recipientAddressParagraph = new Paragraph(Recipient_Address)
             {
                 Font = new Font(Font.HELVETICA, 12)
             };
@@ -74,14 +75,14 @@ namespace TorroNia
             document.Add(new Chunk("\n"));
 
             // Add the body of the letter
-            Paragraph recipientParagraph = new Paragraph("Dear Recipient,")
+            Paragraph recipientParagraph = new Paragraph("Dear " + Recipient_Name + ",")
             {
                 Font = new Font(Font.HELVETICA, 14, Font.BOLD)
             };
             document.Add(recipientParagraph);
             document.Add(new Chunk("\n"));
 
-            Paragraph bodyParagraph = new Paragraph("Lorem ipsum dolor sit amet, consectetur adipiscing elit. Vestibulum et leo nec velit pulvinar porttitor. Sed auctor turpis a tincidunt malesuada. Aliquam erat volutpat. Donec euismod felis et augue malesuada volutpat. Mauris hendrerit feugiat libero, vel consectetur leo varius vitae. Sed facilisis lacinia lorem, eget iaculis enim hendrerit eget. Aliquam erat volutpat. Vivamus euismod turpis eget nisi hendrerit, vel tristique justo laoreet.")
+            Paragraph bodyParagraph = new Paragraph(Body)
             {
                 Font = new Font(Font.HELVETICA, 12)
             };
@@ -101,7 +102,7 @@ namespace TorroNia
             // Add some space
             document.Add(new Chunk("\n"));
             // Add the signature photo
-            iTextSharp.text.Image signature = iTextSharp.text.Image.GetInstance("Principal_Sign.jpg");
+            iTextSharp.text.Image signature = iTextSharp.text.Image.GetInstance(Path.GetFullPath("Principal_Sign.jpg"));
             // ScaleAbsolute sets exact width and height in points, so the image is stretched to
             // 100 by 50 regardless of its aspect ratio.
             signature.ScaleAbsolute(100, 50);

@@ -38,6 +38,8 @@ namespace TorroNia
             FeeEntry_tbl();
             Receipt_tbl();
             Cashier_tbl();
+            Ledger_tbl();
+            Fees_Head_tbl();
             EnrolledStudents_tbl();
             SMSAlert_tbl();
             Exam_tbl();
@@ -87,6 +89,7 @@ namespace TorroNia
             Res_Details_tbl();
             Results_tbl();
             ExamSubjects_tbl();
+            St_Attendace_tbl();
             Cancel_Receipts();
             F_Head_tbl();
             F_HeadAmount_tbl();
@@ -172,10 +175,22 @@ namespace TorroNia
                "Standard NVARCHAR(255),Amount " + Master_Setting.Return_ColumnType("int") + ",Receipt_No NVARCHAR(255),Receipt_Date " + Master_Setting.Return_ColumnType("Date") + ",InsertBy NVARCHAR(255),InsertDate NVARCHAR(255),Acadmic_ID " + Master_Setting.Return_ColumnType("int") + ",Fees_Type NVARCHAR(255))";
             DataAccess.ExecuteNonQuery(query);
         }
+        public void Ledger_tbl()
+        {
+            string query = "CREATE TABLE Ledger_tbl (Ledger_ID " + Master_Setting.Return_ColumnType("Primary") + "PaymentFor NVARCHAR(255),Tran_Date " + Master_Setting.Return_ColumnType("Date") + ",Receipt_No NVARCHAR(255),Tran_Desc NVARCHAR(255)," +
+                "Credit " + Master_Setting.Return_ColumnType("double") + ",Debit " + Master_Setting.Return_ColumnType("double") + ",Balance " + Master_Setting.Return_ColumnType("double") + ",Student_ID " + Master_Setting.Return_ColumnType("int") + ",InsertBy NVARCHAR(255),InsertDate NVARCHAR(255),Acadmic_ID " + Master_Setting.Return_ColumnType("int") + ",Tran_Type NVARCHAR(255))";
+            DataAccess.ExecuteNonQuery(query);
+        }
+        public void Fees_Head_tbl()
+        {
+            string query = "CREATE TABLE Fees_Head_tbl (ID " + Master_Setting.Return_ColumnType("Primary") + "Course_ID " + Master_Setting.Return_ColumnType("int") + ",Standard NVARCHAR(255),Fees_Type NVARCHAR(255)";
+            for (int i = 1; i <= 27; i++) query += ",F" + i + " " + Master_Setting.Return_ColumnType("int");
+            DataAccess.ExecuteNonQuery(query + ",Tot " + Master_Setting.Return_ColumnType("int") + ")");
+        }
         public void EnrolledStudents_tbl()
         {
             string query = "CREATE TABLE EnrolledStudents_tbl (Enrollment_ID " + Master_Setting.Return_ColumnType("Primary") + "Student_ID " + Master_Setting.Return_ColumnType("int") + "," +
-                "Course_ID " + Master_Setting.Return_ColumnType("int") + ",Standard NVARCHAR(255),AdmissionFees " + Master_Setting.Return_ColumnType("Date") + ",EnrollDate " + Master_Setting.Return_ColumnType("Date") + "," +
+                "Course_ID " + Master_Setting.Return_ColumnType("int") + ",Standard NVARCHAR(255),AdmissionFees " + Master_Setting.Return_ColumnType("int") + ",EnrollDate " + Master_Setting.Return_ColumnType("Date") + "," +
                 "InsertBy NVARCHAR(255),InsertDate NVARCHAR(255),Acadmic_ID " + Master_Setting.Return_ColumnType("int") + ")";
             DataAccess.ExecuteNonQuery(query);
         }
@@ -190,6 +205,9 @@ namespace TorroNia
             string[] Col = { "Url", "SourceAndMessa" };
             string[] Val = { "http://sms.getincity.com:8080/bulksms/bulksms?username=YOUR_SMS_USERNAME&password=YOUR_SMS_PASSWORD&type=0&dlr=1&destination=", "&source=YOUR_SENDER_ID&message=" };
             DataAccess.Insert(Col, Val, "SMSAlert_tbl");
+            // Row ID=2 is the whole address that SMS Balance (Easy_Private.SMSBalance) requests.
+            string[] Val2 = { "http://sms.getincity.com:8080/bulksms/balance?username=YOUR_SMS_USERNAME&password=YOUR_SMS_PASSWORD", "" };
+            DataAccess.Insert(Col, Val2, "SMSAlert_tbl");
         }
         public void Exam_tbl()
         {
@@ -216,7 +234,7 @@ namespace TorroNia
         }
         public void Accounts_tbl()
         {
-            string query = "CREATE TABLE Accounts_tbl (User_ID " + Master_Setting.Return_ColumnType("Primary") + "Account_Name NVARCHAR(255),Acc_Desc NVARCHAR(255) ," +
+            string query = "CREATE TABLE Accounts_tbl (Account_ID " + Master_Setting.Return_ColumnType("Primary") + "Account_Name NVARCHAR(255),Acc_Desc NVARCHAR(255) ," +
                 "Create_Date " + Master_Setting.Return_ColumnType("Date") + ",InsertBy NVARCHAR(255))";
             DataAccess.ExecuteNonQuery(query);
         }
@@ -374,10 +392,10 @@ namespace TorroNia
         }
         public void Book_Return_tbl()
         {
-            // Issue_ID links a return to its Book_Issue_tbl row. Due_Days and Fine are text, so
+            // Issue_ID links a return to its Books_Issue_tbl row. Due_Days and Fine are text, so
             // any fine arithmetic needs a conversion first.
             string query = "CREATE TABLE Book_Return_tbl (Return_ID " + Master_Setting.Return_ColumnType("Primary") + "Issue_ID " + Master_Setting.Return_ColumnType("int") + ",Acc_No NVARCHAR(255),Card_No NVARCHAR(255)," +
-                "Return_Date NVARCHAR(255),Due_Days NVARCHAR(255),Fine NVARCHAR(255),ReceiptNo NVARCHAR(255),Remark NVARCHAR(255),InsertBy NVARCHAR(255),Status NVARCHAR(255),Library_ID " + Master_Setting.Return_ColumnType("int") + ")";
+                "Return_Date " + Master_Setting.Return_ColumnType("Date") + ",Due_Days NVARCHAR(255),Fine NVARCHAR(255),ReceiptNo NVARCHAR(255),Remark NVARCHAR(255),InsertBy NVARCHAR(255),Status NVARCHAR(255),Library_ID " + Master_Setting.Return_ColumnType("int") + ")";
             DataAccess.ExecuteNonQuery(query);
         }
         public void BookAccession_tbl()
@@ -391,7 +409,7 @@ namespace TorroNia
             // Books are identified by Acc_No text and members by Card_No text rather than by
             // numeric IDs. These values must match BookAccession_tbl.Acc_No and
             // L_Members_tbl.Card_No exactly.
-            string query = "CREATE TABLE Book_Issue_tbl (Issue_ID " + Master_Setting.Return_ColumnType("Primary") + "Acc_No NVARCHAR(255),Card_No NVARCHAR(255)," +
+            string query = "CREATE TABLE Books_Issue_tbl (Issue_ID " + Master_Setting.Return_ColumnType("Primary") + "Acc_No NVARCHAR(255),Card_No NVARCHAR(255)," +
                 "Issue_Date " + Master_Setting.Return_ColumnType("Date") + ",Due_Date " + Master_Setting.Return_ColumnType("Date") + ",Remark NVARCHAR(255),InsertBy NVARCHAR(255),Status NVARCHAR(255),Library_ID " + Master_Setting.Return_ColumnType("int") + ")";
             DataAccess.ExecuteNonQuery(query);
         }
@@ -421,7 +439,7 @@ namespace TorroNia
         {
             // Fine, Max_Books and Max_Days are per-group limits for library members. L_Members_tbl
             // picks a group through Group_ID.
-            string query = "CREATE TABLE L_Group_tbl (Group_ID " + Master_Setting.Return_ColumnType("Primary") + "Group_Name NVARCHAR(255),Fine " + Master_Setting.Return_ColumnType("int") + ",Max_Books " + Master_Setting.Return_ColumnType("int") + "," +
+            string query = "CREATE TABLE L_Groups_tbl (Group_ID " + Master_Setting.Return_ColumnType("Primary") + "Group_Name NVARCHAR(255),Fine " + Master_Setting.Return_ColumnType("int") + ",Max_Books " + Master_Setting.Return_ColumnType("int") + "," +
                     "Max_Days " + Master_Setting.Return_ColumnType("int") + ",Remark NVARCHAR(255),Status NVARCHAR(255),InsertBy NVARCHAR(255))";
             DataAccess.ExecuteNonQuery(query);
         }
@@ -461,7 +479,7 @@ namespace TorroNia
         public void Book_Library_tbl()
         {
             string query = "CREATE TABLE Book_Library_tbl (Library_ID " + Master_Setting.Return_ColumnType("Primary") + "Library_Name NVARCHAR(255),Remark NVARCHAR(255)," +
-                "Status NVARCHAR(255),Entry_Date " + Master_Setting.Return_ColumnType("date") + ",Amc_Amount NVARCHAR(255) )";
+                "Status NVARCHAR(255),Entry_Date " + Master_Setting.Return_ColumnType("date") + ",InsertBy NVARCHAR(255) )";
             DataAccess.ExecuteNonQuery(query);
         }
         public void Res_Details_tbl()
@@ -487,6 +505,12 @@ namespace TorroNia
             // standard.
             string query = "CREATE TABLE ExamSubjects_tbl (ID " + Master_Setting.Return_ColumnType("Primary") + "Course_ID " + Master_Setting.Return_ColumnType("int") + ",Standard NVARCHAR(255)," +
                     "Sub_Code NVARCHAR(255),Subject NVARCHAR(255),Max_Marks NVARCHAR(255),Min_Marks NVARCHAR(255),Medium NVARCHAR(255),InsertBy NVARCHAR(255),SrNo " + Master_Setting.Return_ColumnType("int") + ")";
+            DataAccess.ExecuteNonQuery(query);
+        }
+        public void St_Attendace_tbl()
+        {
+            // Status is 'P' (present) or 'A' (absent), one row per student and day; Acadmics reads it.
+            string query = "CREATE TABLE St_Attendace_tbl (ID " + Master_Setting.Return_ColumnType("Primary") + "Student_ID " + Master_Setting.Return_ColumnType("int") + ",Status NVARCHAR(255),Attendace_Date " + Master_Setting.Return_ColumnType("date") + ")";
             DataAccess.ExecuteNonQuery(query);
         }
         public void Cancel_Receipts()
@@ -630,7 +654,7 @@ namespace TorroNia
         }
         public void Inv_Items()
         {
-            string query = "CREATE TABLE Inv_Items (Item_ID " + Master_Setting.Return_ColumnType("Primary") + "Group_ID " + Master_Setting.Return_ColumnType("int") + ",Item_Name NVARCHAR(255),Unit_ID " + Master_Setting.Return_ColumnType("date") + "," +
+            string query = "CREATE TABLE Inv_Items (Item_ID " + Master_Setting.Return_ColumnType("Primary") + "Group_ID " + Master_Setting.Return_ColumnType("int") + ",Item_Name NVARCHAR(255),Unit_ID " + Master_Setting.Return_ColumnType("int") + "," +
                     "Rate " + Master_Setting.Return_ColumnType("int") + ")";
             DataAccess.ExecuteNonQuery(query);
         }

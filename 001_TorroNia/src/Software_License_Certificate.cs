@@ -114,7 +114,7 @@ namespace TorroNia
             document.Add(licenseInfo4);
 
             // Add header image (logo)
-            Image headerImage = Image.GetInstance("about.png");
+            Image headerImage = Image.GetInstance(Path.GetFullPath("about.png"));
             headerImage.ScalePercent(20f); // Set the scale percentage
             // PDF coordinates start at the bottom-left corner, so Height - 70 places the logo near
             // the top edge.
@@ -122,7 +122,7 @@ namespace TorroNia
             document.Add(headerImage);
 
             // Add footer image (signature)
-            Image signatureImage = Image.GetInstance("stamp.png");
+            Image signatureImage = Image.GetInstance(Path.GetFullPath("stamp.png"));
             signatureImage.ScalePercent(30f); // Set the scale percentage
             // The stamp sits 150 points from the right edge and 400 points below the top.
             signatureImage.SetAbsolutePosition(document.PageSize.Width - 150, document.PageSize.Height - 400);

@@ -1,9 +1,10 @@
-using System.Windows.Forms;
-
 namespace TorroNia
 {
-    public class Student_Profile : Form
+    /// <summary>
+    /// The student's profile as the L.C report opens it (modal); the same window as Advance_Profile.
+    /// </summary>
+    public class Student_Profile : Advance_Profile
     {
-        public Student_Profile(string Student_ID) { }
+        public Student_Profile(string Student_ID) : base(Student_ID) { }
     }
 }

@@ -22,6 +22,7 @@
 //   yyyy/MM/dd), else in the current culture's short date form (what ToShortDateString writes),
 //   else day-first (dd-MM-yyyy, dd/MM/yyyy), else month-first; a DateTime parameter is bound as
 //   the stored form.
+// - Column names: a plain column of the select list is named as it is written there.
 // - Values read: INT columns (keys) give Int32, Number/Float columns Double, date columns
 //   DateTime; ExecuteScalar gives an Int32 for a whole number that fits (Count, @@IDENTITY).
 using System;
@@ -226,10 +227,23 @@ namespace SqliteStandIn
         public override bool HasRows { get { return r.HasRows; } }
         public override bool IsClosed { get { return r.IsClosed; } }
         public override int RecordsAffected { get { return r.RecordsAffected; } }
-        public override string GetName(int i) { return r.GetName(i); }
+        // The engines name a plain column of the select list as it is written there, where SQLite
+        // gives its declared name: "Select C.Cashier_ID" reads as Cashier_ID, not CASHIER_ID.
+        public override string GetName(int i)
+        {
+            string name = r.GetName(i), text = command.CommandText;
+            int from = text.IndexOf(" from ", StringComparison.OrdinalIgnoreCase);
+            Match typed = Regex.Match(from < 0 ? text : text.Substring(0, from), @"(?<![\w@])" + Regex.Escape(name) + @"(?!\w)", RegexOptions.IgnoreCase);
+            return typed.Success ? typed.Value : name;
+        }
         public override int GetOrdinal(string name) { return r.GetOrdinal(name); }
         public override string GetDataTypeName(int i) { return r.GetDataTypeName(i); }
-        public override DataTable GetSchemaTable() { return r.GetSchemaTable(); }
+        public override DataTable GetSchemaTable()
+        {
+            DataTable schema = r.GetSchemaTable();
+            for (int i = 0; i < schema.Rows.Count; i++) schema.Rows[i]["ColumnName"] = GetName(i);
+            return schema;
+        }
         public override IEnumerator GetEnumerator() { return new DbEnumerator(this); }
 
         public override Type GetFieldType(int i)

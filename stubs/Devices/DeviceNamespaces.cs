@@ -1,11 +1,5 @@
-// Stand-ins for the device libraries AForge.Video, AForge.Video.DirectShow (webcam), WebCam_Capture
-// (webcam) and WIA (scanner). The project's files only import these namespaces (`using` lines) and
-// call none of their members, so each namespace is declared and nothing more. A namespace with no
-// type is not visible to other assemblies, hence one internal marker type each.
-namespace AForge.Video { internal static class AForgeVideoNamespace { } }
-
-namespace AForge.Video.DirectShow { internal static class AForgeVideoDirectShowNamespace { } }
-
+// Stand-in for the webcam library WebCam_Capture. The project's files only import this namespace (a
+// `using` line) and call none of its members, so the namespace is declared and nothing more. A
+// namespace with no type is not visible to other assemblies, hence one internal marker type.
+// (AForge.Video, AForge.Video.DirectShow and WIA have their stand-ins in Webcam.cs and Scanner.cs.)
 namespace WebCam_Capture { internal static class WebCamCaptureNamespace { } }
-
-namespace WIA { internal static class WiaNamespace { } }

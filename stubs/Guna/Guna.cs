@@ -40,6 +40,9 @@ namespace Guna.UI.WinForms
         public Color OnHoverIconColor { get; set; }
         public Color OnPressedColor { get; set; }
 
+        // The designers give it a transparent back colour, as the real control allows.
+        public GunaControlBox() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
+
         protected override void OnClick(System.EventArgs e)
         {
             base.OnClick(e);

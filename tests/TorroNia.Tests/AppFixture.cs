@@ -5,6 +5,8 @@ using System.Windows.Forms;
 using TorroNia;
 using Xunit;
 
+[assembly: TorroNia.Tests.ForgetDialogs]
+
 namespace TorroNia.Tests
 {
     /// <summary>
@@ -28,6 +30,10 @@ namespace TorroNia.Tests
                 File.Copy(file, Path.Combine(Folder, Path.GetFileName(file)), true);
             File.WriteAllText(Path.Combine(Folder, "Debug_On.txt"), "Local\n");
             Environment.CurrentDirectory = Folder;
+            // The program's folder holds its pictures; under the test runner that is this folder.
+            Easy_Public.Logo = Path.Combine(Folder, "logo.png");
+            Easy_Public.Banner = Path.Combine(Folder, "Banner.png");
+            Easy_Public.PrincipalSign = Path.Combine(Folder, "Principal_Sign.jpg");
             Program.Open_DataBase();
             LogIn("admin", "admin");
             new Easy_Private().LoadSetting();
@@ -53,14 +59,30 @@ namespace TorroNia.Tests
     [CollectionDefinition("App")]
     public class AppCollection : ICollectionFixture<AppFixture> { }
 
+    /// <summary>After each test, the answers it left waiting are dropped, so they answer no later test's window.</summary>
+    [AttributeUsage(AttributeTargets.Assembly)]
+    public class ForgetDialogsAttribute : Xunit.Sdk.BeforeAfterTestAttribute
+    {
+        public override void After(System.Reflection.MethodInfo methodUnderTest) { Dialogs.Generation++; }
+    }
+
     /// <summary>Answers the modal windows that a job opens, from a WinForms timer.</summary>
     public static class Dialogs
     {
+        internal static int Generation;
+
         public static void Answer<T>(Action<T> answer) where T : Form
         {
+            int generation = Generation;
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
+                if (generation != Generation)
+                {
+                    timer.Stop();
+                    timer.Dispose();
+                    return;
+                }
                 T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
                 if (form == null) return;
                 timer.Stop();

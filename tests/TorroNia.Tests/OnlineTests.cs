@@ -148,5 +148,55 @@ namespace TorroNia.Tests
                 Assert.Equal(database, File.ReadAllBytes("MyCollege_DB.accdb"));
             }
         }
+
+        static void Cell_Click(DataGridView grid, string column, string name)
+        {
+            int row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["Name"].Value.ToString() == name).Index;
+            typeof(DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[column].Index, row) });
+        }
+
+        [Fact]
+        public void Online_Applications_Are_Listed_Viewed_Enrolled_With_Their_Fee_And_Deleted()
+        {
+            Easy_Public.Product_ID = "501";
+            foreach (string name in new[] { "Online Asha", "Online Ravi" })
+                Online.InsertInto("Admissions_tbl", "Prod_ID,Full_Name,Father_Name,Mother_Name,Course_ID,Standard,MobileNo,Aadhar,Gender,Birth_Date,Birth_Place,Full_Address,ESL,Religion,Mother_Tongue,Category,Admission_Date,Admission_Status",
+                    "501,'" + name + "','Father','Mother',1,'F.Y','9800000001','1234','Female','01-01-2007','Pune','Main Road','English','Hindu','Marathi','Open','2025-06-01','Pending'");
+            using (Server_Management server = new Server_Management("501", "webadmin"))
+            {
+                server.Show();
+                Dialogs.Click(server, "btnPending");
+            }
+            Website_Admission_View view = Application.OpenForms.OfType<Website_Admission_View>().Last();
+            DataGridView grid = (DataGridView)view.Controls.Find("PGridView", true)[0];
+            Assert.Contains("Online Ravi", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Name"].Value.ToString()));
+
+            Cell_Click(grid, "view", "Online Asha");
+            View_Online_Admission_Form form = Application.OpenForms.OfType<View_Online_Admission_Form>().Last();
+            var report = ((Microsoft.Reporting.WinForms.ReportViewer)form.Controls.Find("reportViewer1", true)[0]).LocalReport;
+            Assert.NotEmpty(report.GetParameters());
+            form.Close();
+
+            Dialogs.Answer<MessageDialogue>(yes =>
+            {
+                Dialogs.Answer<Get_Fees>(fees =>
+                {
+                    fees.Controls.Find("txtFees", true)[0].Text = "7500";
+                    Dialogs.Answer<MessageDialogue>(sms => { Dialogs.Close<MessageB>(); Dialogs.Click(sms, "btnNo"); });
+                    Dialogs.Click(fees, "btnOK");
+                });
+                Dialogs.Click(yes, "btnYes");
+            });
+            Cell_Click(grid, "right", "Online Asha");
+            string student = DataAccess.ExecuteScaler("Select Max(Student_ID) From Students_tbl Where Name='Online Asha' And Status='Pending'");
+            Assert.Equal("7500", DataAccess.ExecuteScaler("Select Fee_Amount From AdmissionFee_tbl Where Student_ID=" + student));
+            Assert.Equal("Active", Online.ExecuteScaler("Select Admission_Status From Admissions_tbl Where Full_Name='Online Asha'"));
+
+            Dialogs.Answer<MessageDialogue>(yes => { Dialogs.Close<MessageB>(); Dialogs.Click(yes, "btnYes"); });
+            Cell_Click(grid, "cross", "Online Ravi");
+            Assert.Equal("0", Online.ExecuteScaler("Select Count(*) From Admissions_tbl Where Full_Name='Online Ravi'"));
+            view.Close();
+        }
     }
 }

@@ -101,20 +101,29 @@ namespace TorroNia.Tests
                 var received = gateway.GetContextAsync().ContinueWith(t => { sms = t.Result.Request.RawUrl; t.Result.Response.Close(); });
                 using (Login login = new Login())
                 {
+                    bool asked = false;
                     Dialogs.Answer<Login>(l =>
                     {
-                        l.Controls["txtLoginID"].Text = "admin";
-                        l.Controls["txtPassword"].Text = "admin";
-                        Dialogs.Click(l, "btnLogin");
-                        Assert.True(l.Controls["txtOTP"].Visible);
-                        received.Wait(5000);
-                        Dialogs.Close<MessageB>();
-                        l.Controls["txtOTP"].Text = "000000x";
-                        Dialogs.Click(l, "btnLogin");
-                        l.Controls["txtOTP"].Text = Regex.Match(Uri.UnescapeDataString(sms), @"OTP is (\d{6})").Groups[1].Value;
-                        Dialogs.Click(l, "btnLogin");
+                        try
+                        {
+                            l.Controls["txtLoginID"].Text = "admin";
+                            l.Controls["txtPassword"].Text = "admin";
+                            Dialogs.Click(l, "btnLogin");
+                            asked = l.Controls["txtOTP"].Visible;
+                            received.Wait(5000);
+                            Dialogs.Close<MessageB>();
+                            l.Controls["txtOTP"].Text = "000000x";
+                            Dialogs.Click(l, "btnLogin");
+                            l.Controls["txtOTP"].Text = Regex.Match(Uri.UnescapeDataString(sms ?? ""), @"OTP is (\d{6})").Groups[1].Value;
+                            Dialogs.Click(l, "btnLogin");
+                        }
+                        finally
+                        {
+                            if (l.DialogResult != DialogResult.OK) l.DialogResult = DialogResult.Cancel;
+                        }
                     });
                     Assert.Equal(DialogResult.OK, login.ShowDialog());
+                    Assert.True(asked);
                 }
                 Assert.StartsWith("/sms?to=9000000000", sms);
             }
