@@ -822,7 +822,8 @@ namespace TorroNia
             {
                 var Phone_No = DataAccess.ExecuteScaler("Select Mobile_No From Students_tbl Where Student_ID=" + Student_ID).ToString();
 
-                string FileName = ReceiptNo;
+                // A receipt number such as KCK/12 names the file KCK-12.
+                string FileName = ReceiptNo.Replace('/', '-');
                 string URLk = "";
 
                 string _Path = Easy_Public.ReportsDirectory;

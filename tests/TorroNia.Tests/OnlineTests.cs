@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
 using LorneFen;
 using TorroNia;
@@ -131,6 +132,61 @@ namespace TorroNia.Tests
             Dialogs.Click(groups, "button1");
             groups.Close();
             Assert.Equal("501", Online.ExecuteScaler("Select Prod_ID From Group_tbl Where Subject='Marathi Literature' And Course_ID=1"));
+        }
+
+        [Fact]
+        public void E_Receipt_Is_Uploaded_And_Its_Short_Link_Sent_By_Sms()
+        {
+            Insert_Queries insert = new Insert_Queries();
+            string year = Easy_Public.Acadmic_ID.ToString();
+            string id = insert.Insert_Students_tbl("E Receipt Student", "Father", "Mother", "9811111111", "", "Male", "PRN-ER", "", "1", "1ST Year", "0", "01-01-2005", "", "", "Town", "", "", "Regular", "01-07-2024", "admin", Easy_Public.InsertDate, year, "Active", "", "", "").ToString();
+            insert.Insert_AdmissionFee_tbl("Regular", id, "1", "1ST Year", "9000", "01-07-2024", "admin", Easy_Public.InsertDate, year, "0", "Granted", "0");
+            string url = DataAccess.ExecuteScaler("Select Url From SMSAlert_tbl Where ID=1");
+            HttpListener services = new HttpListener();
+            services.Prefixes.Add("http://127.0.0.1:18496/");
+            services.Start();
+            string sms = null;
+            new System.Threading.Thread(() =>
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    var context = services.GetContext();
+                    string asked = Uri.UnescapeDataString(context.Request.RawUrl);
+                    byte[] answer = System.Text.Encoding.UTF8.GetBytes(asked.StartsWith("/shorten") ? "http://short.test/er1" : "sent");
+                    if (!asked.StartsWith("/shorten")) sms = asked;
+                    context.Response.OutputStream.Write(answer, 0, answer.Length);
+                    context.Response.Close();
+                }
+            }) { IsBackground = true }.Start();
+            try
+            {
+                DataAccess.ExecuteNonQuery_Parameters("Update SMSAlert_tbl Set Url=@Url Where ID=1", "http://127.0.0.1:18496/sms?to=");
+                using (var server = new OnlineServerStandIn.FileServer(18495))
+                using (Fee_Collection fees = new Fee_Collection())
+                {
+                    fees.Show();
+                    fees.Show_Student(id);
+                    ((ComboBox)fees.Controls.Find("cmboFeesType", true)[0]).Text = "Admission";
+                    ((ComboBox)fees.Controls.Find("cmboPayMode", true)[0]).Text = "Cash";
+                    fees.Controls.Find("txtAmount", true)[0].Text = "1500";
+                    Dialogs.Answer<ViewReceipt>(receipt =>
+                    {
+                        receipt.GetType().GetMethod("linkLabel1_LinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(receipt, new object[] { null, null });
+                        receipt.Close();
+                    });
+                    Dialogs.Click(fees, "btnSave");
+                    string receiptNo = DataAccess.ExecuteScaler("Select Receipt_No From Cashier_tbl Where Student_ID=" + id);
+                    byte[] pdf = server.Files["/Projects/Data_Base_Backup/" + Easy_Public.CollageName + "/" + receiptNo.Replace('/', '-') + ".pdf"];
+                    Assert.Equal("%PDF", System.Text.Encoding.ASCII.GetString(pdf, 0, 4));
+                }
+                Assert.StartsWith("/sms?to=9811111111", sms);
+                Assert.Contains("E-Receipt-http://short.test/er1", sms);
+            }
+            finally
+            {
+                DataAccess.ExecuteNonQuery_Parameters("Update SMSAlert_tbl Set Url=@Url Where ID=1", url);
+                services.Close();
+            }
         }
 
         [Fact]
