@@ -66,38 +66,11 @@ namespace Guna.UI.WinForms
         }
     }
 
-    public class GunaDragControl : Component
+    // Moves the form as the Bunifu drag control does (its Horizontal and Vertical stay on).
+    public class GunaDragControl : Bunifu.Framework.UI.BunifuDragControl
     {
-        Control target;
-        Point cursor0, form0;
         public GunaDragControl() { }
-        public GunaDragControl(IContainer container) { container.Add(this); }
-
-        public Control TargetControl
-        {
-            get { return target; }
-            set
-            {
-                if (target != null) { target.MouseDown -= Down; target.MouseMove -= Move; }
-                target = value;
-                if (target != null) { target.MouseDown += Down; target.MouseMove += Move; }
-            }
-        }
-
-        void Down(object s, MouseEventArgs e)
-        {
-            Form f = target.FindForm();
-            if (e.Button != MouseButtons.Left || f == null) return;
-            cursor0 = Control.MousePosition; form0 = f.Location;
-        }
-
-        void Move(object s, MouseEventArgs e)
-        {
-            Form f = target.FindForm();
-            if (e.Button != MouseButtons.Left || f == null) return;
-            Point c = Control.MousePosition;
-            f.Location = new Point(form0.X + c.X - cursor0.X, form0.Y + c.Y - cursor0.Y);
-        }
+        public GunaDragControl(IContainer container) : base(container) { }
     }
 
     public class GunaElipse : Component
