@@ -8,7 +8,14 @@ namespace TorroNia
     /// </summary>
     public partial class Home
     {
-        private void materialLabel3_Click(object sender, EventArgs e) { }
+        private void materialLabel3_Click(object sender, EventArgs e)
+        {
+            // The "Powered By" line opens the product's About window (licence type, key, trial days).
+            using (LorneFen.About about = new LorneFen.About())
+            {
+                about.ShowDialog();
+            }
+        }
         private void inventoryManagementToolStripMenuItem_Click(object sender, EventArgs e)
         {
             PanelAnimationFunction();

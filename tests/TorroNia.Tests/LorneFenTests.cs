@@ -196,12 +196,17 @@ namespace TorroNia.Tests
         [Fact]
         public void About_Shows_This_Computer_And_No_Licence_Key()
         {
-            using (About about = new About())
+            string id = null, key = null;
+            Dialogs.Answer<About>(about =>
             {
-                about.Show();
-                Assert.Equal(FoxLearn.License.ComputerInfo.GetComputerId(), about.Controls.Find("lblProductID", true)[0].Text);
-                Assert.Equal("?", about.Controls.Find("lblProductKey", true)[0].Text);
-            }
+                id = about.Controls.Find("lblProductID", true)[0].Text;
+                key = about.Controls.Find("lblProductKey", true)[0].Text;
+                about.Close();
+            });
+            using (Home home = new Home(""))
+                Dialogs.Click(home, "materialLabel3");
+            Assert.Equal(FoxLearn.License.ComputerInfo.GetComputerId(), id);
+            Assert.Equal("?", key);
         }
 
         [Fact]
