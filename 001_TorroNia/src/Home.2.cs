@@ -328,7 +328,8 @@ namespace TorroNia
 
         private void examFeesStructureToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            // The exam fee of each semester for a course and fee type (ExamFeeStructure_tbl).
+            new Exam_Fees_Structure().Show();
         }
 
         private void updateStudentProfileToolStripMenuItem_Click(object sender, EventArgs e)

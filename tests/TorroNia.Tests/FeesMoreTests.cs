@@ -165,5 +165,25 @@ namespace TorroNia.Tests
             Assert.Equal("Total Rs.1,300.00", Find<Label>(form, "lblTotal").Text);
             form.Close();
         }
+
+        [Fact]
+        public void Exam_Fees_Structure_From_Home_Saves_Semester_Fees_Then_Updates_The_Same_Row()
+        {
+            using (Home home = new Home(""))
+                Call(home, "examFeesStructureToolStripMenuItem_Click");
+            Exam_Fees_Structure form = Application.OpenForms.OfType<Exam_Fees_Structure>().Last();
+            Find<ComboBox>(form, "cmboCourseCode").SelectedValue = 1;
+            Find<ComboBox>(form, "cmboFeesType").Text = "Non-Granted";
+            DataGridView grid = Find<DataGridView>(form, "PGridView");
+            grid.Rows[0].Cells["Amount"].Value = "600";
+            grid.Rows[7].Cells["Amount"].Value = "900";
+            Dialogs.Click(form, "btnSave");
+            string where = " From ExamFeeStructure_tbl Where Course_ID=1 And FeesType='Non-Granted'";
+            Assert.Equal("600 0 900", string.Join(" ", DataAccess.GetTable_Parameters("Select I,II,VIII" + where).Rows[0].ItemArray));
+            grid.Rows[1].Cells["Amount"].Value = "750";
+            Dialogs.Click(form, "btnSave");
+            Assert.Equal("1 750", string.Join(" ", DataAccess.GetTable_Parameters("Select Count(*),Max(II)" + where).Rows[0].ItemArray));
+            form.Close();
+        }
     }
 }
