@@ -106,7 +106,7 @@ namespace TorroNia
 
             // Open the file using the default program
 
-            System.Diagnostics.Process.Start(localFilePath);
+            new View_Documents(localFilePath, System.IO.Path.GetFileName(localFilePath)).Show();
         }
 
         // Turns a comma separated ID list into quoted SQL literals so no value can alter the query

@@ -237,8 +237,8 @@ namespace TorroNia
                 Fs.Write(Bytes, 0, Bytes.Length);
                 Fs.Close();
             }
-            // Opens the PDF with whatever program Windows associates with the file type.
-            Process.Start(FilePath);
+            // View_Documents opens the PDF with the program associated with the file type.
+            new View_Documents(FilePath, System.IO.Path.GetFileName(FilePath)).Show();
         }
         /// <summary>
         /// Only the day, month and year are written in words. The time is added only when

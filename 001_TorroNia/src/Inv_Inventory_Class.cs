@@ -60,7 +60,7 @@ namespace TorroNia
                         }
                         // Opens the PDF with whatever program the shell associates with .pdf
                         // files.
-                        Process.Start(Folder);
+                        new View_Documents(Folder, System.IO.Path.GetFileName(Folder)).Show();
                     }
                     else if (frm.Doc_Type == "Excel")
                     {
@@ -105,7 +105,7 @@ namespace TorroNia
                             fs.Write(mybytes, 0, mybytes.Length);
                             fs.Close();
                         }
-                        Process.Start(Folder);
+                        new View_Documents(Folder, System.IO.Path.GetFileName(Folder)).Show();
                     }
                     else if (frm.Doc_Type == "Excel")
                     {
@@ -177,7 +177,7 @@ namespace TorroNia
                             fs.Write(mybytes, 0, mybytes.Length);
                             fs.Close();
                         }
-                        Process.Start(Folder);
+                        new View_Documents(Folder, System.IO.Path.GetFileName(Folder)).Show();
                     }
 
         public double Available_Qty(string Item_ID)
@@ -275,7 +275,7 @@ namespace TorroNia
                 fs.Write(mybytes, 0, mybytes.Length);
                 fs.Close();
             }
-            Process.Start(Folder);
+            new View_Documents(Folder, System.IO.Path.GetFileName(Folder)).Show();
         }
     }
 }

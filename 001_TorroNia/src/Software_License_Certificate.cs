@@ -130,8 +130,8 @@ namespace TorroNia
 
             document.Close();
 
-            // Process.Start opens the finished file with the default PDF viewer.
-            System.Diagnostics.Process.Start(outputFilePath);
+            // View_Documents opens the finished file with the default PDF viewer.
+            new View_Documents(outputFilePath, System.IO.Path.GetFileName(outputFilePath)).Show();
         }
 
 

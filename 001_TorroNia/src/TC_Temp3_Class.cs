@@ -273,7 +273,7 @@ namespace TorroNia
                 fileStream.Close();
             }
             // Opens the PDF with the program registered for .pdf files on this machine.
-            System.Diagnostics.Process.Start(filePath);
+            new View_Documents(filePath, System.IO.Path.GetFileName(filePath)).Show();
 
         }
 
@@ -406,7 +406,7 @@ namespace TorroNia
                 fileStream.Write(renderedBytes, 0, renderedBytes.Length);
                 fileStream.Close();
             }
-            System.Diagnostics.Process.Start(filePath);
+            new View_Documents(filePath, System.IO.Path.GetFileName(filePath)).Show();
         }
 
         /// <summary>

@@ -290,7 +290,7 @@ namespace TorroNia.Tests
                     Find<ComboBox>(f, "cmboCourseCode").SelectedValue = course;
                     Dialogs.Click(f, "btnOk");
                 });
-                try { register.Call_Register(); } catch (System.ComponentModel.Win32Exception) { }
+                register.Call_Register();
                 Assert.True(File.Exists(pdf));
                 DataTable dt = (DataTable)typeof(General_Register_Class).GetField("dt", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(register);
                 Assert.Equal(new[] { "Gr Student" }, Rows(dt));

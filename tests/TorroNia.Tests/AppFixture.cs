@@ -59,11 +59,19 @@ namespace TorroNia.Tests
     [CollectionDefinition("App")]
     public class AppCollection : ICollectionFixture<AppFixture> { }
 
-    /// <summary>After each test, the answers it left waiting are dropped, so they answer no later test's window.</summary>
+    /// <summary>
+    /// After each test, the answers it left waiting are dropped and the windows it left open are
+    /// closed, so they meet no later test's window.
+    /// </summary>
     [AttributeUsage(AttributeTargets.Assembly)]
     public class ForgetDialogsAttribute : Xunit.Sdk.BeforeAfterTestAttribute
     {
-        public override void After(System.Reflection.MethodInfo methodUnderTest) { Dialogs.Generation++; }
+        public override void After(System.Reflection.MethodInfo methodUnderTest)
+        {
+            Dialogs.Generation++;
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Close();
+        }
     }
 
     /// <summary>Answers the modal windows that a job opens, from a WinForms timer.</summary>

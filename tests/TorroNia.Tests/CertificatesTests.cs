@@ -185,8 +185,8 @@ namespace TorroNia.Tests
                 {
                     Dialogs.Answer<Find_Student>(f => { f.Student_ID = int.Parse(id); f.DialogResult = DialogResult.OK; });
                     Item(tc, "findStudentToolStripMenuItem").PerformClick();
-                    // Opening the written PDF fails under Mono (Process.Start), after the row and the file are written.
-                    Record.Exception(() => Item(tc, "saveToolStripMenuItem").PerformClick());
+                    Dialogs.Close<MessageB>();
+                    Item(tc, "saveToolStripMenuItem").PerformClick();
                     string certNo = Scalar("Select Cert_No From Leaving_tbl Where Student_ID=@ID", id);
                     Assert.Equal("DeActive", Scalar("Select Status From Students_tbl Where Student_ID=@ID", id));
 
@@ -195,7 +195,8 @@ namespace TorroNia.Tests
                     Dialogs.Close<MessageB>(text => message = text);
                     Item(tc, "findStudentForDuplicateLCToolStripMenuItem").PerformClick();
                     Assert.Contains("Original L.C Already Generated", message);
-                    Record.Exception(() => Item(tc, "saveToolStripMenuItem").PerformClick());
+                    Dialogs.Close<MessageB>();
+                    Item(tc, "saveToolStripMenuItem").PerformClick();
 
                     DataTable rows = DataAccess.GetTable_Parameters("Select Cert_Type,Cert_No From Leaving_tbl Where Student_ID=@ID", id);
                     Assert.Equal(1, rows.Rows.Count);
@@ -260,7 +261,7 @@ namespace TorroNia.Tests
         public void Software_License_Certificate_Is_Written_With_A_Key_Marked_Unlicensed()
         {
             using (Home home = new Home(""))
-                Record.Exception(() => Item(home, "softwareLicenseToolStripMenuItem").PerformClick());
+                Item(home, "softwareLicenseToolStripMenuItem").PerformClick();
             string text = PdfText(File.ReadAllBytes("License Certificate.pdf"));
             Assert.Contains("CERTIFICATE OF SOFTWARE LICENSE", text);
             Assert.Contains("License Key/Serial Number: UNLICENSED-", text);

@@ -74,8 +74,7 @@ namespace TorroNia.Tests
         static void Report(Action report, bool dialog = true)
         {
             if (dialog) Dialogs.Answer<Inv_Get_Reports>(f => Dialogs.Click(f, "btnOk"));
-            // The report opens its written PDF with Process.Start, which Mono refuses here.
-            try { report(); } catch (System.ComponentModel.Win32Exception) { }
+            report();
         }
 
         /// <summary>The cell texts of a PDF the report stand-in wrote, in order.</summary>
