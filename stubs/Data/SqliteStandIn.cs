@@ -14,7 +14,8 @@
 //   DATETIME with the ACCDATE collation, text columns compare without case (as both engines do);
 //   OleDb "?" and "@name" placeholders are bound by position (a repeated @name is one value),
 //   SqlClient "@name" by name. Val() is a SQLite function here; IIf() is SQLite's own iif().
-//   Day() and Month() are SQLite functions here too.
+//   Day() and Month() are SQLite functions here too. In Access mode a select item may use the
+//   alias of a bracketed item before it (the alias stands for that expression).
 // - Dates: a date column stores 'yyyy-MM-dd HH:mm:ss'. Triggers made with the table turn every
 //   value written to it into that form (a value that is no date is refused, as the engines do),
 //   the ACCDATE collation compares a date column with any date text the code passes (parameters,
@@ -337,6 +338,7 @@ namespace SqliteStandIn
         public static string Translate(string sql, bool access, out int positional)
         {
             string today = DateText.Store(DateTime.Today);
+            if (access) sql = Expand_Aliases(sql);
             bool create = Regex.IsMatch(sql, @"^\s*CREATE\s+TABLE\b", I);
             List<string> names = new List<string>();
             StringBuilder sb = new StringBuilder();
@@ -374,6 +376,23 @@ namespace SqliteStandIn
                 result = "SELECT " + result.Substring(top.Length).TrimEnd().TrimEnd(';') + " LIMIT " + top.Groups[1].Value;
             positional = names.Count;
             return result;
+        }
+
+        /// <summary>
+        /// Access lets a select item use the alias of a bracketed item before it, as in
+        /// "(Select Sum(...)) as Received,(a.Fee_Amount-Received) as Balance": the alias stands
+        /// for its expression.
+        /// </summary>
+        static string Expand_Aliases(string sql)
+        {
+            foreach (Match m in Regex.Matches(sql, @"(\((?>[^()']+|\((?<d>)|\)(?<-d>))*(?(d)(?!))\))\s+as\s+(\w+)", I))
+            {
+                if (Regex.IsMatch(m.Groups[1].Value, @"\b" + m.Groups[2].Value + @"\b", I)) continue;
+                string after = sql.Substring(m.Index + m.Length);
+                string expanded = Regex.Replace(after, @"(?<![\w.@'])" + m.Groups[2].Value + @"(?![\w(])", m.Groups[1].Value, I);
+                if (expanded != after) return Expand_Aliases(sql.Substring(0, m.Index + m.Length) + expanded);
+            }
+            return sql;
         }
 
         static string Code(string s, bool access, bool create, List<string> names, string today)

@@ -342,8 +342,29 @@ namespace TorroNia.Tests
                         });
                         Dialogs.Click(g, "btnSelect");
                     });
-                    ((ToolStripMenuItem)typeof(Home).GetField("facultyReportToolStripMenuItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(home)).PerformClick();
+                    ToolStripMenuItem menu = (ToolStripMenuItem)typeof(Home).GetField("facultyReportToolStripMenuItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(home);
+                    menu.PerformClick();
                     Assert.Equal("ADM-FAC-1ST Year|2|" + 8000.ToString("N") + "|" + 1200.ToString("N") + "|" + 6800.ToString("N") + "|" + 0.ToString("N"), report[0]);
+
+                    // Student Payment: each paying student's fee, received and balance (the query's Balance uses the Received alias).
+                    DataTable students = null;
+                    Dialogs.Answer<Get_Faculty_Report>(g =>
+                    {
+                        Find<RadioButton>(g, "RadioStudent").Checked = true;
+                        Find<DataGridView>(g, "PGridView").Rows.Cast<DataGridViewRow>().Single(x => x.Cells["ID"].Value.ToString() == course.ToString()).Cells["Check"].Value = true;
+                        g.GetChoosed();
+                        Dialogs.Answer<College_Report_View>(v =>
+                        {
+                            students = (DataTable)Find<Microsoft.Reporting.WinForms.ReportViewer>(v, "reportViewer1").LocalReport.DataSources[0].Value;
+                            v.Close();
+                            g.Close();
+                        });
+                        Dialogs.Click(g, "btnSelect");
+                    });
+                    menu.PerformClick();
+                    var paid = students.Rows.Cast<DataRow>().Where(x => x["Received"] != DBNull.Value).ToList();
+                    Assert.Equal(1200, paid.Sum(x => Convert.ToDouble(x["Received"])));
+                    Assert.All(paid, x => Assert.Equal(Convert.ToDouble(x["Fee_Amount"]) - Convert.ToDouble(x["Received"]), Convert.ToDouble(x["Balance"])));
                 }
             }
         }
