@@ -1,11 +1,9 @@
-using System.Windows.Forms;
-
 namespace LorneFen
 {
     /// <summary>
-    /// Modal question with Yes and No; ShowDialog returns DialogResult.Yes or DialogResult.No.
+    /// Modal question with Yes and No (MessageDialogue); ShowDialog returns DialogResult.Yes or DialogResult.No.
     /// </summary>
-    public partial class DorvovelDialogue : Form
+    public class DorvovelDialogue : MessageDialogue
     {
         public enum Status
         {
@@ -16,13 +14,8 @@ namespace LorneFen
             Info
         }
 
-        public DorvovelDialogue(string Message, Status type)
+        public DorvovelDialogue(string Message, Status type) : base(Message, type == Status.Warning ? "warning" : type == Status.Info ? "info" : "question")
         {
-            InitializeComponent();
-            lblMessage.Text = Message;
-            string look = type == Status.Warning ? "warning" : type == Status.Info ? "info" : "question";
-            lblTitle.Text = MessageB.TitleOf(look);
-            HeaderPanel.BackColor = MessageB.ColorOf(look);
         }
     }
 }

@@ -121,9 +121,9 @@ namespace LorneFen
             this.PerformLayout();
         }
 
-        private System.Windows.Forms.Panel HeaderPanel;
-        private System.Windows.Forms.Label lblTitle;
-        private System.Windows.Forms.Label lblMessage;
+        protected System.Windows.Forms.Panel HeaderPanel;
+        protected System.Windows.Forms.Label lblTitle;
+        protected System.Windows.Forms.Label lblMessage;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox txtTransactionID;
         private System.Windows.Forms.Button btnRenew;

@@ -1,12 +1,9 @@
-using System;
-using System.Windows.Forms;
-
 namespace LorneFen
 {
     /// <summary>
-    /// Modal message with an OK button; Status picks the look.
+    /// Modal message with an OK button (MessageB); Status picks the look.
     /// </summary>
-    public partial class MessBox : Form
+    public class MessBox : MessageB
     {
         public enum Status
         {
@@ -14,17 +11,8 @@ namespace LorneFen
             Warning
         }
 
-        public MessBox(string Message, Status type)
+        public MessBox(string Message, Status type) : base(Message, type.ToString())
         {
-            InitializeComponent();
-            lblMessage.Text = Message;
-            lblTitle.Text = MessageB.TitleOf(type.ToString());
-            HeaderPanel.BackColor = MessageB.ColorOf(type.ToString());
-        }
-
-        private void btnOK_Click(object sender, EventArgs e)
-        {
-            Close();
         }
     }
 }
