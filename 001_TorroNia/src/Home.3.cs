@@ -196,17 +196,8 @@ namespace TorroNia
         }
         private void btnExamsModule_Click(object sender, EventArgs e)
         {
-            // The exam screens live in the Acadmic module, behind the same admin gate as btnAcadmic_Click.
-            if (Easy_Public.IsAdmin == false)
-            {
-                Easy_Public.MessageBox("You don't have Rights..", "warning");
-                return;
-            }
-            PanelAnimationFunction();
-            Acadmic_Module mdl = new Acadmic_Module();
-            PanelContainer.Controls.Add(mdl);
-            PanelContainer.Visible = false;
-            ContainerAnimator.ShowSync(PanelContainer, false);
+            // The exam screens live in the Acadmic module.
+            btnAcadmic_Click(sender, e);
         }
         private void btnSync_Click(object sender, EventArgs e)
         {
