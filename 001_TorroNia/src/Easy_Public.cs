@@ -51,16 +51,16 @@ namespace TorroNia
         public static string BottomH = "Affiliated to Dr.Babasaheb Ambedkar Marathwada University ,Aurangabad.";
         public static string AdminEmail = "office@mail.example";
         public static string AdminPassword = "<SMTP_PASSWORD>";
-        public static string Logo = Application.StartupPath + "\\logo.png";
-        public static string Banner = Application.StartupPath + "\\Banner.png";
-        public static string PhotoSavePath = "Contoso Campus\\Students Photo";
+        public static string Logo = Path.Combine(Application.StartupPath, "logo.png");
+        public static string Banner = Path.Combine(Application.StartupPath, "Banner.png");
+        public static string PhotoSavePath = Path.Combine("Contoso Campus", "Students Photo");
         public static string DocsPath= "Contoso Campus\\Docs";
-        public static string Library_Photos = "Contoso Campus\\Library Photo";
+        public static string Library_Photos = Path.Combine("Contoso Campus", "Library Photo");
         public static string ConnectionStr = "";
         public static string ConnectionStrSQL="";
         public static string QrText="";
-        public static string QrImagesPath = Application.StartupPath + "\\\\QrImages\\\\";
-        public static string PrincipalSign = Application.StartupPath + "\\Principal_Sign.jpg";
+        public static string QrImagesPath = Path.Combine(Application.StartupPath, "QrImages") + Path.DirectorySeparatorChar;
+        public static string PrincipalSign = Path.Combine(Application.StartupPath, "Principal_Sign.jpg");
         public static string User_ID { get; set; }
         public static string User_Name { get; set; }
         public static string Financial_Year { get; set; }
@@ -204,7 +204,7 @@ namespace TorroNia
             string DebugP = "";
             Image Student_img = null;
             if (Debug_On == "Server") DebugP = @"\\" + Server + @"\" + PhotoSavePath +"\\";
-            else if (Debug_On == "Local") DebugP = PhotoSavePath + "\\";
+            else if (Debug_On == "Local") DebugP = PhotoSavePath + Path.DirectorySeparatorChar;
             
             if (File.Exists(DebugP + _St_ID + ".jpg"))
             {
@@ -228,7 +228,7 @@ namespace TorroNia
             string DebugP = "";
             Image Student_img = null;
             if (Debug_On == "Server") DebugP = @"\\" + Server + @"\" + Library_Photos + "\\";
-            else if (Debug_On == "Local") DebugP = Library_Photos + "\\";
+            else if (Debug_On == "Local") DebugP = Library_Photos + Path.DirectorySeparatorChar;
 
             if (File.Exists(DebugP + _Member_ID + ".jpg"))
             {

@@ -78,7 +78,7 @@ namespace TorroNia
             {
                 // Draws a 1-based row number in the row header, for example row index 0 shows as
                 // 1.
-                e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font, brush, e.RowBounds.Location.X + 10, e.RowBounds.Location.Y + 4);
+                e.Graphics.DrawString((e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font ?? PGridView.Font, brush, e.RowBounds.Location.X + 10, e.RowBounds.Location.Y + 4);
             }
         }
         public void Fill_GridView()

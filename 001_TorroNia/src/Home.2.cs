@@ -701,15 +701,14 @@ namespace TorroNia
             if (Easy_Public.Debug_On == "Server")
                 RootPath = "\\\\" + Easy_Public.Server + "\\" + Easy_Public.PhotoSavePath + "\\";
             else if (Easy_Public.Debug_On == "Local")
-                RootPath = Easy_Public.PhotoSavePath + "\\";
+                RootPath = Easy_Public.PhotoSavePath + Path.DirectorySeparatorChar;
 
             // The extension is always .jpg whatever the source format, because the save below
             // always encodes JPEG.
             String filename = RootPath + _St_ID.ToString() + ".jpg";
-            // The folder is created on first use, so a new share or path needs no setup. (Mono maps
-            // "\" in file names but not in new folder names, hence the separator here.)
+            // The folder is created on first use, so a new share or path needs no setup.
             if (!Directory.Exists(RootPath))
-                Directory.CreateDirectory(RootPath.Replace('\\', Path.DirectorySeparatorChar));
+                Directory.CreateDirectory(RootPath);
             // FileMode.Create replaces any photo already saved for the same student.
             var imagestream = new FileStream(filename, FileMode.Create);
             image.Save(imagestream, ImageFormat.Jpeg);

@@ -114,7 +114,7 @@ namespace TorroNia
             if (Easy_Public.Debug_On == "Server")
                 folderPath = "\\\\" + Easy_Public.Server + "\\" + Easy_Public.Library_Photos + "\\";
             else if (Easy_Public.Debug_On == "Local")
-                folderPath = Easy_Public.Library_Photos + "\\";
+                folderPath = Easy_Public.Library_Photos + Path.DirectorySeparatorChar;
 
             string ImagePath = folderPath + _St_ID.ToString() + ".jpg";
             if (!Directory.Exists(folderPath))

@@ -38,7 +38,7 @@ namespace TorroNia.Tests
         }
 
         /// <summary>Takes a new admission through Admission_Module's entry; returns the Student_ID.</summary>
-        string Admit(Admission_Module m, string name, int course, string fee, string type = "Open", string religion = "", DateTime? date = null, string subject = null, int group = 0)
+        string Admit(Admission_Module m, string name, int course, string fee, string type = "Open", string religion = "", DateTime? date = null, string subject = null, int group = 0, DateTime? birth = null)
         {
             Front(Find<Control>(m, "txtName"));
             Find<TextBox>(m, "txtName").Text = name;
@@ -52,7 +52,7 @@ namespace TorroNia.Tests
             Find<ComboBox>(m, "cmboGroupCode").SelectedValue = group;
             Find<ComboBox>(m, "cmboAdmissionType").SelectedItem = type;
             Find<DateTimePicker>(m, "DateAdmission").Value = date ?? DateTime.Today;
-            Find<DateTimePicker>(m, "DateBirth").Value = new DateTime(2005, 6, 12);
+            Find<DateTimePicker>(m, "DateBirth").Value = birth ?? new DateTime(2005, 6, 12);
             CheckedListBox subjects = Find<CheckedListBox>(m, "SubjectList");
             for (int i = 0; i < subjects.Items.Count; i++)
                 subjects.SetItemChecked(i, ((DataRowView)subjects.Items[i])["Subject"].ToString() == subject);
@@ -281,7 +281,8 @@ namespace TorroNia.Tests
             Admission_Module m = new Admission_Module();
             using (Form h = Host(m))
             {
-                Admit(m, "Gr Student", course, "100");
+                // A birth day above 12: the register reads the stored date day first.
+                Admit(m, "Gr Student", course, "100", birth: new DateTime(2005, 3, 25));
                 string pdf = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), "Genera_Register.pdf");
                 File.Delete(pdf);
                 General_Register_Class register = new General_Register_Class();
@@ -294,6 +295,8 @@ namespace TorroNia.Tests
                 Assert.True(File.Exists(pdf));
                 DataTable dt = (DataTable)typeof(General_Register_Class).GetField("dt", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(register);
                 Assert.Equal(new[] { "Gr Student" }, Rows(dt));
+                Assert.Equal("25-03-2005", dt.Rows[0]["Birth_Date"]);
+                Assert.Equal("Twenty Fifth of March Two Thousand and Five", dt.Rows[0]["Birth_InWords"].ToString().Trim());
             }
         }
 

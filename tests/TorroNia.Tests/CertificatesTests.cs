@@ -23,7 +23,7 @@ namespace TorroNia.Tests
         {
             var q = new Insert_Queries();
             string year = Easy_Public.Acadmic_ID.ToString();
-            string id = q.Insert_Students_tbl(name, name + " Father", name + " Mother", "9800000000", "123456789012", "Female", "PRN-" + name, "GR-" + name, "1", "1ST Year", "0", "05-03-2006", "Marathi", "Pune", "Pune Road", "Hindu", "Open", "Regular", "01-07-2024", "admin", Easy_Public.InsertDate, year, "Active", "", "", tcSubmit).ToString();
+            string id = q.Insert_Students_tbl(name, name + " Father", name + " Mother", "9800000000", "123456789012", "Female", "PRN-" + name, "GR-" + name, "1", "1ST Year", "0", "25-03-2006", "Marathi", "Pune", "Pune Road", "Hindu", "Open", "Regular", "01-07-2024", "admin", Easy_Public.InsertDate, year, "Active", "", "", tcSubmit).ToString();
             string feeId = q.Insert_AdmissionFee_tbl("Admission", id, "1", "1ST Year", fee.ToString(), "01-07-2024", "admin", Easy_Public.InsertDate, year, "0", "", "0").ToString();
             if (paid > 0)
             {
@@ -185,6 +185,10 @@ namespace TorroNia.Tests
                 {
                     Dialogs.Answer<Find_Student>(f => { f.Student_ID = int.Parse(id); f.DialogResult = DialogResult.OK; });
                     Item(tc, "findStudentToolStripMenuItem").PerformClick();
+                    // The birth date, day first, in figures and in words.
+                    Func<string, string> info = label => ((DataGridView)tc.Controls.Find("PG_Information", true)[0]).Rows.Cast<DataGridViewRow>().Single(r => r.Cells["gLabel_Name"].Value.ToString() == label).Cells["gInformation"].Value.ToString();
+                    Assert.Equal("25-03-2006", info("Date of Birth (In figure)"));
+                    Assert.Equal("Twenty Fifth of March Two Thousand and Six", info("Date of Birth (In Words)").Trim());
                     Dialogs.Close<MessageB>();
                     Item(tc, "saveToolStripMenuItem").PerformClick();
                     string certNo = Scalar("Select Cert_No From Leaving_tbl Where Student_ID=@ID", id);

@@ -195,6 +195,10 @@ namespace TorroNia.Tests
             Dialogs.Click(category, "btnSave");
             DataTable listed = (DataTable)Find<DataGridView>(category, "PGridView").DataSource;
             Assert.Contains(listed.Rows.Cast<DataRow>(), r => r["Fees_Name"].ToString() == feeName && r["Fees_Type"].ToString() == "Bonafide Fees");
+            // The grid repaints with its row numbers.
+            DataGridView categories_grid = Find<DataGridView>(category, "PGridView");
+            using (var picture = new System.Drawing.Bitmap(categories_grid.Width, categories_grid.Height))
+                categories_grid.DrawToBitmap(picture, new System.Drawing.Rectangle(0, 0, picture.Width, picture.Height));
             host.Close();
 
             Fee_Collection form = Open_Fees(NewStudent(out _, course, "2nd Year"));

@@ -205,7 +205,7 @@ namespace TorroNia.Tests
         }
 
         [Fact]
-        public void Uploaded_Photo_Lands_Under_The_Students_Id_From_Camera_And_Scanner()
+        public void Uploaded_Photo_Lands_Under_The_Students_Id_From_Camera_And_Scanner_And_Shows_In_The_Profile()
         {
             int id = New_Student("Photo Student Nandini", "PRN-H-7736", "9822001006");
             string photo = Path.Combine(AppFixture.Folder, "Contoso Campus", "Students Photo", id + ".jpg");
@@ -223,6 +223,11 @@ namespace TorroNia.Tests
                     Handler(home, "uploadStudentPhotoToolStripMenuItem_Click");
                 using (var image = System.Drawing.Image.FromFile(photo))
                     Assert.Equal(System.Drawing.Imaging.ImageFormat.Jpeg.Guid, image.RawFormat.Guid);
+            }
+            using (Advance_Profile profile = new Advance_Profile(id.ToString()))
+            {
+                profile.Show();
+                Assert.NotNull(((PictureBox)profile.Controls.Find("Picture_Student", true)[0]).Image);
             }
         }
     }

@@ -91,7 +91,7 @@ namespace TorroNia.Tests
         }
 
         /// <summary>A group (fine 2 a day, 2 books, 7 days) and a member card in it; returns the card number.</summary>
-        string Member(string group = null)
+        string Member(string group = null, bool photo = false)
         {
             group = group ?? Unique("Group ");
             L_Groups_Entry groups = Open(new L_Groups_Entry());
@@ -108,6 +108,11 @@ namespace TorroNia.Tests
             Find<Control>(cards, "txtName").Text = "MEMBER " + card;
             Find<Control>(cards, "txtVillage").Text = "Paithan";
             Find<Control>(cards, "txtDistric").Text = "Aurangabad";
+            if (photo)
+            {
+                Dialogs.Answer<Browse_Dialogue>(f => { Dialogs.Answer<Cupture_Image>(c => Dialogs.Click(c, "btnCapture")); Dialogs.Click(f, "btnCapture"); });
+                Call(cards, "Student_Photo_Click");
+            }
             Dialogs.Click(cards, "btnSave");
             return card;
         }
@@ -280,6 +285,14 @@ namespace TorroNia.Tests
             Dialogs.Click(cards, "btnSave");
             DataRow row = DataAccess.GetTable_Parameters("Select City,Distr From L_Members_tbl Where Card_No=@C", card).Rows[0];
             Assert.Equal(new object[] { "Paithan", "Aurangabad" }, row.ItemArray);
+        }
+
+        [Fact]
+        public void A_Member_With_A_Webcam_Photo_Is_Saved_With_Its_Picture()
+        {
+            string card = Member(photo: true);
+            string id = Scalar("Select Member_ID From L_Members_tbl Where Card_No=@C", card);
+            Assert.True(File.Exists(Path.Combine(AppFixture.Folder, "Contoso Campus", "Library Photo", id + ".jpg")));
         }
 
         [Fact]
