@@ -166,7 +166,6 @@ namespace TorroNia
             {
                 tcell = new PdfPCell(new Phrase(8, dgvc.HeaderText, tGlobalFont));
                 tcell.BackgroundColor = new iTextSharp.text.BaseColor(240, 240, 240);
-                int cols = PGridView.Rows[0].Cells.Count;
                 // Seven widths, one per grid column, as SetWidths requires. The 0 width keeps
                 // Course_ID from showing in the PDF.
                 float[] widths = new float[] { 0f, .4f, 2.2f, 1f, 1f, 1.1f, 1.3f };

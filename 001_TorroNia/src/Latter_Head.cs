@@ -26,7 +26,8 @@ namespace TorroNia
             Document document = new Document();
 
             // Create a PDF writer to write the document to a file
-            PdfWriter writer = PdfWriter.GetInstance(document, new FileStream("Letterhead.pdf", FileMode.Create));
+            FileStream fs = new FileStream("Letterhead.pdf", FileMode.Create);
+            PdfWriter writer = PdfWriter.GetInstance(document, fs);
 
             // Open the document for writing
             document.Open();
@@ -121,6 +122,7 @@ namespace TorroNia
 
             // Close the document
             document.Close();
+            fs.Close();
         }
 
         /// <summary>

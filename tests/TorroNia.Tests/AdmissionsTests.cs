@@ -311,6 +311,12 @@ namespace TorroNia.Tests
                 using (Faculty_Based_Report f = new Faculty_Based_Report())
                 {
                     Host(f);
+                    // Print on the grid it opens with, still empty, writes the report with its header.
+                    string pdf = Path.GetFullPath(Easy_Public.ReportsDirectory + "Report-" + DateTime.Now.ToString("dd-MM-yyyy") + ".pdf");
+                    File.Delete(pdf);
+                    Dialogs.Answer<View_Documents>(v => v.Close());
+                    Dialogs.Click(f, "btnPrint");
+                    Assert.Contains(Easy_Public.CollageName, System.Text.Encoding.ASCII.GetString(new iTextSharp.text.pdf.PdfReader(pdf).GetPageContent(1)));
                     DataGridView grid = Find<DataGridView>(f, "PGridView");
                     Func<string[]> row = () => grid.Rows.Cast<DataGridViewRow>().Where(x => x.Cells["Course_ID"].Value.ToString() == course.ToString())
                         .Select(x => string.Join("|", x.Cells["Admissions"].Value, x.Cells["AdmissionFee"].Value, x.Cells["Paid_Fee"].Value, x.Cells["Balance_Fee"].Value)).ToArray();

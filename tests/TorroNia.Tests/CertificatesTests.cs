@@ -240,7 +240,7 @@ namespace TorroNia.Tests
         }
 
         [Fact]
-        public void Letter_Head_Pdf_Carries_The_Typed_Recipient_And_Body()
+        public void Letter_Head_Pdf_Carries_The_Typed_Recipient_And_Body_Twice()
         {
             using (Letter_Head letter = new Letter_Head())
             {
@@ -253,6 +253,11 @@ namespace TorroNia.Tests
                 Assert.Contains("The Registrar", text);
                 Assert.Contains("Please find the enclosed marks list.", text);
                 Assert.DoesNotContain("Lorem", text);
+                Last<View_Documents>().Close();
+                // A second letter head in the same session is written too.
+                letter.Controls.Find("txtRecipient_Name", true)[0].Text = "The Principal";
+                Dialogs.Click(letter, "btnGenerate");
+                Assert.Contains("The Principal", PdfText(File.ReadAllBytes("Letterhead.pdf")));
                 Last<View_Documents>().Close();
             }
         }
