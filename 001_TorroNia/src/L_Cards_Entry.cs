@@ -343,7 +343,7 @@ namespace TorroNia
                         txtContact2.Text = dt.Rows[0]["Contact2"].ToString();
                         txtVillage.Text = dt.Rows[0]["City"].ToString();
                         txtRemarks.Text = dt.Rows[0]["Remark"].ToString();
-                        cmboGroup.SelectedValue = dt.Rows[0]["Group_ID"].ToString();
+                        cmboGroup.SelectedValue = Convert.ToInt32(dt.Rows[0]["Group_ID"]);
 
                         MemberID = dt.Rows[0]["Member_ID"].ToString();
 

@@ -374,7 +374,7 @@ namespace TorroNia.Tests
         {
             int course = Course("ADM-IMP");
             string file = Path.Combine(AppFixture.Folder, "admissions.csv");
-            File.WriteAllText(file, "Name,Father_Name,Mobile_No,Birth_Date,Religion,Fee_Amount\nImp One,Imp Father,9000000001,2006-01-15,Hindu,2500\nImp Two,Imp Father2,9000000002,2006-02-20,Muslim,\n");
+            File.WriteAllText(file, "Name,Father_Name,Mobile_No,Birth_Date,Religion,Fee_Amount\nImp One,Imp Father,9000000001,2006-01-15,Hindu,2500\nImp Two,Imp Father2,9000000002,2006-02-20,Muslim,\nImp Three,Imp Father3,9000000003,,Hindu,100\n");
             using (Import_Admissions f = new Import_Admissions())
             {
                 Host(f);
@@ -386,10 +386,10 @@ namespace TorroNia.Tests
                 string shown = "";
                 Dialogs.Close<MessageB>(t => shown = t);
                 Dialogs.Click(f, "btnImport");
-                Assert.Contains("2 Admissions Imported", shown);
+                Assert.Contains("3 Admissions Imported", shown);
             }
             DataTable dt = DataAccess.GetTable_Parameters("Select S.Name,S.Standard,S.Status,S.Birth_Date,F.Fee_Amount From Students_tbl S,AdmissionFee_tbl F Where S.Student_ID=F.Student_ID And S.Course_ID=@C Order By S.Name", course);
-            Assert.Equal(new[] { "Imp One|2nd Year|Active|" + new DateTime(2006, 1, 15) + "|2500", "Imp Two|2nd Year|Active|" + new DateTime(2006, 2, 20) + "|0" },
+            Assert.Equal(new[] { "Imp One|2nd Year|Active|" + new DateTime(2006, 1, 15) + "|2500", "Imp Three|2nd Year|Active||100", "Imp Two|2nd Year|Active|" + new DateTime(2006, 2, 20) + "|0" },
                 dt.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
         }
 

@@ -261,7 +261,7 @@ namespace TorroNia.Tests
         }
 
         [Fact]
-        public void A_Member_Card_In_A_Group_Keeps_City_And_District_On_Update()
+        public void A_Viewed_Member_Card_Keeps_Its_Group_City_And_District_On_Update()
         {
             Library();
             string group = Unique("Class ");
@@ -278,8 +278,8 @@ namespace TorroNia.Tests
             Assert.Equal("Paithan", Find<Control>(cards, "txtVillage").Text);
             Assert.Equal("Aurangabad", Find<Control>(cards, "txtDistric").Text);
             Dialogs.Click(cards, "btnSave");
-            DataRow row = DataAccess.GetTable_Parameters("Select City,Distr From L_Members_tbl Where Card_No=@C", card).Rows[0];
-            Assert.Equal(new object[] { "Paithan", "Aurangabad" }, row.ItemArray);
+            DataRow row = DataAccess.GetTable_Parameters("Select g.Group_Name,m.City,m.Distr From L_Members_tbl m,L_Groups_tbl g Where m.Group_ID=g.Group_ID And m.Card_No=@C", card).Rows[0];
+            Assert.Equal(new object[] { group, "Paithan", "Aurangabad" }, row.ItemArray);
         }
 
         [Fact]
