@@ -7,8 +7,8 @@ using iTextSharp.text.pdf;
 namespace TorroNia
 {
     /// <summary>
-    /// A ledger per student: the admission fees charged (AdmissionFee_tbl) as debit and the fees
-    /// collected (Cashier_tbl) as credit, by date with the running balance, one page a student,
+    /// A ledger per student: the admission fees charged (AdmissionFee_tbl) as debit and the admission
+    /// fees collected (Cashier_tbl) as credit, by date with the running balance, one page a student,
     /// written to "Student Ledger-&lt;date&gt;.pdf" in the reports folder and shown.
     /// </summary>
     public class StudentLedgerGenerator
@@ -28,7 +28,7 @@ namespace TorroNia
             ledger.Columns.Add("Balance", typeof(double));
             foreach (DataRow r in DataAccess.GetTable_Parameters("Select Fee_Date,Standard,Fee_Amount From AdmissionFee_tbl Where Student_ID=@ID", Student_ID).Rows)
                 ledger.Rows.Add(Convert.ToDateTime(r["Fee_Date"]), "Admission Fees " + r["Standard"], "", Convert.ToDouble(r["Fee_Amount"]), 0, 0);
-            foreach (DataRow r in DataAccess.GetTable_Parameters("Select Receipt_Date,Fees_Type,FEE_Name,Receipt_No,Amount From Cashier_tbl Where Student_ID=@ID Order By Cashier_ID", Student_ID).Rows)
+            foreach (DataRow r in DataAccess.GetTable_Parameters("Select Receipt_Date,Fees_Type,FEE_Name,Receipt_No,Amount From Cashier_tbl Where Student_ID=@ID And Fees_Type=@Type Order By Cashier_ID", Student_ID, "Admission").Rows)
                 ledger.Rows.Add(Convert.ToDateTime(r["Receipt_Date"]), r["Fees_Type"] + " " + r["FEE_Name"], r["Receipt_No"], 0, Convert.ToDouble(r["Amount"]), 0);
             DataView view = ledger.DefaultView;
             view.Sort = "Date";

@@ -63,9 +63,13 @@ namespace TorroNia.Tests
             Assert.Contains("Student Ledger-" + DateTime.Now.ToString("dd-MM-yyyy") + ".pdf", shown);
             Assert.True(File.Exists(Path.Combine(AppFixture.Folder, "Documents Directory", "General Reports", "Student Ledger-" + DateTime.Now.ToString("dd-MM-yyyy") + ".pdf")));
             DataTable ledger = new StudentLedgerGenerator().StudentLedger(id);
-            Assert.Equal(new[] { 20000d, 0, 0 }, ledger.Rows.Cast<DataRow>().Select(r => (double)r["Debit"]));
-            Assert.Equal(new[] { 0d, 5000, 800 }, ledger.Rows.Cast<DataRow>().Select(r => (double)r["Credit"]));
-            Assert.Equal(14200d, ledger.Rows[2]["Balance"]);
+            Assert.Equal(new[] { 20000d, 0 }, ledger.Rows.Cast<DataRow>().Select(r => (double)r["Debit"]));
+            Assert.Equal(new[] { 0d, 5000 }, ledger.Rows.Cast<DataRow>().Select(r => (double)r["Credit"]));
+            using (Advance_Profile profile = new Advance_Profile(id))
+            {
+                profile.Show();
+                Assert.Equal("Balance : " + ledger.Rows[ledger.Rows.Count - 1]["Balance"], Find<Label>(profile, "lblBalance").Text);
+            }
         }
 
         [Fact]
