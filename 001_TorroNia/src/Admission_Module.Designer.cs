@@ -9,9 +9,8 @@ namespace TorroNia
         private TabPage tabNewAdmission, tabAdmissionList;
         private Admission_Report AdmissionReport;
         private TextBox txtName, txtFatherName, txtMotherName, txtMobileNo, txtAadharNo, txtPRN_No, txtAdmReg_No, txtMotherTongue, txtBirthPlace, txtAddress, txtReligion, txtCast, txtFees, txtESL;
-        private ComboBox cmboGender, cmboAcadmicYear, cmboCourseCode, cmboStandard, cmboGroupCode, cmboAdmissionType, cmboGranted, cmboFeesGroup, cmboCategory;
+        private ComboBox cmboGender, cmboAcadmicYear, cmboCourseCode, cmboStandard, cmboGroupCode, cmboAdmissionType, cmboGranted, cmboFeesGroup, cmboCategory, cmboTC;
         private DateTimePicker DateBirth, DateAdmission;
-        private CheckBox CheckTC;
         private CheckedListBox SubjectList;
         private Button btnSave;
 
@@ -59,7 +58,8 @@ namespace TorroNia
             this.cmboCategory = new ComboBox { Name = "cmboCategory", DropDownStyle = ComboBoxStyle.DropDownList };
             this.DateBirth = new DateTimePicker { Name = "DateBirth", Format = DateTimePickerFormat.Short };
             this.DateAdmission = new DateTimePicker { Name = "DateAdmission", Format = DateTimePickerFormat.Short };
-            this.CheckTC = new CheckBox { Name = "CheckTC", Text = "T.C Submitted" };
+            this.cmboTC = new ComboBox { Name = "cmboTC", DropDownStyle = ComboBoxStyle.DropDownList };
+            this.cmboTC.Items.AddRange(new object[] { "Original L.C,Not Submitted", "Original L.C,Submitted", "Duplicate L.C,Not Submitted", "Duplicate L.C,Submitted" });
             this.SubjectList = new CheckedListBox { Name = "SubjectList", CheckOnClick = true, Height = 90 };
             this.btnSave = new Button { Name = "btnSave", Text = "Save Admission", AutoSize = true };
             this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
@@ -72,7 +72,7 @@ namespace TorroNia
                 "Birth Date", this.DateBirth, "Birth Place", this.txtBirthPlace, "Mother Tongue", this.txtMotherTongue, "Address", this.txtAddress,
                 "Religion", this.txtReligion, "Cast", this.txtCast, "Admission Type", this.cmboAdmissionType, "Admission Date", this.DateAdmission,
                 "Admission Fees", this.txtFees, "Granted", this.cmboGranted, "Fees Group", this.cmboFeesGroup, "Category", this.cmboCategory,
-                "ESL", this.txtESL, "", this.CheckTC, "Subjects", this.SubjectList, "", this.btnSave };
+                "ESL", this.txtESL, "T.C", this.cmboTC, "Subjects", this.SubjectList, "", this.btnSave };
             for (int i = 0; i < fields.Length; i += 2)
             {
                 form.Controls.Add(new Label { Text = (string)fields[i], AutoSize = true, Anchor = AnchorStyles.Left });

@@ -28,6 +28,7 @@ namespace TorroNia
             cmboGender.SelectedIndex = 0;
             cmboAdmissionType.SelectedIndex = 0;
             cmboGranted.SelectedIndex = 0;
+            cmboTC.SelectedIndex = 0;
             Fill_Combo(cmboCategory, "Select Category,Category_ID From Fees_Sub_Category_tbl", "Category", "Category_ID");
             cmboCourseCode.SelectedIndexChanged += cmboCourseCode_SelectedIndexChanged;
             cmboCourseCode_SelectedIndexChanged(null, null);
@@ -68,7 +69,7 @@ namespace TorroNia
             string Fees = txtFees.Text.Trim() == "" ? "0" : txtFees.Text.Trim();
             string Admission_Date = DateAdmission.Value.ToShortDateString();
 
-            Insert.Insert_Students_tbl(txtName.Text.Trim(), txtFatherName.Text.Trim(), txtMotherName.Text.Trim(), txtMobileNo.Text.Trim(), txtAadharNo.Text.Trim(), cmboGender.Text, txtPRN_No.Text.Trim(), txtAdmReg_No.Text.Trim(), Course_ID, Standard, cmboGroupCode.SelectedValue.ToString(), DateBirth.Value.ToShortDateString(), txtMotherTongue.Text.Trim(), txtBirthPlace.Text.Trim(), txtAddress.Text.Trim(), txtReligion.Text.Trim(), txtCast.Text.Trim(), cmboAdmissionType.Text, Admission_Date, Easy_Public.User_Name, Easy_Public.InsertDate, Acadmic_ID, "Active", txtESL.Text.Trim(), "", CheckTC.Checked.ToString());
+            Insert.Insert_Students_tbl(txtName.Text.Trim(), txtFatherName.Text.Trim(), txtMotherName.Text.Trim(), txtMobileNo.Text.Trim(), txtAadharNo.Text.Trim(), cmboGender.Text, txtPRN_No.Text.Trim(), txtAdmReg_No.Text.Trim(), Course_ID, Standard, cmboGroupCode.SelectedValue.ToString(), DateBirth.Value.ToShortDateString(), txtMotherTongue.Text.Trim(), txtBirthPlace.Text.Trim(), txtAddress.Text.Trim(), txtReligion.Text.Trim(), txtCast.Text.Trim(), cmboAdmissionType.Text, Admission_Date, Easy_Public.User_Name, Easy_Public.InsertDate, Acadmic_ID, "Active", txtESL.Text.Trim(), "", cmboTC.Text);
             string Student_ID = EasyPrivate.GetMaxStudent_ID();
             Insert.Insert_AdmissionFee_tbl("Admission", Student_ID, Course_ID, Standard, Fees, Admission_Date, Easy_Public.User_Name, Easy_Public.InsertDate, Acadmic_ID, cmboFeesGroup.SelectedValue.ToString(), cmboGranted.Text, cmboCategory.SelectedValue.ToString());
             Insert.Insert_EnrolledStudents_tbl(Student_ID, Course_ID, Standard, Fees, Admission_Date, Easy_Public.User_Name, Easy_Public.InsertDate, Acadmic_ID);

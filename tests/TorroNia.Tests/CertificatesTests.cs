@@ -19,11 +19,11 @@ namespace TorroNia.Tests
         readonly DataAccess_Class DataAccess = new DataAccess_Class();
 
         /// <summary>Admits a student through the program's insert helpers: an admission fee of fee, of which paid is collected.</summary>
-        static string Admit(string name, int fee, int paid, string tcSubmit = "Original L.C,Submitted")
+        static string Admit(string name, int fee, int paid)
         {
             var q = new Insert_Queries();
             string year = Easy_Public.Acadmic_ID.ToString();
-            string id = q.Insert_Students_tbl(name, name + " Father", name + " Mother", "9800000000", "123456789012", "Female", "PRN-" + name, "GR-" + name, "1", "1ST Year", "0", "05-03-2006", "Marathi", "Pune", "Pune Road", "Hindu", "Open", "Regular", "01-07-2024", "admin", Easy_Public.InsertDate, year, "Active", "", "", tcSubmit).ToString();
+            string id = q.Insert_Students_tbl(name, name + " Father", name + " Mother", "9800000000", "123456789012", "Female", "PRN-" + name, "GR-" + name, "1", "1ST Year", "0", "05-03-2006", "Marathi", "Pune", "Pune Road", "Hindu", "Open", "Regular", "01-07-2024", "admin", Easy_Public.InsertDate, year, "Active", "", "", "Original L.C,Submitted").ToString();
             string feeId = q.Insert_AdmissionFee_tbl("Admission", id, "1", "1ST Year", fee.ToString(), "01-07-2024", "admin", Easy_Public.InsertDate, year, "0", "", "0").ToString();
             if (paid > 0)
             {
@@ -217,8 +217,23 @@ namespace TorroNia.Tests
         [Fact]
         public void Lc_Report_Lists_The_Students_Whose_Lc_Is_Not_Submitted_And_Prints()
         {
-            Admit("Lcn Pending", 1000, 1000, "Original L.C,Not Submitted");
-            Admit("Lcn Given", 1000, 1000, "Original L.C,Submitted");
+            using (Form host = new Form())
+            {
+                Admission_Module admission = new Admission_Module();
+                host.Controls.Add(admission);
+                host.Show();
+                ComboBox Combo(string name) => (ComboBox)admission.Controls.Find(name, true)[0];
+                foreach (var (name, tc) in new[] { ("Lcn Pending", "Duplicate L.C,Not Submitted"), ("Lcn Given", "Original L.C,Submitted") })
+                {
+                    admission.Controls.Find("txtName", true)[0].Text = name;
+                    Combo("cmboAcadmicYear").SelectedValue = Easy_Public.Acadmic_ID;
+                    Combo("cmboCourseCode").SelectedValue = 1;
+                    Combo("cmboStandard").SelectedIndex = 1;
+                    Combo("cmboTC").SelectedItem = tc;
+                    Dialogs.Close<MessageB>();
+                    Dialogs.Click(admission, "btnSave");
+                }
+            }
             using (Home home = new Home(""))
             {
                 Item(home, "notSubmitedLCToolStripMenuItem").PerformClick();
