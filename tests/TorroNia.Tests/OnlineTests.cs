@@ -105,6 +105,35 @@ namespace TorroNia.Tests
         }
 
         [Fact]
+        public void Create_Online_Tables_Converts_The_Shipped_Blank_Database()
+        {
+            // The program looks beside itself; under the test runner that is the runner's folder.
+            string blank = Path.Combine(Application.StartupPath, "Blank Data Base");
+            string before = Environment.CurrentDirectory, sql = Easy_Public.ConnectionStrSQL;
+            try
+            {
+                Directory.CreateDirectory(blank);
+                File.Copy(Path.Combine(Path.GetDirectoryName(typeof(Program).Assembly.Location), "Blank Data Base", "MyCollege_DB.accdb"), Path.Combine(blank, "MyCollege_DB.accdb"), true);
+                Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(AppFixture.Folder, "online_tables")).FullName;
+                File.WriteAllText("Con_Str.txt", "Server=127.0.0.1;Database=blank_online;\n");
+                new Master_Setting().Create_Online_Tables();
+                string tables = "Select TABLE_NAME From INFORMATION_SCHEMA.TABLES Order By TABLE_NAME";
+                string[] converted = DataAccess.GetTableData(tables).Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray();
+                Easy_Public.IsSQL = false;
+                Easy_Public.ConnectionStr = "Data Source=" + Path.Combine(blank, "MyCollege_DB.accdb");
+                Assert.Equal(DataAccess.GetTableData(tables).Rows.Cast<DataRow>().Select(r => r[0].ToString()), converted);
+                Assert.Contains("Users_tbl", converted);
+            }
+            finally
+            {
+                Environment.CurrentDirectory = before;
+                new Master_Setting().BackEnd_Setting();
+                Easy_Public.ConnectionStrSQL = sql;
+                if (Directory.Exists(blank)) Directory.Delete(blank, true);
+            }
+        }
+
+        [Fact]
         public void Sync_Counts_The_Pending_Applications_And_Groups_Are_Added_Online()
         {
             Assert.True(Server_Login("501", "pw-501", null));
