@@ -73,10 +73,10 @@ namespace TorroNia
             int count = 0;
             foreach (DataRow row in dt.Rows)
             {
-                if (Cell(row, "Name") == "") continue;
+                if (Cell(row, "Name") == "" || Cell(row, "Birth_Date") == "") continue;
                 string Admission_Date = Cell(row, "Admission_Date") == "" ? DateTime.Now.ToShortDateString() : Cell(row, "Admission_Date");
                 string Admission_Type = Cell(row, "Admission_Type") == "" ? "Open" : Cell(row, "Admission_Type");
-                Insert.Insert_Students_tbl(Cell(row, "Name"), Cell(row, "Father_Name"), Cell(row, "Mother_Name"), Cell(row, "Mobile_No"), Cell(row, "Aadhar_No"), Cell(row, "Gender"), Cell(row, "PRN_No"), Cell(row, "AdmReg_No"), Course_ID, Standard, "0", Cell(row, "Birth_Date"), Cell(row, "Mother_Tongue"), Cell(row, "Birth_Place"), Cell(row, "St_Address"), Cell(row, "Religion"), Cell(row, "St_Cast"), Admission_Type, Admission_Date, Easy_Public.User_Name, Easy_Public.InsertDate, Acadmic_ID, "Active", "", "", "False");
+                Insert.Insert_Students_tbl(Cell(row, "Name"), Cell(row, "Father_Name"), Cell(row, "Mother_Name"), Cell(row, "Mobile_No"), Cell(row, "Aadhar_No"), Cell(row, "Gender"), Cell(row, "PRN_No"), Cell(row, "AdmReg_No"), Course_ID, Standard, "0", Cell(row, "Birth_Date"), Cell(row, "Mother_Tongue"), Cell(row, "Birth_Place"), Cell(row, "St_Address"), Cell(row, "Religion"), Cell(row, "St_Cast"), Admission_Type, Admission_Date, Easy_Public.User_Name, Easy_Public.InsertDate, Acadmic_ID, "Active", "", "", "Original L.C,Not Submitted");
                 string Student_ID = EasyPrivate.GetMaxStudent_ID();
                 Insert.Insert_AdmissionFee_tbl("Admission", Student_ID, Course_ID, Standard, Cell(row, "Fee_Amount") == "" ? "0" : Cell(row, "Fee_Amount"), Admission_Date, Easy_Public.User_Name, Easy_Public.InsertDate, Acadmic_ID, "0", "Non-Granted", "0");
                 count++;

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Linq;
 using QRCoder;
 using MaterialSkin;
 using MaterialSkin.Controls;
@@ -32,8 +31,6 @@ namespace TorroNia
            // keep the same length and order when fields are added.
            string[] columns= { "Name", "Father_Name", "Mother_Name", "Mobile_No", "Aadhar_No", "Gender", "PRN_No", "AdmReg_No", "Course_ID", "Standard", "Group_ID", "Birth_Date", "Mother_Tongue", "Birth_Place", "St_Address", "Religion", "St_Cast", "Admission_Type","Admission_Date", "InsertBy", "InsertDate", "Acadmic_ID","Status","ESL","Barcode","TC_Submit" };
             string[] values= { Name, Father_Name, Mother_Name, Mobile_No, Aadhar_No, Gender, PRN_No, AdmReg_No, Course_ID, Standard, Group_ID, Birth_Date, Mother_Tongue, Birth_Place, St_Address, Religion, St_Cast, Admission_Type, Admission_Date,InsertBy, InsertDate,Acadmic_ID, Status, ESL, Barcode, TC_Submit };
-            // A student without a birth date (an imported row) gets none: "" is no date to the back end.
-            if (Birth_Date == "") { values = values.Where((v, i) => columns[i] != "Birth_Date").ToArray(); columns = columns.Where(c => c != "Birth_Date").ToArray(); }
             
             result= DataAccess.Insert(columns, values, "Students_tbl");
             return result;

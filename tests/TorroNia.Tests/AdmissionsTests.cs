@@ -383,7 +383,7 @@ namespace TorroNia.Tests
         {
             int course = Course("ADM-IMP");
             string file = Path.Combine(AppFixture.Folder, "admissions.csv");
-            File.WriteAllText(file, "Name,Father_Name,Mobile_No,Birth_Date,Religion,Fee_Amount\nImp One,Imp Father,9000000001,2006-01-15,Hindu,2500\nImp Two,Imp Father2,9000000002,2006-02-20,Muslim,\nImp Three,Imp Father3,9000000003,,Hindu,100\n");
+            File.WriteAllText(file, "Name,Father_Name,Mobile_No,Birth_Date,Religion,Fee_Amount\nImp One,Imp Father,9000000001,2006-05-14,Hindu,2500\nImp Two,Imp Father2,9000000002,,Muslim,100\n");
             using (Import_Admissions f = new Import_Admissions())
             {
                 Host(f);
@@ -395,11 +395,21 @@ namespace TorroNia.Tests
                 string shown = "";
                 Dialogs.Close<MessageB>(t => shown = t);
                 Dialogs.Click(f, "btnImport");
-                Assert.Contains("3 Admissions Imported", shown);
+                Assert.Contains("1 Admissions Imported", shown);
             }
-            DataTable dt = DataAccess.GetTable_Parameters("Select S.Name,S.Standard,S.Status,S.Birth_Date,F.Fee_Amount From Students_tbl S,AdmissionFee_tbl F Where S.Student_ID=F.Student_ID And S.Course_ID=@C Order By S.Name", course);
-            Assert.Equal(new[] { "Imp One|2nd Year|Active|" + new DateTime(2006, 1, 15) + "|2500", "Imp Three|2nd Year|Active||100", "Imp Two|2nd Year|Active|" + new DateTime(2006, 2, 20) + "|0" },
+            DataTable dt = DataAccess.GetTable_Parameters("Select S.Name,S.Standard,S.Status,S.Birth_Date,S.TC_Submit,F.Fee_Amount From Students_tbl S,AdmissionFee_tbl F Where S.Student_ID=F.Student_ID And S.Course_ID=@C Order By S.Name", course);
+            Assert.Equal(new[] { "Imp One|2nd Year|Active|" + new DateTime(2006, 5, 14) + "|Original L.C,Not Submitted|2500" },
                 dt.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));
+            string pdf = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), "Genera_Register.pdf");
+            File.Delete(pdf);
+            Dialogs.Answer<Find_By_Devision>(f =>
+            {
+                Find<ComboBox>(f, "cmboCourseCode").SelectedValue = course;
+                Find<ComboBox>(f, "cmboStandard").SelectedIndex = 2;
+                Dialogs.Click(f, "btnOk");
+            });
+            new General_Register_Class().Call_Register();
+            Assert.True(File.Exists(pdf));
         }
 
         [Fact]
