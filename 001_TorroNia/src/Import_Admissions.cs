@@ -10,7 +10,7 @@ namespace TorroNia
     /// Students_tbl columns (Name, Father_Name, Mother_Name, Mobile_No, Aadhar_No, Gender, PRN_No,
     /// AdmReg_No, Birth_Date, Mother_Tongue, Birth_Place, St_Address, Religion, St_Cast,
     /// Admission_Type, Admission_Date) and Fee_Amount, into the chosen year, course and standard:
-    /// one Students_tbl and one AdmissionFee_tbl row per line.
+    /// one Students_tbl and one AdmissionFee_tbl row per line that has a Name and a Birth_Date.
     /// </summary>
     public partial class Import_Admissions : Form
     {
