@@ -20,15 +20,14 @@ namespace TorroNia
         L_Library lib = new L_Library();
 
         /// <summary>
-        /// Library_ID is read when the field is initialized, before the constructor body runs, so a
-        /// library chosen by Select_Library there does not reach this query. It selects 27 columns,
+        /// Library_ID is appended in the constructor, after Select_Library has run, so the chosen
+        /// library reaches this query. It selects 27 columns,
         /// the count the PDF widths array must match.
         /// </summary>
         string MasterQuery = "Select a.Acc_No,b.Book_ID,b.Book_Title,b.Author,b.Subject,b.Publisher,b.Edition," +
                 "b.Pub_Year,b.Pages,b.Vol,b.Location,b.Topic,b.ISBN,b.Category,b.Stream,b.PublicationAt,b.CallNo,b.Source"+
                 ",b.BillNo,b.P_Date,b.Price,b.Class,b.BookNo,b.Withdr,b.InsertBy,a.Remark,a.Status" +
-                " From Books_tbl b,BookAccession_tbl a Where a.Library_ID=b.Library_ID And a.Book_ID=b.Book_ID And b.Library_ID=" + 
-                L_Library.Library_ID.ToString() ;
+                " From Books_tbl b,BookAccession_tbl a Where a.Library_ID=b.Library_ID And a.Book_ID=b.Book_ID And b.Library_ID=";
         string SubQuery = "" ;
 
         GeneratePDF_Class PDFClass = new GeneratePDF_Class();
@@ -40,6 +39,7 @@ namespace TorroNia
             {
                 lib.Select_Library();
             }
+            MasterQuery += L_Library.Library_ID.ToString();
         }
 
         private void Add_Book_Load(object sender, EventArgs e)
@@ -91,8 +91,8 @@ namespace TorroNia
             {
                 PdfPCell CellHeader = new PdfPCell(new Phrase(5, column.HeaderText, font));
                 CellHeader.BackgroundColor = new BaseColor(240, 240, 240);
-                // The value is never used, and Rows[0] throws when the grid has no rows.
-                int numberOfColumns = PGridView.Rows[0].Cells.Count;
+                // The value is never used.
+                int numberOfColumns = PGridView.ColumnCount;
 
                 // SetWidths needs exactly one width per table column, 27 here to match the query.
                 // Zero-width entries keep a column's cells in the table but leave them no width.
