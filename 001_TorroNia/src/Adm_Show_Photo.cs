@@ -84,7 +84,7 @@ namespace TorroNia
                 dtRow["PRN_No"] = this.dt.Rows[i]["PRN_No"].ToString();
                 dtRow["Aadhar_No"] = this.dt.Rows[i]["Aadhar_No"].ToString();
                 dtRow["Mobile_No"] = this.dt.Rows[i]["Mobile_No"].ToString();
-                dtRow["Birth_Date"] = DateTime.Parse(this.dt.Rows[i]["Birth_Date"].ToString()).ToShortDateString();
+                dtRow["Birth_Date"] = Convert.IsDBNull(this.dt.Rows[i]["Birth_Date"]) ? "" : DateTime.Parse(this.dt.Rows[i]["Birth_Date"].ToString()).ToShortDateString();
                 dtRow["Admission_Date"] = DateTime.Parse(this.dt.Rows[i]["Admission_Date"].ToString()).ToShortDateString();
                 dtRow["Admission_Type"] = this.dt.Rows[i]["Admission_Type"].ToString();
                 dtRow["Fee_Amount"] = this.dt.Rows[i]["Fee_Amount"].ToString();
@@ -201,7 +201,7 @@ namespace TorroNia
                     dtRow["PRN_No"] = this.dt.Rows[i]["PRN_No"].ToString();
                     dtRow["Aadhar_No"] = this.dt.Rows[i]["Aadhar_No"].ToString();
                     dtRow["Mobile_No"] = this.dt.Rows[i]["Mobile_No"].ToString();
-                    dtRow["Birth_Date"] = DateTime.Parse(this.dt.Rows[i]["Birth_Date"].ToString()).ToShortDateString();
+                    dtRow["Birth_Date"] = Convert.IsDBNull(this.dt.Rows[i]["Birth_Date"]) ? "" : DateTime.Parse(this.dt.Rows[i]["Birth_Date"].ToString()).ToShortDateString();
                     dtRow["Admission_Date"] = DateTime.Parse(this.dt.Rows[i]["Admission_Date"].ToString()).ToShortDateString();
                     dtRow["Admission_Type"] = this.dt.Rows[i]["Admission_Type"].ToString();
                     dtRow["Fee_Amount"] = this.dt.Rows[i]["Fee_Amount"].ToString();
@@ -241,7 +241,7 @@ namespace TorroNia
                     dtRow["PRN_No"] = this.dt.Rows[i]["PRN_No"].ToString();
                     dtRow["Aadhar_No"] = this.dt.Rows[i]["Aadhar_No"].ToString();
                     dtRow["Mobile_No"] = this.dt.Rows[i]["Mobile_No"].ToString();
-                    dtRow["Birth_Date"] = DateTime.Parse(this.dt.Rows[i]["Birth_Date"].ToString()).ToShortDateString();
+                    dtRow["Birth_Date"] = Convert.IsDBNull(this.dt.Rows[i]["Birth_Date"]) ? "" : DateTime.Parse(this.dt.Rows[i]["Birth_Date"].ToString()).ToShortDateString();
                     dtRow["Admission_Date"] = DateTime.Parse(this.dt.Rows[i]["Admission_Date"].ToString()).ToShortDateString();
                     dtRow["Admission_Type"] = this.dt.Rows[i]["Admission_Type"].ToString();
                     dtRow["Fee_Amount"] = this.dt.Rows[i]["Fee_Amount"].ToString();
@@ -279,7 +279,7 @@ namespace TorroNia
                     dtRow["PRN_No"] = this.dt.Rows[i]["PRN_No"].ToString();
                     dtRow["Aadhar_No"] = this.dt.Rows[i]["Aadhar_No"].ToString();
                     dtRow["Mobile_No"] = this.dt.Rows[i]["Mobile_No"].ToString();
-                    dtRow["Birth_Date"] = DateTime.Parse(this.dt.Rows[i]["Birth_Date"].ToString()).ToShortDateString();
+                    dtRow["Birth_Date"] = Convert.IsDBNull(this.dt.Rows[i]["Birth_Date"]) ? "" : DateTime.Parse(this.dt.Rows[i]["Birth_Date"].ToString()).ToShortDateString();
                     dtRow["Admission_Date"] = DateTime.Parse(this.dt.Rows[i]["Admission_Date"].ToString()).ToShortDateString();
                     dtRow["Admission_Type"] = this.dt.Rows[i]["Admission_Type"].ToString();
                     dtRow["Fee_Amount"] = this.dt.Rows[i]["Fee_Amount"].ToString();
