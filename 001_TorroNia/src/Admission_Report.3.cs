@@ -119,7 +119,7 @@ namespace TorroNia
                 }
                 else if (RadioPending.Checked)
                 {
-                    SubQuery = " And S.Status='Pending' And S.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString();
+                    SubQuery = " And S.Status='Pending' And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString();
                     FillGridView();
                 }
                 else if (RadioLeaved.Checked)
@@ -250,7 +250,7 @@ namespace TorroNia
                 }
                 else if (RadioPending.Checked)
                 {
-                    SubQuery = " And S.Status='Pending' And S.Course_ID=" + cmboCourseCode.SelectedValue.ToString();
+                    SubQuery = " And S.Status='Pending' And F.Course_ID=" + cmboCourseCode.SelectedValue.ToString();
                     FillGridView();
                 }
                 else if (RadioLeaved.Checked)
@@ -307,7 +307,7 @@ namespace TorroNia
                 lblScholarship.Text = DataAccess.ExecuteScaler(FooterQuery + " And S.Status='Active' And S.Admission_Type='ScholarShip' And F.Course_ID=" + cmboCourseCode.SelectedValue.ToString() + " And F.Standard='" + standardText + "'") + " /Scholarship Adm.";
                 lblDue.Text = DataAccess.ExecuteScaler(FooterQuery + " And S.Status='Active' And F.Fee_Amount>(Select Sum(Entry_Amount) From FeeEntry_tbl Where FEE_ID=F.FEE_ID) And F.Course_ID=" + cmboCourseCode.SelectedValue.ToString() + " And F.Standard='" + standardText + "'") + " /Due Adm.";
                 lblPaid.Text = DataAccess.ExecuteScaler(FooterQuery + " And S.Status='Active' And F.Fee_Amount<=(Select Sum(Entry_Amount) From FeeEntry_tbl Where FEE_ID=F.FEE_ID) And F.Course_ID=" + cmboCourseCode.SelectedValue.ToString() + " And F.Standard='" + standardText + "'") + " /Paid Adm.";
-                lblPending.Text = DataAccess.ExecuteScaler(FooterQuery + " And S.Status='Pending' And S.Course_ID=" + cmboCourseCode.SelectedValue.ToString() + " And F.Standard='" + standardText + "'") + " /Pending Adm.";
+                lblPending.Text = DataAccess.ExecuteScaler(FooterQuery + " And S.Status='Pending' And F.Course_ID=" + cmboCourseCode.SelectedValue.ToString() + " And F.Standard='" + standardText + "'") + " /Pending Adm.";
                 lblFree.Text = DataAccess.ExecuteScaler(FooterQuery + " And S.Status='Active' And S.Admission_Type<>'ScholarShip' And F.Fee_Amount=0 And F.Course_ID=" + cmboCourseCode.SelectedValue.ToString() + " And F.Standard='" + standardText + "'") + " /Free Adm.";
             }
             else if ((int)cmboAcadmicYear.SelectedValue != 0 && (int)cmboCourseCode.SelectedValue == 0 && cmboStandard.SelectedIndex != 0)
@@ -319,7 +319,7 @@ namespace TorroNia
                 }
                 else if (RadioScholarship.Checked)
                 {
-                    SubQuery = " And S.Status='Active' And S.Admission_Type='ScholarShip' And S.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And F.Standard='" + standardText + "'";
+                    SubQuery = " And S.Status='Active' And S.Admission_Type='ScholarShip' And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And F.Standard='" + standardText + "'";
                     FillGridView();
                 }
                 else if (RadioDue.Checked)
