@@ -253,6 +253,7 @@ namespace TorroNia
                 dr["Religion"] = reportDT.Rows[i]["Religion"].ToString();
                 dr["St_Cast"] = reportDT.Rows[i]["St_Cast"].ToString();
                 dr["Admission_Type"] = reportDT.Rows[i]["Admission_Type"].ToString();
+                dr["Admission_Date"] = reportDT.Rows[i]["Admission_Date"].ToString();
                 dr["Status"] = reportDT.Rows[i]["Status"].ToString();
                 dr["Acadmic_ID"] = reportDT.Rows[i]["Acadmic_ID"].ToString();
                 // Every row is stamped with this installation's product id, not a value from the
@@ -307,7 +308,7 @@ namespace TorroNia
                 // The stored value is parsed with the current culture and reduced to the culture's
                 // short date, so the time part is dropped. For example, "12-06-2005 00:00:00"
                 // becomes "12-06-2005" under a dd-MM-yyyy culture.
-                dr["Birth_Date"] = DateTime.Parse(dt.Rows[i]["Birth_Date"].ToString()).ToShortDateString();
+                dr["Birth_Date"] = Convert.IsDBNull(dt.Rows[i]["Birth_Date"]) ? "" : DateTime.Parse(dt.Rows[i]["Birth_Date"].ToString()).ToShortDateString();
                 dr["Admission_Date"] = DateTime.Parse(dt.Rows[i]["Admission_Date"].ToString()).ToShortDateString();
                 dr["Admission_Type"] = dt.Rows[i]["Admission_Type"].ToString();
 
