@@ -75,12 +75,17 @@ namespace TorroNia
             string exePath = Application.StartupPath;
 
             // Index 0 is "2x2" and index 1 is "4x4" in cmboSize. With no size picked (index -1)
-            // neither branch runs and any earlier ReportPath is kept, which is none on the first
-            // click.
+            // any earlier ReportPath is kept, and if there is none yet the user is asked to pick
+            // a size.
             if (cmboSize.SelectedIndex == 0)
                 reportViewer1.LocalReport.ReportPath = exePath + @"\RDLC Reports\Qr_Items-2.rdlc";
             else if (cmboSize.SelectedIndex == 1)
                 reportViewer1.LocalReport.ReportPath = exePath + @"\RDLC Reports\Qr_Items.rdlc";
+            else if (string.IsNullOrEmpty(reportViewer1.LocalReport.ReportPath))
+            {
+                Easy_Public.MessageBox("Please select a label size.", "warning");
+                return;
+            }
 
             ReportParameter[] reportparam = new ReportParameter[1];
             // The report expects a Company_Name parameter; SetParameters must come after
