@@ -30,6 +30,16 @@ namespace TorroNia
                     dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Course_ID=" + cmboCourseCode.SelectedValue.ToString() + " And C.Standard='" + cmboStandard.Text.Replace("'", "''") + "' And C.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And C.Receipt_Date Between @From And @To" + UserLogin, DateFrom.Value, DateTo.Value);
                     FillGridView();
                 }
+                else if ((int)cmboAcadmicYear.SelectedValue != 0 && (int)cmboCourseCode.SelectedValue != 0 && cmboStandard.SelectedIndex == 0)
+                {
+                    dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And C.Course_ID=" + cmboCourseCode.SelectedValue.ToString() + " And C.Receipt_Date Between @From And @To" + UserLogin, DateFrom.Value, DateTo.Value);
+                    FillGridView();
+                }
+                else if ((int)cmboAcadmicYear.SelectedValue == 0 && (int)cmboCourseCode.SelectedValue != 0 && cmboStandard.SelectedIndex == 0)
+                {
+                    dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Course_ID=" + cmboCourseCode.SelectedValue.ToString() + " And C.Receipt_Date Between @From And @To" + UserLogin, DateFrom.Value, DateTo.Value);
+                    FillGridView();
+                }
             }
             else if (cmboFeesType.SelectedIndex == 1)
             {
@@ -73,7 +83,7 @@ namespace TorroNia
             {
                 if ((int)cmboAcadmicYear.SelectedValue == 0 && (int)cmboCourseCode.SelectedValue == 0 && cmboStandard.SelectedIndex == 0)
                 {
-                    dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Exam Fees' And Receipt_Date Between @From And @To", DateFrom.Value, DateTo.Value);
+                    dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Exam Fees' And Receipt_Date Between @From And @To" + UserLogin, DateFrom.Value, DateTo.Value);
                     FillGridView();
                 }
                 else if ((int)cmboAcadmicYear.SelectedValue != 0 && (int)cmboCourseCode.SelectedValue == 0 && cmboStandard.SelectedIndex == 0)
@@ -250,7 +260,7 @@ namespace TorroNia
                     }
                     else if ((int)cmboAcadmicYear.SelectedValue == 0 && (int)cmboCourseCode.SelectedValue != 0 && cmboStandard.SelectedIndex == 0)
                     {
-                        dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Leaving Fees' And C.Course_ID=" + cmboCourseCode.SelectedValue.ToString() + " And C.FEE_Name='" + cmboFeesCategory.Text.Replace("'", "''") + "' And Receipt_Date Between @From And @To", DateFrom.Value, DateTo.Value);
+                        dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Leaving Fees' And C.Course_ID=" + cmboCourseCode.SelectedValue.ToString() + " And C.FEE_Name='" + cmboFeesCategory.Text.Replace("'", "''") + "' And Receipt_Date Between @From And @To" + UserLogin, DateFrom.Value, DateTo.Value);
                         FillGridView();
                     }
                     else if ((int)cmboAcadmicYear.SelectedValue != 0 && (int)cmboCourseCode.SelectedValue != 0 && cmboStandard.SelectedIndex == 0)
