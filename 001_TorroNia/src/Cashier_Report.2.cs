@@ -33,6 +33,16 @@ namespace TorroNia
           dt = this.DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Course_ID=" + cmboCourseCode.SelectedValue.ToString() + " And C.Standard='" + standard + "' And C.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And C.Receipt_Date Between @From And @To" + Course_Type, DateFrom.Value, DateTo.Value);
           FillGridView();
         }
+        else if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) != 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) != 0 && cmboStandard.SelectedIndex == 0)
+        {
+          dt = this.DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And C.Course_ID=" + cmboCourseCode.SelectedValue.ToString() + " And C.Receipt_Date Between @From And @To" + Course_Type, DateFrom.Value, DateTo.Value);
+          FillGridView();
+        }
+        else if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) == 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) != 0 && cmboStandard.SelectedIndex == 0)
+        {
+          dt = this.DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Course_ID=" + cmboCourseCode.SelectedValue.ToString() + " And C.Receipt_Date Between @From And @To" + Course_Type, DateFrom.Value, DateTo.Value);
+          FillGridView();
+        }
       }
       else if (cmboFeesType.SelectedIndex == 1)
       {
@@ -77,7 +87,7 @@ namespace TorroNia
       {
         if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) == 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) == 0 && cmboStandard.SelectedIndex == 0)
         {
-          dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Exam Fees' And Receipt_Date Between @From And @To", DateFrom.Value, DateTo.Value);
+          dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Exam Fees' And C.Receipt_Date Between @From And @To" + Course_Type, DateFrom.Value, DateTo.Value);
           FillGridView();
 
         }
@@ -248,7 +258,7 @@ namespace TorroNia
           }
           else if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) == 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) != 0 && cmboStandard.SelectedIndex == 0)
           {
-            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Leaving Fees' And C.Course_ID=" + cmboCourseCode.SelectedValue.ToString() + " And C.FEE_Name='" + feeName + "' And Receipt_Date Between @From And @To", DateFrom.Value, DateTo.Value);
+            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Leaving Fees' And C.Course_ID=" + cmboCourseCode.SelectedValue.ToString() + " And C.FEE_Name='" + feeName + "' And C.Receipt_Date Between @From And @To" + Course_Type, DateFrom.Value, DateTo.Value);
             FillGridView();
           }
           else if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) == 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) != 0 && cmboStandard.SelectedIndex != 0)
@@ -265,12 +275,12 @@ namespace TorroNia
         {
           if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) == 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) == 0 && cmboStandard.SelectedIndex == 0)
           {
-            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Other Fees' And Receipt_Date Between @From And @To", DateFrom.Value, DateTo.Value);
+            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Other Fees' And Receipt_Date Between @From And @To" + Course_Type, DateFrom.Value, DateTo.Value);
             FillGridView();
           }
           else if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) != 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) == 0 && cmboStandard.SelectedIndex == 0)
           {
-            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Other Fees' And C.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And Receipt_Date Between @From And @To", DateFrom.Value, DateTo.Value);
+            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Other Fees' And C.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And Receipt_Date Between @From And @To" + Course_Type, DateFrom.Value, DateTo.Value);
             FillGridView();
           }
           else if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) != 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) != 0 && cmboStandard.SelectedIndex == 0)
@@ -285,7 +295,7 @@ namespace TorroNia
           }
           else if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) == 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) != 0 && cmboStandard.SelectedIndex == 0)
           {
-            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Other Fees' And C.Course_ID=" + cmboCourseCode.SelectedValue.ToString() + " And Receipt_Date Between @From And @To", DateFrom.Value, DateTo.Value);
+            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Other Fees' And C.Course_ID=" + cmboCourseCode.SelectedValue.ToString() + " And Receipt_Date Between @From And @To" + Course_Type, DateFrom.Value, DateTo.Value);
             FillGridView();
           }
           else if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) == 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) != 0 && cmboStandard.SelectedIndex != 0)
@@ -298,7 +308,7 @@ namespace TorroNia
         {
           if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) == 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) == 0 && cmboStandard.SelectedIndex == 0)
           {
-            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Other Fees' And C.FEE_Name='" + feeName + "' And Receipt_Date Between @From And @To", DateFrom.Value, DateTo.Value);
+            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Other Fees' And C.FEE_Name='" + feeName + "' And Receipt_Date Between @From And @To" + Course_Type, DateFrom.Value, DateTo.Value);
             FillGridView();
           }
           else if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) != 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) == 0 && cmboStandard.SelectedIndex == 0)
@@ -367,12 +377,12 @@ namespace TorroNia
         {
           if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) == 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) == 0 && cmboStandard.SelectedIndex == 0)
           {
-            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Fees Deduction' And Receipt_Date Between @From And @To", DateFrom.Value, DateTo.Value);
+            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Fees Deduction' And Receipt_Date Between @From And @To" + Course_Type, DateFrom.Value, DateTo.Value);
             FillGridView();
           }
           else if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) != 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) == 0 && cmboStandard.SelectedIndex == 0)
           {
-            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Fees Deduction' And C.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And Receipt_Date Between @From And @To", DateFrom.Value, DateTo.Value);
+            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Fees Deduction' And C.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And Receipt_Date Between @From And @To" + Course_Type, DateFrom.Value, DateTo.Value);
             FillGridView();
           }
           else if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) != 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) != 0 && cmboStandard.SelectedIndex == 0)
@@ -387,7 +397,7 @@ namespace TorroNia
           }
           else if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) == 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) != 0 && cmboStandard.SelectedIndex == 0)
           {
-            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Fees Deduction' And C.Course_ID=" + cmboCourseCode.SelectedValue.ToString() + " And Receipt_Date Between @From And @To", DateFrom.Value, DateTo.Value);
+            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Fees Deduction' And C.Course_ID=" + cmboCourseCode.SelectedValue.ToString() + " And Receipt_Date Between @From And @To" + Course_Type, DateFrom.Value, DateTo.Value);
             FillGridView();
           }
           else if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) == 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) != 0 && cmboStandard.SelectedIndex != 0)
@@ -400,7 +410,7 @@ namespace TorroNia
         {
           if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) == 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) == 0 && cmboStandard.SelectedIndex == 0)
           {
-            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Fees Deduction' And C.FEE_Name='" + feeName + "' And Receipt_Date Between @From And @To", DateFrom.Value, DateTo.Value);
+            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Fees Deduction' And C.FEE_Name='" + feeName + "' And Receipt_Date Between @From And @To" + Course_Type, DateFrom.Value, DateTo.Value);
             FillGridView();
           }
           else if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) != 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) == 0 && cmboStandard.SelectedIndex == 0)
@@ -436,12 +446,12 @@ namespace TorroNia
         {
           if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) == 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) == 0 && cmboStandard.SelectedIndex == 0)
           {
-            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Hostel Fees' And Receipt_Date Between @From And @To", DateFrom.Value, DateTo.Value);
+            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Hostel Fees' And Receipt_Date Between @From And @To" + Course_Type, DateFrom.Value, DateTo.Value);
             FillGridView();
           }
           else if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) != 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) == 0 && cmboStandard.SelectedIndex == 0)
           {
-            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Hostel Fees' And C.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And Receipt_Date Between @From And @To", DateFrom.Value, DateTo.Value);
+            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Hostel Fees' And C.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And Receipt_Date Between @From And @To" + Course_Type, DateFrom.Value, DateTo.Value);
             FillGridView();
           }
           else if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) != 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) != 0 && cmboStandard.SelectedIndex == 0)
@@ -456,7 +466,7 @@ namespace TorroNia
           }
           else if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) == 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) != 0 && cmboStandard.SelectedIndex == 0)
           {
-            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Hostel Fees' And C.Course_ID=" + cmboCourseCode.SelectedValue.ToString() + " And Receipt_Date Between @From And @To", DateFrom.Value, DateTo.Value);
+            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Hostel Fees' And C.Course_ID=" + cmboCourseCode.SelectedValue.ToString() + " And Receipt_Date Between @From And @To" + Course_Type, DateFrom.Value, DateTo.Value);
             FillGridView();
           }
           else if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) == 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) != 0 && cmboStandard.SelectedIndex != 0)
@@ -469,7 +479,7 @@ namespace TorroNia
         {
           if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) == 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) == 0 && cmboStandard.SelectedIndex == 0)
           {
-            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Hostel Fees' And C.FEE_Name='" + feeName + "' And Receipt_Date Between @From And @To", DateFrom.Value, DateTo.Value);
+            dt = DataAccess.SearchDate("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Fees_Type='Hostel Fees' And C.FEE_Name='" + feeName + "' And Receipt_Date Between @From And @To" + Course_Type, DateFrom.Value, DateTo.Value);
             FillGridView();
           }
           else if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) != 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) == 0 && cmboStandard.SelectedIndex == 0)
