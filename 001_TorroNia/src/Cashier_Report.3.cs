@@ -41,11 +41,11 @@ namespace TorroNia
                 cell1.BackgroundColor = new BaseColor(240, 240, 240);
 
 
-                int ColumnCount = PGridView.Rows[0].Cells.Count;
+                int ColumnCount = PGridView.ColumnCount;
                 // The width array has 17 entries, and SetWidths needs exactly one entry per table
                 // column, so the grid must show 17 columns or the call fails. Zero widths hide
                 // columns such as the receipt and delete buttons while their cells are still
-                // added. This runs once per header and reads Rows[0], so an empty grid fails here.
+                // added. This runs once per header.
                 float[] widths = new float[] { 0.3f, 0f, 0f, 1.9f, 1.3f, 1f, 0.6f, 1f, 0.7f, 0.7f, 0.9f, 0.5f, 0.7f, 0f, 0f, 0f, 0f };
                 table.SetWidths(widths);
 
@@ -86,6 +86,7 @@ namespace TorroNia
         {
             // Column 15 opens the receipt and column 16 deletes the payment. These indexes follow
             // the grid's column order, so moving a column changes which action a click runs.
+            if (e.RowIndex < 0) return;
             if (e.ColumnIndex == 15)
             {
                 RowIndex = e.RowIndex;
