@@ -26,9 +26,9 @@ namespace TorroNia
                 // index 0 in the standard or fee category combo, mean "no filter on that column".
                 // Convert.ToInt32 turns a null SelectedValue into 0, so an unbound combo also
                 // counts as "all". A non-numeric value throws FormatException before any query is
-                // built. This block answers only four combinations: nothing chosen, year only,
-                // course with standard, and all three. Course alone, year with course, or a
-                // standard without a course match no branch, so no query runs for them.
+                // built. This block answers nothing chosen, year only, course only, year with
+                // course, course with standard, and all three. A standard without a course
+                // matches no branch, so no query runs for it.
                 if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) == 0 && Convert.ToInt32(cmboCourseCode.SelectedValue)==0 && cmboStandard.SelectedIndex == 0)
                 {
                    
@@ -79,6 +79,20 @@ namespace TorroNia
                         // id, joined with And, so a receipt must satisfy every one of them.
                         dt = DataAccess.GetTableData("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode " +
                             "From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Course_ID=" + cmboCourseCode.SelectedValue.ToString() + " And C.Standard='" + cmboStandard.Text.Replace("'","''") + "' And C.Acadmic_ID="+cmboAcadmicYear.SelectedValue.ToString()+Course_Type);
+                        FillGridView();
+                }
+                else if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) == 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) != 0 && cmboStandard.SelectedIndex == 0)
+                {
+                        // Course only, any academic year and standard.
+                        dt = DataAccess.GetTableData("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode " +
+                            "From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Course_ID=" + cmboCourseCode.SelectedValue.ToString() + Course_Type);
+                        FillGridView();
+                }
+                else if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) != 0 && Convert.ToInt32(cmboCourseCode.SelectedValue) != 0 && cmboStandard.SelectedIndex == 0)
+                {
+                        // Year and course chosen, any standard.
+                        dt = DataAccess.GetTableData("Select C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate As Payment_Mode " +
+                            "From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And C.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And C.Course_ID=" + cmboCourseCode.SelectedValue.ToString() + Course_Type);
                         FillGridView();
                    
                 }
