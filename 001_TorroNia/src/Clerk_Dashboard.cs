@@ -37,10 +37,10 @@ namespace TorroNia
             // A value of 0 means no academic-year filter.
             if (Convert.ToInt32(cmboAcadmicYear.SelectedValue) == 0)
             {
-                // The total includes DeActive students. Count runs over joined rows, so a student
-                // with two fee rows is counted twice.
-                lblActiveStudents.Text = Count("S.Student_ID", "Students_tbl S,Course_tbl C,AdmissionFee_tbl F", " Where S.Course_ID=C.Course_ID And S.Student_ID=F.Student_ID And (S.Status='Active' or S.Status='DeActive')").ToString();
-                lblPending.Text = Count("S.Student_ID", "Students_tbl S,Course_tbl C,AdmissionFee_tbl F", " Where S.Course_ID=C.Course_ID And S.Student_ID=F.Student_ID And S.Status='Pending'").ToString();
+                // The total includes DeActive students. A student with any fee row is counted once,
+                // however many fee rows they have.
+                lblActiveStudents.Text = Count("S.Student_ID", "Students_tbl S,Course_tbl C", " Where S.Course_ID=C.Course_ID And EXISTS (Select F.Student_ID From AdmissionFee_tbl F Where F.Student_ID=S.Student_ID) And (S.Status='Active' or S.Status='DeActive')").ToString();
+                lblPending.Text = Count("S.Student_ID", "Students_tbl S,Course_tbl C", " Where S.Course_ID=C.Course_ID And EXISTS (Select F.Student_ID From AdmissionFee_tbl F Where F.Student_ID=S.Student_ID) And S.Status='Pending'").ToString();
                 // This count has no AdmissionFee_tbl join, so a DeActive student with no fee row
                 // is counted here but not in the total above.
                 lblLeaved.Text = Count("S.Student_ID", "Students_tbl S,Course_tbl C", " Where S.Course_ID=C.Course_ID And S.Status='DeActive'").ToString();
@@ -50,8 +50,8 @@ namespace TorroNia
             {
                 // SelectedValue is numeric here, because Convert.ToInt32 on it already succeeded
                 // above.
-                lblActiveStudents.Text = Count("S.Student_ID", "Students_tbl S,Course_tbl C,AdmissionFee_tbl F", " Where S.Course_ID=C.Course_ID And S.Student_ID=F.Student_ID And (S.Status='Active' or S.Status='DeActive') And S.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + "").ToString();
-                lblPending.Text = Count("S.Student_ID", "Students_tbl S,Course_tbl C,AdmissionFee_tbl F", " Where S.Course_ID=C.Course_ID And S.Student_ID=F.Student_ID And S.Status='Pending' And S.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + "").ToString();
+                lblActiveStudents.Text = Count("S.Student_ID", "Students_tbl S,Course_tbl C", " Where S.Course_ID=C.Course_ID And EXISTS (Select F.Student_ID From AdmissionFee_tbl F Where F.Student_ID=S.Student_ID) And (S.Status='Active' or S.Status='DeActive') And S.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + "").ToString();
+                lblPending.Text = Count("S.Student_ID", "Students_tbl S,Course_tbl C", " Where S.Course_ID=C.Course_ID And EXISTS (Select F.Student_ID From AdmissionFee_tbl F Where F.Student_ID=S.Student_ID) And S.Status='Pending' And S.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + "").ToString();
                 lblLeaved.Text = Count("S.Student_ID", "Students_tbl S,Course_tbl C", " Where S.Course_ID=C.Course_ID And S.Status='DeActive' And S.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + "").ToString();
             }
             lblStaff.Text = Count("User_ID", "Users_tbl", "").ToString();

@@ -130,7 +130,8 @@ namespace TorroNia.Tests
                 foreach (string status in new[] { "Active", "Active", "Pending", "DeActive" })
                 {
                     int st = DataAccess.Insert(new[] { "Name", "Course_ID", "Standard", "Birth_Date", "Admission_Date", "Acadmic_ID", "Status" }, new[] { "Dash " + status, "1", "F.Y", Today, Today, Easy_Public.Acadmic_ID.ToString(), status }, "Students_tbl");
-                    DataAccess.Insert(new[] { "FEE_Type", "Student_ID", "Course_ID", "Standard", "Fee_Amount", "Acadmic_ID" }, new[] { "Admission", st.ToString(), "1", "F.Y", "5000", Easy_Public.Acadmic_ID.ToString() }, "AdmissionFee_tbl");
+                    foreach (string fee in new[] { "Admission", "Exam" })
+                        DataAccess.Insert(new[] { "FEE_Type", "Student_ID", "Course_ID", "Standard", "Fee_Amount", "Acadmic_ID" }, new[] { fee, st.ToString(), "1", "F.Y", "5000", Easy_Public.Acadmic_ID.ToString() }, "AdmissionFee_tbl");
                 }
                 DataAccess.Insert(new[] { "Acc_No", "Card_No", "Issue_Date", "Status" }, new[] { "ACC-DASH", "CARD-DASH", Today, "Pending" }, "Books_Issue_tbl");
                 DataAccess.Insert(new[] { "Acc_No", "Card_No", "Issue_Date", "Status" }, new[] { "ACC-DASH2", "CARD-DASH", Today, "Available" }, "Books_Issue_tbl");
@@ -138,7 +139,7 @@ namespace TorroNia.Tests
                 DataAccess.Insert(new[] { "FEE_Name", "Student_ID", "Course_ID", "Amount", "Receipt_Date", "Acadmic_ID", "Fees_Type" }, new[] { "Dash", "1", "1", "400", "01-01-2001", "0", "Admission" }, "Cashier_tbl");
                 Dialogs.Click(admin, "btnRefresh");
                 double[] added = read().Zip(before, (a, b) => a - b).ToArray();
-                // Total counts Active and DeActive students; today's birthdays all four; the old fee only the total.
+                // Total counts Active and DeActive students, each once for its two fee rows; today's birthdays all four; the old fee only the total.
                 Assert.Equal(new double[] { 3, 1, 1, 1, 4, 0, 1500, 1500, 1500, 1900 }, added);
             }
 
