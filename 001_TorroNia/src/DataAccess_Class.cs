@@ -254,6 +254,20 @@ namespace TorroNia
         //to get dataset table from database
         public DataSet GetDataSetTable(string Query)
         {
+            if (Easy_Public.IsSQL == true)
+            {
+                using (SqlConnection con = new SqlConnection(Easy_Public.ConnectionStrSQL))
+                {
+                    using (adapSqL = new SqlDataAdapter(Query, con))
+                    {
+                        con.Open();
+                        Dset = new DataSet();
+                        adapSqL.Fill(Dset);
+                        con.Close();
+                        return Dset;
+                    }
+                }
+            }
             using (OleDbConnection con = new OleDbConnection(Easy_Public.ConnectionStr))
             {
                 using (adap = new OleDbDataAdapter(Query, con))

@@ -51,6 +51,7 @@ namespace System.Data.OleDb
         public new OleDbParameterCollection Parameters { get { return parameters; } }
         protected override StandInParameterCollection ParameterList { get { return parameters; } }
         public new OleDbDataReader ExecuteReader() { return (OleDbDataReader)base.ExecuteReader(); }
+        public new OleDbDataReader ExecuteReader(CommandBehavior behavior) { return (OleDbDataReader)base.ExecuteReader(behavior); }
 
         protected override StandInDataReader Wrap(SqliteDataReader reader, SqliteCommand command)
         {
