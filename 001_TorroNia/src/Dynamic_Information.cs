@@ -36,7 +36,7 @@ namespace TorroNia
         }
         public void Update_Dyn_Label(string Label_Name, string Label_ID)
         {
-            DataAccess.Update("Dyn_Label", "Label_Name='" + (Label_Name ?? "").Replace("'", "''") + "'", "Label_ID="+ Label_ID);
+            DataAccess.Update("Dyn_Label", "Label_Name='" + (Label_Name ?? "").Replace("'", "''") + "'", "Label_ID="+ long.Parse(Label_ID));
         }
 
         //Dyn_Information
@@ -58,7 +58,7 @@ namespace TorroNia
         }
         public void Update_Dyn_Information(string Info_ID,string Acadmic_ID, string Course_ID, string Standard, string Student_ID, string Label_ID, string Information)
         {
-            DataAccess.Update("Dyn_Information", "Acadmic_ID="+Acadmic_ID+ ",Course_ID=" + Course_ID + ",Standard='" + (Standard ?? "").Replace("'", "''") + "',Student_ID=" + Student_ID + ",Label_ID=" + Label_ID + ",Information='" + (Information ?? "").Replace("'", "''") + "'", "Info_ID=" + Info_ID);
+            DataAccess.Update("Dyn_Information", "Acadmic_ID="+long.Parse(Acadmic_ID)+ ",Course_ID=" + long.Parse(Course_ID) + ",Standard='" + (Standard ?? "").Replace("'", "''") + "',Student_ID=" + long.Parse(Student_ID) + ",Label_ID=" + long.Parse(Label_ID) + ",Information='" + (Information ?? "").Replace("'", "''") + "'", "Info_ID=" + long.Parse(Info_ID));
         }
 
         public DataTable Get_Labels_Data(String Student_ID)
@@ -90,7 +90,7 @@ namespace TorroNia
             string Information = "";
             try
             {
-                Information = DataAccess.ExecuteScaler("Select Information From Dyn_Information Where Label_ID=" + Label_ID + " And Student_ID=" + Student_ID).ToString();
+                Information = DataAccess.ExecuteScaler("Select Information From Dyn_Information Where Label_ID=" + long.Parse(Label_ID) + " And Student_ID=" + long.Parse(Student_ID)).ToString();
             }
             catch (Exception)
             {
