@@ -753,7 +753,7 @@ namespace TorroNia
                 }
 
                 double[] Deducted = new double[23];
-                dt2.Columns.Add("Heads");
+                if (!dt2.Columns.Contains("Heads")) dt2.Columns.Add("Heads");
                 for (int j = 0; j < 23; j++)
                 {
                     if (EnteredAmount >= Amt[j])
