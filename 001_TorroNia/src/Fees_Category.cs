@@ -198,8 +198,9 @@ namespace TorroNia
                 // update is then not sent.
                 DataAccess.Update("FeesCategory_tbl", "Fees_Type='" + Sql(PGridView.Rows[e.RowIndex].Cells["Fees_Type"].Value.ToString()) + "',Fees_Name='" + Sql(PGridView.Rows[e.RowIndex].Cells["Fees_Name"].Value.ToString()) + "',Fees_Desc='" + Sql(PGridView.Rows[e.RowIndex].Cells["Fees_Desc"].Value.ToString()) + "',Fees_Amount='" + Sql(PGridView.Rows[e.RowIndex].Cells["Fees_Amount"].Value.ToString()) + "',Status='" + Sql(PGridView.Rows[e.RowIndex].Cells["Status"].Value.ToString()) + "'", "Category_ID=" + Convert.ToInt32(PGridView.Rows[e.RowIndex].Cells["Category_ID"].Value.ToString()));
             }
-            catch (Exception)
+            catch (Exception msg)
             {
+                MessageBox.Show(msg.Message);
             }
         }
 
