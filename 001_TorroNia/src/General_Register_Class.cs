@@ -118,7 +118,7 @@ namespace TorroNia
                         dr["Birth_Date"] = DateTime.Parse(dtStd.Rows[i]["Birth_Date"].ToString()).ToString("dd/MM/yyyy");
                         // With isUK true, 5 March 2008 gives "Fifth of March Two Thousand and
                         // Eight" under an English culture.
-                        String BDInWord = DateToText(DateTime.Parse(DateTime.Parse(dtStd.Rows[i]["Birth_Date"].ToString()).ToString("dd/MM/yyyy")), false, true);
+                        String BDInWord = DateToText(DateTime.Parse(dtStd.Rows[i]["Birth_Date"].ToString()), false, true);
                         dr["Birth_InWords"] = BDInWord;
 
                         DataTable Leavestd = new DataTable();
