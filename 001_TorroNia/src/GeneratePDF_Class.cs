@@ -68,6 +68,7 @@ namespace TorroNia
             // the catch swallows it, and the table is left unchanged.
             AddSerialNumberColumn(dt);
             iTextSharp.text.Document PDFDoc = new iTextSharp.text.Document(PageSize.A4);
+            bool Written = false;
 
             try
             {
@@ -147,13 +148,17 @@ namespace TorroNia
                 // The document must be closed before opening it so the file is complete and
                 // written out.
                 PDFDoc.Close();
+                Written = true;
                 // This runs only if every step above succeeded, because any exception jumps past
                 // it into the catch.
                 PrintPDF(_File_Name + ".pdf");
             }
             catch (Exception ex)
             {
-               
+                // A report that could not be written is reported; failing to open the written
+                // file is not.
+                if (!Written)
+                    Easy_Public.MessageBox(ex.Message, "warning");
             }
         }
         /// <summary>
@@ -616,7 +621,7 @@ namespace TorroNia
         {
             BaseFont baseFont = BaseFont.CreateFont("Times-Roman", BaseFont.CP1252, BaseFont.NOT_EMBEDDED);
             iTextSharp.text.Font fb21 = new iTextSharp.text.Font(baseFont, 12, iTextSharp.text.Font.NORMAL);
-            Phrase p21 = new Phrase("\nTo the best of my knowledge and belief, Shri/Smt/Kum." + StudentName + " bears/bore a good moral character.\n\n\n", fb21);
+            Phrase p21 = new Phrase("\nTo the best of my knowledge and belief, Shri/Smt/Kum." + StudentName + " has no dues outstanding towards this institution.\n\n\n", fb21);
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
@@ -1078,6 +1083,7 @@ namespace TorroNia
             string CL_Name = Easy_Public.CollageName;
             string Sub_Head = Easy_Public.Naac;
             string Add = Easy_Public.CollageAddress;
+            string Bottom = Easy_Public.BottomH;
             try
             {
                 DataAccess_Class fn = new DataAccess_Class();
@@ -1099,10 +1105,8 @@ namespace TorroNia
                     CL_Name = dt.Rows[0]["College_Name"].ToString();
                     Add = dt.Rows[0]["Address"].ToString();
                     Sub_Head = dt.Rows[0]["Sub_Heading"].ToString();
-                    // This clears the shared Easy_Public.BottomH for the rest of the program, not
-                    // just this header. Later HeaderTable calls will print an empty bottom line
-                    // too.
-                    Easy_Public.BottomH = "";
+                    // This clears the bottom line for this header only.
+                    Bottom = "";
                 }
             }
             catch (Exception EX)
@@ -1146,7 +1150,7 @@ namespace TorroNia
             iTextSharp.text.Font my_header4 = iTextSharp.text.FontFactory.GetFont("Calibri", 12);
             Chunk h2 = new Chunk(Add + "\n", my_header4);
             Chunk h3 = new Chunk("\n" + Sub_Head + "\n", redbold);
-            Chunk h4 = new Chunk(Easy_Public.BottomH + "\n\n\n", BHeading3);
+            Chunk h4 = new Chunk(Bottom + "\n\n\n", BHeading3);
 
 
             Phrase p5 = new Phrase(h5);
