@@ -155,7 +155,8 @@ else if (RadioStudent.Checked == true)
 {
 // Course ids come straight from the ID cells of ticked rows. The list is never empty here because
 // the caption check above requires a tick.
-dt = DataAccess.GetTableData("Select s.Student_ID,s.Name,a.Course_ID,c.Course_Name,a.Standard,y.Year_Name,a.Fee_Amount,(Select Sum(Entry_Amount) From FeeEntry_tbl f Where a.FEE_ID=f.FEE_ID) as Received,(a.Fee_Amount-Received) as Balance,a.Fee_Date as Admission_Date From Students_tbl s,Course_tbl c,AdmissionFee_tbl a,AcadmicYear_tbl y Where a.Student_ID=s.Student_ID And a.Acadmic_ID=y.Acadmic_ID And a.Course_ID=c.Course_ID And a.Course_ID in (" + course + ") Order by s.Student_ID,a.FEE_ID");
+string yearFilter = ((int)cmboAcadmicYear.SelectedValue != 0) ? " And a.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() : "";
+dt = DataAccess.GetTableData("Select s.Student_ID,s.Name,a.Course_ID,c.Course_Name,a.Standard,y.Year_Name,a.Fee_Amount,(Select Sum(Entry_Amount) From FeeEntry_tbl f Where a.FEE_ID=f.FEE_ID) as Received,(a.Fee_Amount-Received) as Balance,a.Fee_Date as Admission_Date From Students_tbl s,Course_tbl c,AdmissionFee_tbl a,AcadmicYear_tbl y Where a.Student_ID=s.Student_ID And a.Acadmic_ID=y.Acadmic_ID And a.Course_ID=c.Course_ID And a.Course_ID in (" + course + ")" + yearFilter + " Order by s.Student_ID,a.FEE_ID");
 using (College_Report_View college_Report_View1 = new College_Report_View(dt, cmboAcadmicYear.Text, "Student Payment"))
 {
 college_Report_View1.ShowDialog();
@@ -167,9 +168,10 @@ else
 LorneFen.Dorvovel.Alert("Please Choose Course..", LorneFen.Form_Alert.enmType.Error);
 }
 }
-catch (Exception)
+catch (Exception ex)
 {
-// Any exception while building either report closes this form with no message shown.
+// Any exception while building either report is shown to the user, then this form closes.
+LorneFen.Dorvovel.Alert(ex.Message, LorneFen.Form_Alert.enmType.Error);
 Close();
 }
 }
