@@ -30,8 +30,9 @@ namespace TorroNia
             DataAccess.cmboFill(cmboAccount, "Account_Name", "Account_ID", "Accounts_tbl");
             DataAccess.cmboFill(cmboFin, "Financial_Year", "Fin_ID", "FinancialYear_tbl");
             // Preselects the financial year whose Status is Active. If no row matches,
-            // ExecuteScaler's result is null, and ToString throws during load.
-            cmboFin.SelectedValue = DataAccess.ExecuteScaler("Select Fin_ID From FinancialYear_tbl Where Status='Active'").ToString();
+            // the selection is left as it is.
+            DataTable Fin = DataAccess.GetTableData("Select Fin_ID From FinancialYear_tbl Where Status='Active'");
+            if (Fin.Rows.Count > 0) cmboFin.SelectedValue = Fin.Rows[0][0];
         }
         private void cmboAccount_SelectionChangeCommitted(object sender, EventArgs e)
         {
@@ -493,9 +494,8 @@ namespace TorroNia
         {
             PGridView.Columns.Clear();
             // The date range is appended after the caller's filter, so the master query must
-            // already end in a WHERE clause that "And" can extend. Both DateTimePicker values
-            // carry their time of day. This means the bounds compare as full timestamps, not as
-            // whole days.
+            // already end in a WHERE clause that "And" can extend. SearchDate sends only the
+            // date part of each picker, so both bounds are whole days.
             dt = DataAccess.SearchDate(Query + " And L.Tran_Date Between @From And @To", DateFrom.Value, DateTo.Value);
             PGridView.DataSource = dt;
             PGridView.Columns.Add(DataAccess.ImageToGridView("view"));
@@ -527,10 +527,17 @@ namespace TorroNia
                 return Num.ToString(CultureInfo.InvariantCulture);
             return "0";
         }
+        private static string SqlDate(object Value)
+        {
+            DateTime Date;
+            if (Value != null && DateTime.TryParse(Value.ToString(), out Date))
+                return Date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            return SqlText(Value);
+        }
         /// <summary>
         /// Runs after any cell edit once the user confirms. It writes every editable field of the
-        /// row back, not only the changed cell. Credit and Debit go through SqlNumber, and the text
-        /// fields go through SqlText.
+        /// row back, not only the changed cell. Credit and Debit go through SqlNumber, the date
+        /// goes through SqlDate, and the other text fields go through SqlText.
         /// </summary>
         private void PGridView_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
@@ -539,7 +546,7 @@ namespace TorroNia
                 DataAccess.Update("In_Ledger_tbl", "PaidToFrom='" + SqlText(PGridView.Rows[e.RowIndex].Cells["Paid"].Value) + "'," +
                     "Payment_Type='" + SqlText(PGridView.Rows[e.RowIndex].Cells["Payment_Type"].Value) + "'," +
                     "Remark='" + SqlText(PGridView.Rows[e.RowIndex].Cells["Remark"].Value) + "'," +
-                    "Tran_Date='" + SqlText(PGridView.Rows[e.RowIndex].Cells["Tran_Date"].Value) + "'," +
+                    "Tran_Date='" + SqlDate(PGridView.Rows[e.RowIndex].Cells["Tran_Date"].Value) + "'," +
                     "ChequeNo='" + SqlText(PGridView.Rows[e.RowIndex].Cells["ChequeNo"].Value) + "'," +
                     "Credit=" + SqlNumber(PGridView.Rows[e.RowIndex].Cells["Credit"].Value) + "," +
                     "Debit=" + SqlNumber(PGridView.Rows[e.RowIndex].Cells["Debit"].Value) + ""
@@ -571,10 +578,9 @@ namespace TorroNia
             {
                 string DrCr = "";
                 double drVal = 0, crVal = 0, Val = 0;
-                // Both amounts are parsed with double.Parse, so an empty Debit or Credit cell
-                // throws here, unlike the empty-string check in GetBal.
-                drVal = double.Parse(PGridView.Rows[e.RowIndex].Cells["Debit"].Value.ToString());
-                crVal = double.Parse(PGridView.Rows[e.RowIndex].Cells["Credit"].Value.ToString());
+                // An empty or unparsable Debit or Credit cell is read as 0.
+                double.TryParse(PGridView.Rows[e.RowIndex].Cells["Debit"].Value.ToString(), out drVal);
+                double.TryParse(PGridView.Rows[e.RowIndex].Cells["Credit"].Value.ToString(), out crVal);
                 // Debit wins when both amounts are positive. If neither is positive, DrCr stays
                 // empty and Val stays 0.
                 if (drVal > 0)
