@@ -141,11 +141,11 @@ namespace TorroNia
                         // lookup found a row, and an unknown Cashier_ID throws here.
                         if (Easy_Public.User_Name == dt.Rows[0]["InsertBy"].ToString())
                         {
-                            // The tenth and eleventh arguments are Cashier_ID and the row's
-                            // InsertDate, so they land in the Acadmic_ID and Payment_Mode columns
-                            // of Cancel_Receipts. Both dates are reformatted with
-                            // ToShortDateString, which follows the current culture.
-                            Cancel_Receipt(Cashier_ID, dt.Rows[0]["FEE_Name"].ToString(), dt.Rows[0]["Student_ID"].ToString(), dt.Rows[0]["Course_ID"].ToString(), dt.Rows[0]["Standard"].ToString(), dt.Rows[0]["Amount"].ToString(), dt.Rows[0]["Receipt_No"].ToString(),DateTime.Parse( dt.Rows[0]["Receipt_Date"].ToString()).ToShortDateString(),DateTime.Now.ToShortDateString(),Easy_Public.User_Name,Cashier_ID, dt.Rows[0]["InsertDate"].ToString(), dt.Rows[0]["Fees_Type"].ToString());
+                            // The row's Acadmic_ID lands in the Acadmic_ID column of
+                            // Cancel_Receipts, and its InsertDate, which holds the payment mode
+                            // that Fee_Collection stores there, lands in Payment_Mode. Both dates
+                            // are reformatted with ToShortDateString, which follows the current culture.
+                            Cancel_Receipt(Cashier_ID, dt.Rows[0]["FEE_Name"].ToString(), dt.Rows[0]["Student_ID"].ToString(), dt.Rows[0]["Course_ID"].ToString(), dt.Rows[0]["Standard"].ToString(), dt.Rows[0]["Amount"].ToString(), dt.Rows[0]["Receipt_No"].ToString(),DateTime.Parse( dt.Rows[0]["Receipt_Date"].ToString()).ToShortDateString(),DateTime.Now.ToShortDateString(),Easy_Public.User_Name,dt.Rows[0]["Acadmic_ID"].ToString(), dt.Rows[0]["InsertDate"].ToString(), dt.Rows[0]["Fees_Type"].ToString());
                             // The cancellation row is written before the deletes, so the record of
                             // the receipt is kept even if a delete then fails. The deletes do not
                             // share a transaction.
@@ -157,7 +157,7 @@ namespace TorroNia
                         }
                         else if(Easy_Public.IsSuperAdmin)
                         {
-                            Cancel_Receipt(Cashier_ID, dt.Rows[0]["FEE_Name"].ToString(), dt.Rows[0]["Student_ID"].ToString(), dt.Rows[0]["Course_ID"].ToString(), dt.Rows[0]["Standard"].ToString(), dt.Rows[0]["Amount"].ToString(), dt.Rows[0]["Receipt_No"].ToString(), DateTime.Parse(dt.Rows[0]["Receipt_Date"].ToString()).ToShortDateString(), DateTime.Now.ToShortDateString(), Easy_Public.User_Name, Cashier_ID, dt.Rows[0]["InsertDate"].ToString(), dt.Rows[0]["Fees_Type"].ToString());
+                            Cancel_Receipt(Cashier_ID, dt.Rows[0]["FEE_Name"].ToString(), dt.Rows[0]["Student_ID"].ToString(), dt.Rows[0]["Course_ID"].ToString(), dt.Rows[0]["Standard"].ToString(), dt.Rows[0]["Amount"].ToString(), dt.Rows[0]["Receipt_No"].ToString(), DateTime.Parse(dt.Rows[0]["Receipt_Date"].ToString()).ToShortDateString(), DateTime.Now.ToShortDateString(), Easy_Public.User_Name, dt.Rows[0]["Acadmic_ID"].ToString(), dt.Rows[0]["InsertDate"].ToString(), dt.Rows[0]["Fees_Type"].ToString());
                             DataAccess.ExecuteNonQuery("Delete From Cashier_tbl Where Cashier_ID=" + ToSqlId(Cashier_ID));
                             DataAccess.ExecuteNonQuery("Delete From FeeEntry_tbl Where Cashier_ID=" + ToSqlId(Cashier_ID));
                             DataAccess.ExecuteNonQuery("Delete From Exam_tbl Where Cashier_ID=" + ToSqlId(Cashier_ID));

@@ -280,6 +280,8 @@ namespace TorroNia.Tests
                 Assert.Equal("0", Cell("Select Count(*) From " + table + " Where Cashier_ID=@C", cashierId));
             Assert.Equal("0", Cell("Select Count(*) From Ledger_tbl Where Receipt_No=@R", receiptNo));
             Assert.Equal("2500", Cell("Select Amount From Cancel_Receipts Where Receipt_No=@R", receiptNo));
+            Assert.Equal(Easy_Public.Acadmic_ID.ToString(), Cell("Select Acadmic_ID From Cancel_Receipts Where Receipt_No=@R", receiptNo));
+            Assert.Equal("Cash", Cell("Select Payment_Mode From Cancel_Receipts Where Receipt_No=@R", receiptNo));
             host.Close();
         }
 
