@@ -72,7 +72,7 @@ namespace TorroNia
             {
                 // SelectedValue is unboxed as int, so the combo must be bound with integer ids. An
                 // id of zero or less adds no filter.
-                if ((int)cmboVednor.SelectedValue > 0)
+                if (cmboVednor.SelectedValue != null && (int)cmboVednor.SelectedValue > 0)
                 {
                     // The same combo holds vendor ids for purchases and department ids for
                     // distributions, matching how Check_Vendor_CheckedChanged filled it.
@@ -85,7 +85,7 @@ namespace TorroNia
 
             if (Check_Item.Checked)
             {
-                if ((int)cmboItems.SelectedValue > 0)
+                if (cmboItems.SelectedValue != null && (int)cmboItems.SelectedValue > 0)
                     Item_Query = " And r.Item_ID=" + cmboItems.SelectedValue.ToString();
             }
 
