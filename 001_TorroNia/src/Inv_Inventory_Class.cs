@@ -252,9 +252,9 @@ namespace TorroNia
             m_ReportViewer.LocalReport.ReportPath = Easy_Public.RDLC_ReportPath + "Inv_Stock.rdlc";
             ReportParameter[] Parameter = new ReportParameter[2];
             Parameter[0] = new ReportParameter("Banner", new Uri(Easy_Public.Banner).AbsoluteUri);
-            // The low-stock register reuses the stock register layout, header text and file name,
-            // so its PDF replaces a same-day Stock Register file.
-            Parameter[1] = new ReportParameter("Header", "Stock Register");
+            // The low-stock register reuses the stock register layout, with its own header text
+            // and file name.
+            Parameter[1] = new ReportParameter("Header", "Low Stock Register");
             m_ReportViewer.LocalReport.EnableExternalImages = true;
             m_ReportViewer.LocalReport.SetParameters(Parameter);
 
@@ -268,7 +268,7 @@ namespace TorroNia
             m_ReportViewer.RefreshReport();
 
             Byte[] mybytes = m_ReportViewer.LocalReport.Render("PDF"); //for exporting to PDF  
-            string Repname = "Stock Register " + DateTime.Now.ToString("dd-MM-yyyy") + ".pdf";
+            string Repname = "Low Stock Register " + DateTime.Now.ToString("dd-MM-yyyy") + ".pdf";
             string Folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), Repname);
             using (FileStream fs = new FileStream(Folder, FileMode.Create))
             {

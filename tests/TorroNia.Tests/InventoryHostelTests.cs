@@ -121,7 +121,7 @@ namespace TorroNia.Tests
             Assert.Equal(new[] { "Box", "4", "40" }, cells.Skip(cells.IndexOf(b) + 1).Take(3));
 
             Report(new Inv_Inventory_Class().LowStock_Register, false);
-            cells = PdfCells("Stock Register");
+            cells = PdfCells("Low Stock Register");
             Assert.DoesNotContain(a, cells);
             Assert.Equal(new[] { "Box", "4", "40" }, cells.Skip(cells.IndexOf(b) + 1).Take(3));
         }
