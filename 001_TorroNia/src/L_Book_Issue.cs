@@ -82,7 +82,7 @@ namespace TorroNia
                 // check reads this field rather than its parameter.
                 AccessionNo = txtAccessionNo.Text;
                 Book_Info(txtAccessionNo.Text);
-                RadioBook.Checked=true;
+                if (RadioBook.Checked) RadioBook_CheckedChanged(RadioBook, EventArgs.Empty); else RadioBook.Checked=true;
                 txtCardNo.Focus(); 
             }
         }
@@ -174,9 +174,10 @@ namespace TorroNia
                 txtFatherName.Text = dt.Rows[0]["Father_Name"].ToString();
                 txtAddress.Text = dt.Rows[0]["Address"].ToString();
                 txtContact1.Text = dt.Rows[0]["Contact1"].ToString();
-                // Valid_Upto must parse as a date in the current culture; an empty value throws
-                // here.
-                DateValid.Value = DateTime.Parse(dt.Rows[0]["Valid_Upto"].ToString());
+                // Valid_Upto is read in the current culture; an empty or unparsable value leaves
+                // the picker as it was.
+                DateTime Valid_Upto;
+                if (DateTime.TryParse(dt.Rows[0]["Valid_Upto"].ToString(), out Valid_Upto)) DateValid.Value = Valid_Upto;
                 // The due date is reset to now before adding days, so repeated lookups do not
                 // stack. For example, Max_Days 14 gives a due date fourteen days from the current
                 // moment, not from Date_Issue.
@@ -195,7 +196,7 @@ namespace TorroNia
                 txtIssueRemark.Focus(); 
                 // The radio is set after Member_Details so that dt ends up holding the member
                 // history rather than the member info row.
-                RadioMember.Checked = true; 
+                if (RadioMember.Checked) RadioMember_CheckedChanged(RadioMember, EventArgs.Empty); else RadioMember.Checked = true; 
             }
         }
 
@@ -327,7 +328,7 @@ namespace TorroNia
                     txtCardNo.Text = CardNo;
                     Member_Details(txtCardNo.Text);
                     txtIssueRemark.Focus();
-                    RadioMember.Checked = true; 
+                    if (RadioMember.Checked) RadioMember_CheckedChanged(RadioMember, EventArgs.Empty); else RadioMember.Checked = true; 
                 }
             }
         }
