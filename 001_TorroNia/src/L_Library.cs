@@ -16,6 +16,8 @@ namespace TorroNia
         private DataTable dt;
 
         private OleDbDataReader drd;
+
+        private bool retrying;
         public L_Library()
         {
         }
@@ -42,9 +44,21 @@ namespace TorroNia
             {
                 // Any failure of the query, most likely a missing Book_Library_tbl or Library_ID
                 // column, leads to a one-time migration and a retry. If the retry fails again,
-                // this recursion repeats with no limit.
-                Alter_Library_Tables();
-                Select_Library();
+                // it is not repeated.
+                if (retrying)
+                {
+                    return;
+                }
+                retrying = true;
+                try
+                {
+                    Alter_Library_Tables();
+                    Select_Library();
+                }
+                finally
+                {
+                    retrying = false;
+                }
             }
         }
 
@@ -79,8 +93,8 @@ namespace TorroNia
 
         /// <summary>
         /// Adds a "General" library marked Active and stamps its ID on every existing row of the
-        /// four book tables. No WHERE clause is used, so any rows already assigned to another
-        /// library are overwritten too.
+        /// four book tables that has no Library_ID yet. Rows already assigned to another
+        /// library keep their assignment.
         /// </summary>
         public void Update_Library_ID()
         {
@@ -103,10 +117,10 @@ namespace TorroNia
             // The ID that Insert returns is taken as the new Library_ID for the update statements
             // that follow.
             var num = DataAccess.Insert(item, value, "Book_Library_tbl");
-            DataAccess.ExecuteNonQuery("Update Books_tbl Set Library_ID=" + num.ToString());
-            DataAccess.ExecuteNonQuery("Update BookAccession_tbl Set Library_ID=" + num.ToString());
-            DataAccess.ExecuteNonQuery("Update Books_Issue_tbl Set Library_ID=" + num.ToString());
-            DataAccess.ExecuteNonQuery("Update Book_Return_tbl Set Library_ID=" + num.ToString());
+            DataAccess.ExecuteNonQuery("Update Books_tbl Set Library_ID=" + num.ToString() + " Where Library_ID Is Null");
+            DataAccess.ExecuteNonQuery("Update BookAccession_tbl Set Library_ID=" + num.ToString() + " Where Library_ID Is Null");
+            DataAccess.ExecuteNonQuery("Update Books_Issue_tbl Set Library_ID=" + num.ToString() + " Where Library_ID Is Null");
+            DataAccess.ExecuteNonQuery("Update Book_Return_tbl Set Library_ID=" + num.ToString() + " Where Library_ID Is Null");
         }
 
         public void Book_Library_tbl()
