@@ -120,7 +120,7 @@ namespace TorroNia
                    int id= DataAccess.Insert(c1, v1, "Books_tbl");
 
                     // Copies are generated only when the quantity is neither empty nor "0".
-                    // int.Parse runs only after the user answers Yes.
+                    // The quantity is parsed only after the user answers Yes.
                     if(txtQnty.Text != "" && txtQnty.Text !="0")
                     {
                         // The dialog result is compared as text against "Yes".
@@ -128,7 +128,9 @@ namespace TorroNia
                         if(rt.ToString() == "Yes")
                         {
                             Cursor.Current = Cursors.WaitCursor;
-                            AccesionEntry(id, int.Parse(txtQnty.Text));
+                            int qty;
+                            if (int.TryParse(txtQnty.Text, out qty))
+                                AccesionEntry(id, qty);
                         }
                     }
                     
