@@ -129,7 +129,8 @@ namespace TorroNia
                 txtFatherName.Text = dt.Rows[0]["Father_Name"].ToString();
                 txtAddress.Text = dt.Rows[0]["Address"].ToString();
                 txtContact1.Text = dt.Rows[0]["Contact1"].ToString();
-                DateValid.Value = DateTime.Parse(dt.Rows[0]["Valid_Upto"].ToString());
+                DateTime Valid_Upto;
+                if (DateTime.TryParse(dt.Rows[0]["Valid_Upto"].ToString(), out Valid_Upto)) DateValid.Value = Valid_Upto;
                 Member_Photo.Image = Easy_Public.Display_Library_Photo(dt.Rows[0]["Member_ID"].ToString());
             }
         }
@@ -238,7 +239,11 @@ namespace TorroNia
                 txtDays.Text = DueDays.ToString();
             }
             else
+            {
+                DueDays = 0;
                 txtDays.Text = "";
+                txtFine.Text = "";
+            }
         }
 
         private void btnSave_Click(object sender, EventArgs e)

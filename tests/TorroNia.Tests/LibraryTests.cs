@@ -134,12 +134,12 @@ namespace TorroNia.Tests
         }
 
         /// <summary>Returns a copy through Book Return on the given day from today.</summary>
-        L_Return_Book Return(string acc, int day)
+        L_Return_Book Return(string acc, params int[] days)
         {
             L_Return_Book screen = Open(new L_Return_Book());
             Find<Control>(screen, "txtIssueID").Text = acc;
             Enter(screen, "txtIssueID_KeyDown");
-            Find<DateTimePicker>(screen, "Date_Return").Value = DateTime.Today.AddDays(day);
+            foreach (int day in days) Find<DateTimePicker>(screen, "Date_Return").Value = DateTime.Today.AddDays(day);
             Yes();
             Dialogs.Close<MessageB>();
             Dialogs.Click(screen, "btnSave");
@@ -332,6 +332,12 @@ namespace TorroNia.Tests
             Enter(ledger, "txtCardNo_KeyDown");
             Assert.Equal("Available", Rows(ledger, "LedgerGrid").Rows[0]["Status"].ToString());
             Assert.Equal("Pending Books : 0    Total Fine : 8", Find<Label>(ledger, "lblFine").Text);
+
+            // A late date taken back to one within the loan leaves no fine.
+            string onTime = Book(Unique("Geography "), 1)[0];
+            Issue(onTime, card);
+            Return(onTime, 10, 0);
+            Assert.Equal("", Scalar("Select Fine From Book_Return_tbl Where Acc_No=@A", onTime));
         }
 
         [Fact]
