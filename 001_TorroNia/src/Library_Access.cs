@@ -185,7 +185,7 @@ namespace TorroNia
             try
             {
                 Member = DataAccess.ExecuteScaler("Select m.Name From Books_Issue_tbl i,L_Members_tbl m Where i.Card_No=m.Card_No And " +
-                    "i.Acc_No='" + Escape(Accession_No) + "' And i.Library_ID=" + L_Library.Library_ID.ToString()).ToString();
+                    "i.Acc_No='" + Escape(Accession_No) + "' And i.Status='Pending' And i.Library_ID=" + L_Library.Library_ID.ToString()).ToString();
             }
             catch (Exception)
             {
