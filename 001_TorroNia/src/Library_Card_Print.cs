@@ -26,6 +26,12 @@ namespace TorroNia
         {
             FillGridView();
         }
+
+        private static string ShortDateOrEmpty(object value)
+        {
+            DateTime d;
+            return DateTime.TryParse(Convert.ToString(value), out d) ? d.ToShortDateString() : "";
+        }
         /// <summary>
         /// Loads every member joined to its group and deals them round-robin into four tables, one
         /// per card slot of the report. It then sets the college parameters and shows the report.
@@ -137,11 +143,10 @@ namespace TorroNia
                     dr["PRN_No"] = dt.Rows[i]["RollNo"].ToString(); 
                     dr["Aadhar_No"] = dt.Rows[i]["Address"].ToString();
                     dr["Mobile_No"] = dt.Rows[i]["Contact1"].ToString();
-                    // Valid_Upto fills both date fields. DateTime.Parse uses the current culture
-                    // and throws on a null or unparsable value. One bad row stops the whole load,
-                    // and the viewer is never filled.
-                    dr["Birth_Date"] = DateTime.Parse(dt.Rows[i]["Valid_Upto"].ToString()).ToShortDateString();
-                    dr["Admission_Date"] = DateTime.Parse(dt.Rows[i]["Valid_Upto"].ToString()).ToShortDateString();
+                    // Valid_Upto fills both date fields, read in the current culture. A null or
+                    // unparsable value leaves both fields empty.
+                    dr["Birth_Date"] = ShortDateOrEmpty(dt.Rows[i]["Valid_Upto"]);
+                    dr["Admission_Date"] = ShortDateOrEmpty(dt.Rows[i]["Valid_Upto"]);
                     dr["Admission_Type"] = "";
                     dr["Fee_Amount"] = "";
                     dr["Course_ID"] = "";
@@ -198,8 +203,8 @@ namespace TorroNia
                     dr["PRN_No"] = dt.Rows[i]["RollNo"].ToString();
                     dr["Aadhar_No"] = dt.Rows[i]["Address"].ToString();
                     dr["Mobile_No"] = dt.Rows[i]["Contact1"].ToString();
-                    dr["Birth_Date"] = DateTime.Parse(dt.Rows[i]["Valid_Upto"].ToString()).ToShortDateString();
-                    dr["Admission_Date"] = DateTime.Parse(dt.Rows[i]["Valid_Upto"].ToString()).ToShortDateString();
+                    dr["Birth_Date"] = ShortDateOrEmpty(dt.Rows[i]["Valid_Upto"]);
+                    dr["Admission_Date"] = ShortDateOrEmpty(dt.Rows[i]["Valid_Upto"]);
                     dr["Admission_Type"] = "";
                     dr["Fee_Amount"] = "";
                     dr["Course_ID"] = "";
@@ -244,8 +249,8 @@ namespace TorroNia
                     dr["PRN_No"] = dt.Rows[i]["RollNo"].ToString();
                     dr["Aadhar_No"] = dt.Rows[i]["Address"].ToString();
                     dr["Mobile_No"] = dt.Rows[i]["Contact1"].ToString();
-                    dr["Birth_Date"] = DateTime.Parse(dt.Rows[i]["Valid_Upto"].ToString()).ToShortDateString();
-                    dr["Admission_Date"] = DateTime.Parse(dt.Rows[i]["Valid_Upto"].ToString()).ToShortDateString();
+                    dr["Birth_Date"] = ShortDateOrEmpty(dt.Rows[i]["Valid_Upto"]);
+                    dr["Admission_Date"] = ShortDateOrEmpty(dt.Rows[i]["Valid_Upto"]);
                     dr["Admission_Type"] = "";
                     dr["Fee_Amount"] = "";
                     dr["Course_ID"] = "";
@@ -289,8 +294,8 @@ namespace TorroNia
                     dr["PRN_No"] = dt.Rows[i]["RollNo"].ToString();
                     dr["Aadhar_No"] = dt.Rows[i]["Address"].ToString();
                     dr["Mobile_No"] = dt.Rows[i]["Contact1"].ToString();
-                    dr["Birth_Date"] = DateTime.Parse(dt.Rows[i]["Valid_Upto"].ToString()).ToShortDateString();
-                    dr["Admission_Date"] = DateTime.Parse(dt.Rows[i]["Valid_Upto"].ToString()).ToShortDateString();
+                    dr["Birth_Date"] = ShortDateOrEmpty(dt.Rows[i]["Valid_Upto"]);
+                    dr["Admission_Date"] = ShortDateOrEmpty(dt.Rows[i]["Valid_Upto"]);
                     dr["Admission_Type"] = "";
                     dr["Fee_Amount"] = "";
                     dr["Course_ID"] = "";
