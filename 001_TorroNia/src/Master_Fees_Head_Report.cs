@@ -14,11 +14,12 @@ namespace TorroNia {
         DataAccess_Class DataAccess = new DataAccess_Class();
         /// <summary>
         /// Each cashier row is split by LetsCode into fee heads, and amounts are summed per
-        /// distinct Particular, in first-seen order. Columns are cleared but rows are not, so
-        /// calling this twice on the same instance keeps earlier rows in the table.
+        /// distinct Particular, in first-seen order. Rows and columns are cleared first, so
+        /// calling this twice on the same instance starts from an empty table.
         /// </summary>
         public void Daily_Report(DataTable dt_Cashier) {
             // Initialize the DataTable to store aggregated results
+            dt_Aggregate.Clear();
             dt_Aggregate.Columns.Clear();
             dt_Aggregate.Columns.Add("Particular", typeof(string));
             dt_Aggregate.Columns.Add("Amount", typeof(double));
