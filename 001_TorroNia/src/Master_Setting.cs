@@ -213,7 +213,7 @@ namespace TorroNia
         public void Update_ReceiptNo_User_Wise()
         {
             DataAccess_Class DataBase = new DataAccess_Class();
-            DataBase.ExecuteNonQuery("DELETE FROM Receipt_tbl");
+            DataBase.ExecuteNonQuery("DELETE FROM Receipt_tbl WHERE Acadmic_ID=" + Easy_Public.Acadmic_ID);
             DataTable Course_Type_DT = DataBase.GetTableData("Select Course_Type From Course_tbl Group By Course_Type");
 
             for (int i = 0; i < Course_Type_DT.Rows.Count; i++)
@@ -221,8 +221,8 @@ namespace TorroNia
 
                 //Update Cashier
                 string Course_Type = Course_Type_DT.Rows[i][0].ToString();
-                // Only cashier rows for the current Easy_Public.Acadmic_ID are renumbered, but the
-                // DELETE above clears Receipt_tbl for every academic year.
+                // Only cashier rows for the current Easy_Public.Acadmic_ID are renumbered, and the
+                // DELETE above clears Receipt_tbl for that academic year only.
                 DataTable DT = DataBase.GetTableData("SELECT Cashier_ID, Student_ID FROM Cashier_tbl WHERE Course_ID IN (SELECT Course_ID FROM Course_tbl WHERE Course_Type = '" + Course_Type.Replace("'", "''") + "') AND Acadmic_ID=" + Easy_Public.Acadmic_ID + " ORDER BY Cashier_ID ASC");
                 int ReceiptNo = 1;
                 foreach (DataRow row in DT.Rows)
@@ -235,7 +235,7 @@ namespace TorroNia
 
                     //Insert in Receipt_tbl
                     string[] _Columns = { "Student_ID", "Receipt_For", "Receipt_No", "Receipt_Date", "Receipt_Amount", "InsertBy", "InsertDate", "Acadmic_ID" };
-                    string[] _Values = { Student_ID, Course_Type, Receipt_No, "01-01-2023", "0", "-", Easy_Public.InsertDate, "0" };
+                    string[] _Values = { Student_ID, Course_Type, Receipt_No, "01-01-2023", "0", "-", Easy_Public.InsertDate, Easy_Public.Acadmic_ID.ToString() };
 
                     DataBase.Insert(_Columns, _Values, "Receipt_tbl");
 

@@ -422,11 +422,15 @@ namespace TorroNia.Tests
                     Assert.Equal(new[] { prefix + "-1", prefix + "-2", prefix + "-3" }, numbers());
                     Assert.Equal(new[] { prefix + "-1", prefix + "-2", prefix + "-3" }, db.GetTableData("Select Receipt_No From Receipt_tbl Where Receipt_For='" + type + "' Order By Receipt_ID").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
 
-                    // User-wise: only this academic year's receipts, numbered again from 1; the other year's keeps its number.
+                    // User-wise: only this academic year's receipts, numbered again from 1; the other year's keeps its number
+                    // and its Receipt_tbl row.
+                    string other = (Easy_Public.Acadmic_ID + 1).ToString();
+                    db.Insert(new[] { "Student_ID", "Receipt_For", "Receipt_No", "Acadmic_ID" }, new[] { "12", type, "OTHER-1", other }, "Receipt_tbl");
                     Dialogs.Answer<LorneFen.MessageDialogue>(d => Dialogs.Click(d, "btnYes"));
                     Dialogs.Close<LorneFen.MessageB>();
                     Dialogs.Click(p, "button3");
                     Assert.Equal(new[] { prefix + "-1", prefix + "-2", prefix + "-2" }, numbers());
+                    Assert.Equal("1", db.ExecuteScaler("Select Count(*) From Receipt_tbl Where Acadmic_ID=" + other));
 
                     // Answering No leaves the numbers as they are.
                     db.ExecuteNonQuery("Update Cashier_tbl Set Receipt_No='KEEP' Where CASHIER_ID=" + ids[0]);
