@@ -36,9 +36,9 @@ namespace TorroNia
 
         private void btnPromote_Click(object sender, EventArgs e)
         {
-            // Cast assumes the value list binds an int key with 0 as the "none" entry; a null or
-            // non-int SelectedValue throws here.
-            if ((int)cmboAcadmicYear.SelectedValue != 0)
+            // Cast assumes the value list binds an int key with 0 as the "none" entry; a
+            // non-int SelectedValue throws here; a null one is treated as no selection.
+            if (cmboAcadmicYear.SelectedValue != null && (int)cmboAcadmicYear.SelectedValue != 0)
             {
                 Acadmic_ID = cmboAcadmicYear.SelectedValue.ToString();
                 // Setting DialogResult closes a modally shown form; the caller reads Acadmic_ID
