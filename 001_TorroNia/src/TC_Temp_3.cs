@@ -72,7 +72,10 @@ namespace TorroNia
 
             }
             else
+            {
+                PG_Information.Rows.Clear();
                 Easy_Public.MessageBox("First Generate Original L.C", "warning");
+            }
 
         }
 
@@ -138,7 +141,10 @@ namespace TorroNia
 
                 }
                 else
+                {
+                    PG_Information.Rows.Clear();
                     Easy_Public.MessageBox("Record not found . .", "warning");
+                }
 
             }
 
@@ -175,9 +181,9 @@ namespace TorroNia
         public void UG_Leaving_Certificate()
         {
 
-            // Going through dd/MM/yyyy text and back drops the time part. The re-parse relies on
-            // the current culture reading day first.
-            string Birth_doj = DateToText(DateTime.Parse(DateTime.Parse(student.Birth_Date).ToString("dd/MM/yyyy")), false, true);
+            // Taking the Date part drops the time part. The birth date is parsed only once, with
+            // the current culture.
+            string Birth_doj = DateToText(DateTime.Parse(student.Birth_Date).Date, false, true);
 
             PG_Information.Rows.Clear();
 
@@ -258,7 +264,7 @@ namespace TorroNia
         public void Junior_Leaving_Certificate()
         {
 
-            string Birth_doj = DateToText(DateTime.Parse(DateTime.Parse(student.Birth_Date).ToString("dd/MM/yyyy")), false, true);
+            string Birth_doj = DateToText(DateTime.Parse(student.Birth_Date).Date, false, true);
 
             PG_Information.Rows.Clear();
 
@@ -544,6 +550,7 @@ namespace TorroNia
             {
                 if (txtStudent_id.Text != "")
                 {
+                    txtCertificate_Type.Text = "ORIGINAL";
                     Student_ID = txtStudent_id.Text;
                     Get_TC_Data(Student_ID);
                     PG_Information.Focus();
@@ -726,10 +733,9 @@ namespace TorroNia
                 if (isValid)
                 {
 
-                    // This second parse of the cell text uses the current culture, unlike the
-                    // exact parse above. It gives the same date only when the culture reads day
-                    // before month.
-                    string Birth_doj = DateToText(DateTime.Parse(DateTime.Parse(PG_Information.Rows[Row_B].Cells["gInformation"].Value.ToString()).ToString("dd/MM/yyyy")), false, true);
+                    // The words are written from the date read by the exact parse above, so the
+                    // current culture does not affect them.
+                    string Birth_doj = DateToText(DateValue, false, true);
                     PG_Information.Rows[Row_A].Cells["gInformation"].Value = Birth_doj;
                 }
                 else

@@ -208,6 +208,19 @@ namespace TorroNia.Tests
                     Assert.Equal(certNo, rows.Rows[0]["Cert_No"]);
                     string pdf = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), "Students Leaving Certificate", "Tara Temp.pdf");
                     Assert.Contains("Certificate_Type = DUPLICATE", PdfText(File.ReadAllBytes(pdf)));
+
+                    // A duplicate asked for a student with no original, after another student was
+                    // loaded, leaves nothing to save.
+                    string loaded = Admit("Uma Temp", 6000, 6000), other = Admit("Vera Temp", 6000, 6000);
+                    Dialogs.Answer<Find_Student>(f => { f.Student_ID = int.Parse(loaded); f.DialogResult = DialogResult.OK; });
+                    Item(tc, "findStudentToolStripMenuItem").PerformClick();
+                    Dialogs.Answer<Find_Student>(f => { f.Student_ID = int.Parse(other); f.DialogResult = DialogResult.OK; });
+                    Dialogs.Close<MessageB>();
+                    Item(tc, "findStudentForDuplicateLCToolStripMenuItem").PerformClick();
+                    Dialogs.Close<MessageB>();
+                    Item(tc, "saveToolStripMenuItem").PerformClick();
+                    Assert.Equal("0", Scalar("Select Count(*) From Leaving_tbl Where Student_ID=@ID", other));
+                    Assert.Equal("Active", Scalar("Select Status From Students_tbl Where Student_ID=@ID", other));
                 }
             }
             finally
