@@ -247,10 +247,11 @@ namespace TorroNia
         public void MasterSetting_Insert(string User_ID)
         {
             // Librarian, Teacher and Certificate Generator skip this block. Any Master_Setting_tbl
-            // row already saved for the user is left as it is.
+            // row already saved for the user is removed.
             if (RadioLibrary.Checked || RadioTeacher.Checked || RadioCertrificateGene.Checked)
             {
                 // edit has no rights to this user
+                DataAccess.ExecuteNonQuery(@"Delete From Master_Setting_tbl Where User_ID=" + Convert.ToInt32(User_ID).ToString());
             }
             else
             {
