@@ -181,8 +181,8 @@ namespace TorroNia
                     if (Parts.Length > 2)
                     {
                         Bank = Parts[2].ToString();
-                        Branch = Parts[3].ToString();
-                        DDDate = Parts[4].ToString();
+                        Branch = Parts.Length > 3 ? Parts[3].ToString() : "";
+                        DDDate = Parts.Length > 4 ? Parts[4].ToString() : "";
                     }
                 }
                 else
@@ -262,8 +262,8 @@ namespace TorroNia
                         if (Parts.Length > 2)
                         {
                             Bank = Parts[2].ToString();
-                            Branch = Parts[3].ToString();
-                            DDDate = Parts[4].ToString();
+                            Branch = Parts.Length > 3 ? Parts[3].ToString() : "";
+                            DDDate = Parts.Length > 4 ? Parts[4].ToString() : "";
                         }
                     }
                     else
@@ -370,8 +370,8 @@ namespace TorroNia
                         if (Parts.Length > 2)
                         {
                             Bank = Parts[2].ToString();
-                            Branch = Parts[3].ToString();
-                            DDDate = Parts[4].ToString();
+                            Branch = Parts.Length > 3 ? Parts[3].ToString() : "";
+                            DDDate = Parts.Length > 4 ? Parts[4].ToString() : "";
                         }
                     }
                     else
@@ -452,8 +452,8 @@ namespace TorroNia
                     if (Parts.Length > 2)
                     {
                         Bank = Parts[2].ToString();
-                        Branch = Parts[3].ToString();
-                        DDDate = Parts[4].ToString();
+                        Branch = Parts.Length > 3 ? Parts[3].ToString() : "";
+                        DDDate = Parts.Length > 4 ? Parts[4].ToString() : "";
                     }
                 }
                 else
@@ -555,8 +555,15 @@ namespace TorroNia
                      }
                      catch (Exception ex)
                      {
-                         Receipt_MST.Create_Receipt(College_Name, Address, Soceity,
-                            dt, Rec_Date, ReceiptNo, Student_ID, Name, Course, Fees_Type, Fees_Group, Payment_Type, NumbersToWords(month));
+                         try
+                         {
+                             Receipt_MST.Create_Receipt(College_Name, Address, Soceity,
+                                dt, Rec_Date, ReceiptNo, Student_ID, Name, Course, Fees_Type, Fees_Group, Payment_Type, NumbersToWords(month));
+                         }
+                         catch (Exception ex2)
+                         {
+                             LorneFen.Dorvovel.MessBox(ex2.Message.ToString(), LorneFen.MessBox.Status.Critical);
+                         }
 
                          this.Close();
                      }
@@ -591,8 +598,8 @@ namespace TorroNia
                          if (Parts.Length > 2)
                          {
                              Bank = Parts[2].ToString();
-                             Branch = Parts[3].ToString();
-                             DDDate = Parts[4].ToString();
+                             Branch = Parts.Length > 3 ? Parts[3].ToString() : "";
+                             DDDate = Parts.Length > 4 ? Parts[4].ToString() : "";
                          }
                      }
                      else
