@@ -222,7 +222,7 @@ namespace TorroNia
             dt = DataAccessSQL.GetTableData("Select Exam,Board,College,Passing_Date,SeatNo,Total_Marks,Obtained_Marks,Percentage From Pr_Acadmic_tbl Where Student_ID=" + _ID);
             // k runs across all rows and is not reset per row.
             int k = 0;
-            for (int i = 0; i < dt.Rows.Count; i++)
+            for (int i = 0; i < dt.Rows.Count && k + 8 <= ArrayAcadmic.Length; i++)
             {
                 ArrayAcadmic[k++] = dt.Rows[i]["Exam"].ToString();
                 ArrayAcadmic[k++] = dt.Rows[i]["Board"].ToString();
