@@ -44,7 +44,7 @@ namespace TorroNia
             int choose;
             // Index 0 of cmboGroup is the "Choose Group" prompt, so it means no group was picked.
             // A course value of 0 is rejected the same way, and choose must parse as an int.
-            if (txtSubject.Text != "" && txtChoose.Text != "" && int.TryParse(txtChoose.Text, out choose) && (int)cmboCourseCode.SelectedValue != 0 && cmboGroup.SelectedIndex != 0)
+            if (txtSubject.Text != "" && txtChoose.Text != "" && int.TryParse(txtChoose.Text, out choose) && (int)cmboCourseCode.SelectedValue != 0 && cmboGroup.SelectedIndex > 0)
             {
                 // Single quotes are doubled so a name like O'Neil stays inside its SQL literal as
                 // 'O''Neil'. The N prefix keeps the subject as Unicode text.
