@@ -93,7 +93,7 @@ namespace TorroNia
                 else if (C_ID != "" && Std == "")
                     SubQuery = " And Course_ID=" + SqlNumber(C_ID) + "";
                 else if (Std == "" && C_ID == "")
-                    SubQuery = " And Admission_Status='" + SqlText(Response) + "'";
+                    SubQuery = "";
             }
             else if (Response != "")
             {
@@ -177,6 +177,8 @@ namespace TorroNia
         {
             // Clicks on the column header have RowIndex -1. Only clicks on the three image columns
             // act on a row.
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+                return;
             string ColName = PGridView.Columns[e.ColumnIndex].Name;
             if (ColName == "view")
             {
