@@ -250,7 +250,7 @@ namespace LorneFen
                 using (cmd = new OleDbCommand(Query, connection))
                 {
                     connection.Open();
-                    tickets = cmd.ExecuteScalar().ToString();
+                    tickets = Convert.ToString(cmd.ExecuteScalar());
                     connection.Close();
                     return tickets;
                 }
@@ -339,15 +339,14 @@ namespace LorneFen
         public OleDbDataReader ExecuterReaderByDate(string Query, DateTime From, DateTime To)
         {
 
-            using (OleDbConnection connection = new OleDbConnection(ConString))
+            OleDbConnection connection = new OleDbConnection(ConString);
             {
                 using (cmd = new OleDbCommand(Query, connection))
                 {
                     connection.Open();
                     cmd.Parameters.AddWithValue("@From", From.ToShortDateString());
                     cmd.Parameters.AddWithValue("@To", To.ToShortDateString());
-                    drd = cmd.ExecuteReader();
-                    connection.Close();
+                    drd = cmd.ExecuteReader(CommandBehavior.CloseConnection);
                     return drd;
                 }
 
@@ -670,8 +669,8 @@ namespace LorneFen
                 foreach (DataRow column in columns.Rows)
                 {
                     string columnName = column["COLUMN_NAME"].ToString();
-                    string dataType = column["DATA_TYPE"].ToString();
-                    bool isNullable = column["IS_NULLABLE"].ToString() == "YES";
+                    string dataType = ColumnTypeName(column);
+                    bool isNullable = Equals(column["IS_NULLABLE"], true);
                     bool isPrimaryKey = false;
 
                     foreach (DataRow primaryKey in primaryKeys.Rows)
@@ -706,6 +705,36 @@ namespace LorneFen
                 query += ");";
 
                 return query;
+            }
+        }
+
+        private static string ColumnTypeName(DataRow column)
+        {
+            OleDbType type = (OleDbType)Convert.ToInt32(column["DATA_TYPE"]);
+            long length = column["CHARACTER_MAXIMUM_LENGTH"] == DBNull.Value ? 0 : Convert.ToInt64(column["CHARACTER_MAXIMUM_LENGTH"]);
+            switch (type)
+            {
+                case OleDbType.Boolean: return "BIT";
+                case OleDbType.UnsignedTinyInt: return "BYTE";
+                case OleDbType.SmallInt: return "SMALLINT";
+                case OleDbType.Integer: return "INTEGER";
+                case OleDbType.Single: return "REAL";
+                case OleDbType.Double: return "FLOAT";
+                case OleDbType.Currency: return "CURRENCY";
+                case OleDbType.Date: return "DATETIME";
+                case OleDbType.Guid: return "GUID";
+                case OleDbType.Numeric:
+                case OleDbType.Decimal:
+                    return "DECIMAL(" + Convert.ToString(column["NUMERIC_PRECISION"]) + "," + Convert.ToString(column["NUMERIC_SCALE"]) + ")";
+                case OleDbType.WChar:
+                case OleDbType.Char:
+                case OleDbType.VarWChar:
+                case OleDbType.VarChar:
+                    return length > 0 ? "TEXT(" + length + ")" : "MEMO";
+                case OleDbType.Binary:
+                case OleDbType.VarBinary:
+                    return length > 0 ? "BINARY(" + length + ")" : "LONGBINARY";
+                default: return type.ToString().ToUpper();
             }
         }
 
