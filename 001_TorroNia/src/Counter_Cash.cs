@@ -105,6 +105,8 @@ namespace TorroNia
 
         private void PGridView_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+                return;
             string colName = PGridView.Columns[e.ColumnIndex].Name;
             if(colName == "view")
             {
@@ -287,7 +289,7 @@ namespace TorroNia
                 PdfPCell cell = new PdfPCell(new Phrase(8, column.HeaderText, FontComic));
                 cell.BackgroundColor = new iTextSharp.text.BaseColor(240, 240, 240);
                 //Set column width of table rows
-                int rowCount = PGridView.Rows[0].Cells.Count;
+                int rowCount = PGridView.ColumnCount;
                 float[] widths = new float[] {0f,0f, 0f,0f, 1.5f, 1.2f, 0.8f, 0.5f, 1f, 0.7f, 0.6f,0.8f,0.5f,0.6f,0.6f,0.6f };
                 table.SetWidths(widths);
 
