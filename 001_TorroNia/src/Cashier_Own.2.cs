@@ -80,6 +80,7 @@ namespace TorroNia
 
         private void PGridView_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0) return;
             // Column 15 opens the receipt for the clicked row; RowIndex is stored first because
             // ViewReceipt reads it rather than taking a parameter.
             if (e.ColumnIndex == 15)
@@ -92,8 +93,6 @@ namespace TorroNia
             // when the delete call reports success, so a failed delete leaves the list unchanged.
             if (e.ColumnIndex == 16)
             {
-                // A header click gives RowIndex -1, so indexing Rows here and in ViewReceipt
-                // depends on the click landing on a data row.
                 bool b = insert.Delete_Cashier_Transection(PGridView.Rows[e.RowIndex].Cells["Cashier_ID"].Value.ToString());
                 if (b == true)
                 {
