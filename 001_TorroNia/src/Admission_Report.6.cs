@@ -102,7 +102,7 @@ namespace TorroNia
                 dr["PRN_No"] = dt.Rows[j]["PRN_No"].ToString();
                 dr["Aadhar_No"] = dt.Rows[j]["Aadhar_No"].ToString();
                 dr["Mobile_No"] = dt.Rows[j]["Mobile_No"].ToString();
-                dr["Birth_Date"] = DateTime.Parse(dt.Rows[j]["Birth_Date"].ToString()).ToShortDateString();
+                dr["Birth_Date"] = Convert.IsDBNull(dt.Rows[j]["Birth_Date"]) ? "" : DateTime.Parse(dt.Rows[j]["Birth_Date"].ToString()).ToShortDateString();
                 dr["Admission_Date"] = DateTime.Parse(dt.Rows[j]["Admission_Date"].ToString()).ToShortDateString();
                 dr["Admission_Type"] = dt.Rows[j]["Admission_Type"].ToString();
                 dr["Fee_Amount"] = dt.Rows[j]["Fee_Amount"].ToString();
