@@ -181,7 +181,7 @@ namespace TorroNia
                 // DateTime.Parse reads the text with the current culture, and ToShortDateString
                 // writes it back in the same culture. A value that does not parse throws here and
                 // stops the whole report.
-                dr["Birth_Date"] = DateTime.Parse(dt.Rows[i]["Birth_Date"].ToString()).ToShortDateString();
+                dr["Birth_Date"] = Convert.IsDBNull(dt.Rows[i]["Birth_Date"]) ? "" : DateTime.Parse(dt.Rows[i]["Birth_Date"].ToString()).ToShortDateString();
                 dr["Admission_Date"] = DateTime.Parse(dt.Rows[i]["Admission_Date"].ToString()).ToShortDateString();
                 dr["Admission_Type"] = dt.Rows[i]["Admission_Type"].ToString();
                 dr["Fee_Amount"] = dt.Rows[i]["Fee_Amount"].ToString();
@@ -347,7 +347,7 @@ namespace TorroNia
                     dr["PRN_No"] = dt.Rows[i]["St_Address"].ToString();
                     dr["Aadhar_No"] = dt.Rows[i]["Aadhar_No"].ToString();
                     dr["Mobile_No"] = dt.Rows[i]["Mobile_No"].ToString();
-                    dr["Birth_Date"] = DateTime.Parse(dt.Rows[i]["Birth_Date"].ToString()).ToShortDateString();
+                    dr["Birth_Date"] = Convert.IsDBNull(dt.Rows[i]["Birth_Date"]) ? "" : DateTime.Parse(dt.Rows[i]["Birth_Date"].ToString()).ToShortDateString();
                     dr["Admission_Date"] = DateTime.Parse(dt.Rows[i]["Admission_Date"].ToString()).ToShortDateString();
                     dr["Admission_Type"] = dt.Rows[i]["Admission_Type"].ToString();
                     dr["Fee_Amount"] = dt.Rows[i]["Fee_Amount"].ToString();
@@ -388,7 +388,7 @@ namespace TorroNia
                     dr["PRN_No"] = dt.Rows[i]["St_Address"].ToString();
                     dr["Aadhar_No"] = dt.Rows[i]["Aadhar_No"].ToString();
                     dr["Mobile_No"] = dt.Rows[i]["Mobile_No"].ToString();
-                    dr["Birth_Date"] = DateTime.Parse(dt.Rows[i]["Birth_Date"].ToString()).ToShortDateString();
+                    dr["Birth_Date"] = Convert.IsDBNull(dt.Rows[i]["Birth_Date"]) ? "" : DateTime.Parse(dt.Rows[i]["Birth_Date"].ToString()).ToShortDateString();
                     dr["Admission_Date"] = DateTime.Parse(dt.Rows[i]["Admission_Date"].ToString()).ToShortDateString();
                     dr["Admission_Type"] = dt.Rows[i]["Admission_Type"].ToString();
                     dr["Fee_Amount"] = dt.Rows[i]["Fee_Amount"].ToString();
@@ -427,7 +427,7 @@ namespace TorroNia
                     dr["PRN_No"] = dt.Rows[i]["St_Address"].ToString();
                     dr["Aadhar_No"] = dt.Rows[i]["Aadhar_No"].ToString();
                     dr["Mobile_No"] = dt.Rows[i]["Mobile_No"].ToString();
-                    dr["Birth_Date"] = DateTime.Parse(dt.Rows[i]["Birth_Date"].ToString()).ToShortDateString();
+                    dr["Birth_Date"] = Convert.IsDBNull(dt.Rows[i]["Birth_Date"]) ? "" : DateTime.Parse(dt.Rows[i]["Birth_Date"].ToString()).ToShortDateString();
                     dr["Admission_Date"] = DateTime.Parse(dt.Rows[i]["Admission_Date"].ToString()).ToShortDateString();
                     dr["Admission_Type"] = dt.Rows[i]["Admission_Type"].ToString();
                     dr["Fee_Amount"] = dt.Rows[i]["Fee_Amount"].ToString();
@@ -466,7 +466,7 @@ namespace TorroNia
                     dr["PRN_No"] = dt.Rows[i]["St_Address"].ToString();
                     dr["Aadhar_No"] = dt.Rows[i]["Aadhar_No"].ToString();
                     dr["Mobile_No"] = dt.Rows[i]["Mobile_No"].ToString();
-                    dr["Birth_Date"] = DateTime.Parse(dt.Rows[i]["Birth_Date"].ToString()).ToShortDateString();
+                    dr["Birth_Date"] = Convert.IsDBNull(dt.Rows[i]["Birth_Date"]) ? "" : DateTime.Parse(dt.Rows[i]["Birth_Date"].ToString()).ToShortDateString();
                     dr["Admission_Date"] = DateTime.Parse(dt.Rows[i]["Admission_Date"].ToString()).ToShortDateString();
                     dr["Admission_Type"] = dt.Rows[i]["Admission_Type"].ToString();
                     dr["Fee_Amount"] = dt.Rows[i]["Fee_Amount"].ToString();
