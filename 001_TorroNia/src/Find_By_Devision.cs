@@ -39,17 +39,17 @@ namespace TorroNia
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            // A selected value of zero or less leaves the field as an empty string. The unboxing
-            // cast throws unless SelectedValue holds an Int32.
-            if((Int32)cmboAcadmicYear.SelectedValue >0)
+            // A selected value of zero or less, or none, leaves the field as an empty string. The
+            // unboxing cast throws unless SelectedValue holds an Int32.
+            if(cmboAcadmicYear.SelectedValue != null && (Int32)cmboAcadmicYear.SelectedValue >0)
                 Acadmic_ID = cmboAcadmicYear.SelectedValue.ToString();
-            if ((Int32)cmboCourseCode.SelectedValue > 0)
+            if (cmboCourseCode.SelectedValue != null && (Int32)cmboCourseCode.SelectedValue > 0)
                 Course_ID = cmboCourseCode.SelectedValue.ToString();
             // Index 0 counts as no choice here, and the shown text is kept rather than a bound
             // value.
             if(cmboStandard.SelectedIndex>0)
                 Standard = cmboStandard.Text;
-            if ((Int32)cmboGroupCode.SelectedValue != 0)
+            if (cmboGroupCode.SelectedValue != null && (Int32)cmboGroupCode.SelectedValue != 0)
                 Devision = cmboGroupCode.SelectedValue.ToString();
 
             // Setting DialogResult closes the dialog when it is shown modally.
