@@ -269,8 +269,9 @@ namespace TorroNia
 
         private void PGridView_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Only the View column opens a profile. A header click has RowIndex -1, and Rows[-1]
-            // would throw if that column header were clicked.
+            // Only the View column opens a profile. A header click has RowIndex -1 and is ignored.
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+                return;
             if (((DataGridView)PGridView).Columns[e.ColumnIndex].Name == "View")
             {
                 using (Student_Profile student_Profile = new Student_Profile(((DataGridView)PGridView).Rows[e.RowIndex].Cells["Student_ID"].Value.ToString()))
