@@ -48,6 +48,8 @@ namespace TorroNia
         }
         private void PG_GridView_CellClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+                return;
             string gridcolumn = this.PG_GridView.Columns[e.ColumnIndex].Name;
             if (gridcolumn == "cross")
             {
