@@ -78,10 +78,10 @@ namespace TorroNia {
                     if (RadioAll.Checked) {
                         // The year id comes from an int SelectedValue, so its ToString output is
                         // digits only and is concatenated into the SQL without quotes.
-                        SubQuery = " And (S.Status='Active' Or S.Status='Pending' or S.Status='DeActive') And S.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString();
+                        SubQuery = " And (S.Status='Active' Or S.Status='Pending' or S.Status='DeActive') And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString();
                         FillGridView();
                     } else if (RadioScholarship.Checked) {
-                        SubQuery = " And S.Status='Active' And S.Admission_Type='ScholarShip' And S.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString();
+                        SubQuery = " And S.Status='Active' And S.Admission_Type='ScholarShip' And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString();
                         FillGridView();
                     } else if (RadioDue.Checked) {
                         SubQuery = " And S.Status='Active' And F.Fee_Amount>(Select Sum(Entry_Amount) From FeeEntry_tbl Where FEE_ID=F.FEE_ID) And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString();
@@ -90,10 +90,10 @@ namespace TorroNia {
                         SubQuery = " And S.Status='Active' And F.Fee_Amount<=(Select Sum(Entry_Amount) From FeeEntry_tbl Where FEE_ID=F.FEE_ID) And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString();
                         FillGridView();
                     } else if (RadioPending.Checked) {
-                        SubQuery = " And S.Status='Pending' And S.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString();
+                        SubQuery = " And S.Status='Pending' And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString();
                         FillGridView();
                     } else if (RadioLeaved.Checked) {
-                        SubQuery = " And S.Status='DeActive' And S.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString();
+                        SubQuery = " And S.Status='DeActive' And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString();
                         FillGridView();
                     }
 
@@ -103,7 +103,7 @@ namespace TorroNia {
                     lblScholarship.Text = DataAccess.ExecuteScaler(FooterQuery + " And S.Status='Active' And S.Admission_Type='ScholarShip' And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString()) + " /Scholarship Adm.";
                     lblDue.Text = DataAccess.ExecuteScaler(FooterQuery + " And S.Status='Active' And F.Fee_Amount>(Select Sum(Entry_Amount) From FeeEntry_tbl Where FEE_ID=F.FEE_ID) And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString()) + " /Due Adm.";
                     lblPaid.Text = DataAccess.ExecuteScaler(FooterQuery + " And S.Status='Active' And F.Fee_Amount<=(Select Sum(Entry_Amount) From FeeEntry_tbl Where FEE_ID=F.FEE_ID) And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString()) + " /Paid Adm.";
-                    lblPending.Text = DataAccess.ExecuteScaler(FooterQuery + " And S.Status='Pending' And S.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString()) + " /Pending Adm.";
+                    lblPending.Text = DataAccess.ExecuteScaler(FooterQuery + " And S.Status='Pending' And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString()) + " /Pending Adm.";
                     lblFree.Text = DataAccess.ExecuteScaler(FooterQuery + " And S.Status='Active' And S.Admission_Type<>'ScholarShip' And F.Fee_Amount=0 And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString()) + " /Free Adm.";
                 } else {
                     Easy_Public.MessageBox("View All Faculty Report you dont have rights..", "warning");
@@ -117,7 +117,7 @@ namespace TorroNia {
                         SubQuery = " And (S.Status='Active' Or S.Status='Pending' or S.Status='DeActive') And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And F.Course_ID=" + cmboCourseCode.SelectedValue.ToString();
                         FillGridView();
                     } else if (RadioScholarship.Checked) {
-                        SubQuery = " And S.Status='Active' And S.Admission_Type='ScholarShip' And S.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And F.Course_ID=" + cmboCourseCode.SelectedValue.ToString();
+                        SubQuery = " And S.Status='Active' And S.Admission_Type='ScholarShip' And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And F.Course_ID=" + cmboCourseCode.SelectedValue.ToString();
                         FillGridView();
                     } else if (RadioDue.Checked) {
                         SubQuery = " And S.Status='Active' And F.Fee_Amount>(Select Sum(Entry_Amount) From FeeEntry_tbl Where FEE_ID=F.FEE_ID) And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And F.Course_ID=" + cmboCourseCode.SelectedValue.ToString();
@@ -137,7 +137,7 @@ namespace TorroNia {
                     lblScholarship.Text = DataAccess.ExecuteScaler(FooterQuery + " And S.Status='Active' And S.Admission_Type='ScholarShip' And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And F.Course_ID=" + cmboCourseCode.SelectedValue.ToString()) + " /Scholarship Adm.";
                     lblDue.Text = DataAccess.ExecuteScaler(FooterQuery + " And S.Status='Active' And F.Fee_Amount>(Select Sum(Entry_Amount) From FeeEntry_tbl Where FEE_ID=F.FEE_ID) And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And F.Course_ID=" + cmboCourseCode.SelectedValue.ToString()) + " /Due Adm.";
                     lblPaid.Text = DataAccess.ExecuteScaler(FooterQuery + " And S.Status='Active' And F.Fee_Amount<=(Select Sum(Entry_Amount) From FeeEntry_tbl Where FEE_ID=F.FEE_ID) And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And F.Course_ID=" + cmboCourseCode.SelectedValue.ToString()) + " /Paid Adm.";
-                    lblPending.Text = DataAccess.ExecuteScaler(FooterQuery + " And S.Status='Pending' And S.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And F.Course_ID=" + cmboCourseCode.SelectedValue.ToString()) + " /Pending Adm.";
+                    lblPending.Text = DataAccess.ExecuteScaler(FooterQuery + " And S.Status='Pending' And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And F.Course_ID=" + cmboCourseCode.SelectedValue.ToString()) + " /Pending Adm.";
                     lblFree.Text = DataAccess.ExecuteScaler(FooterQuery + " And S.Status='Active' And S.Admission_Type<>'ScholarShip' And F.Fee_Amount=0 And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And F.Course_ID=" + cmboCourseCode.SelectedValue.ToString()) + " /Free Adm.";
                 }
             } else if ((int)cmboAcadmicYear.SelectedValue != 0 && (int)cmboCourseCode.SelectedValue != 0 && cmboStandard.SelectedIndex != 0) {
@@ -204,8 +204,7 @@ namespace TorroNia {
                     SubQuery = " And S.Status='Active' And F.Fee_Amount<=(Select Sum(Entry_Amount) From FeeEntry_tbl Where FEE_ID=F.FEE_ID) And F.Course_ID=" + cmboCourseCode.SelectedValue.ToString();
                     FillGridView();
                 } else if (RadioPending.Checked) {
-                    // The pending filter here matches the course on S.
-                    SubQuery = " And S.Status='Pending' And S.Course_ID=" + cmboCourseCode.SelectedValue.ToString();
+                    SubQuery = " And S.Status='Pending' And F.Course_ID=" + cmboCourseCode.SelectedValue.ToString();
                     FillGridView();
                 } else if (RadioLeaved.Checked) {
                     SubQuery = " And S.Status='DeActive' And F.Course_ID=" + cmboCourseCode.SelectedValue.ToString();
@@ -265,9 +264,7 @@ namespace TorroNia {
                     SubQuery = " And S.Status='Active' And F.Fee_Amount>(Select Sum(Entry_Amount) From FeeEntry_tbl Where FEE_ID=F.FEE_ID) And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And F.Standard='" + cmboStandard.Text.Replace("'", "''") + "'";
                     FillGridView();
                 } else if (RadioPaid.Checked) {
-                    // The paid filter here matches the year on S, while the other radio options in
-                    // this branch use F.
-                    SubQuery = " And S.Status='Active' And F.Fee_Amount<=(Select Sum(Entry_Amount) From FeeEntry_tbl Where FEE_ID=F.FEE_ID) And S.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And F.Standard='" + cmboStandard.Text.Replace("'", "''") + "'";
+                    SubQuery = " And S.Status='Active' And F.Fee_Amount<=(Select Sum(Entry_Amount) From FeeEntry_tbl Where FEE_ID=F.FEE_ID) And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And F.Standard='" + cmboStandard.Text.Replace("'", "''") + "'";
                     FillGridView();
                 } else if (RadioPending.Checked) {
                     SubQuery = " And S.Status='Pending' And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + " And F.Standard='" + cmboStandard.Text.Replace("'", "''") + "'";
