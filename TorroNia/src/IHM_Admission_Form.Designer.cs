@@ -5,7 +5,7 @@ namespace TorroNia
 
     /// <summary>
     /// The part of IHM_Admission_Form that IHM_Admission_Form.cs (its InitializeComponent) needs:
-    /// constructor, components, Dispose and the control fields (its handlers are in IHM_Admission_Form.2.cs).
+    /// constructor, components, Dispose and the control fields (its handlers are in IHM_Admission_Form.Events.cs).
     /// </summary>
     public partial class IHM_Admission_Form
     {
