@@ -286,7 +286,7 @@ namespace TorroNia
                 Cert_No = Get_New_Certificate_No();
 
                 // Junior rows sit at different indexes from senior rows, and here Subject through
-                // Optionals are stored empty. Conduct takes row 25 and Dues takes row 24, so their
+                // Dues are stored empty. Conduct takes row 25 and Progress takes row 24, so their
                 // order differs from the neighbouring arguments.
                 Insert_Leaving_tbl(Student_ID, Certificate_Type, Cert_No, dt.Rows[0][3].ToString(), dt.Rows[5][3].ToString(), dt.Rows[7][3].ToString(), dt.Rows[11][3].ToString(), dt.Rows[13][3].ToString(), dt.Rows[14][3].ToString(), dt.Rows[15][3].ToString(), dt.Rows[16][3].ToString(), dt.Rows[19][3].ToString(), dt.Rows[20][3].ToString(), dt.Rows[21][3].ToString(), dt.Rows[22][3].ToString(), dt.Rows[23][3].ToString(), "", "", "", "", dt.Rows[25][3].ToString(), dt.Rows[24][3].ToString(), dt.Rows[26][3].ToString(), dt.Rows[27][3].ToString(), dt.Rows[28][3].ToString(), Easy_Public.User_Name);
             }
