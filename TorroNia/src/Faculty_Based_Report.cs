@@ -81,11 +81,11 @@ namespace TorroNia
                 double noofadms = 0, admfee = 0, paidfee = 0, bal = 0;
                 // The admission count is parsed only when the admission fee sum is non-empty. A
                 // course with students but no fee rows shows 0 admissions and adds 0 to the total.
-                if (AdmissionFee != "") noofadms = double.Parse(NoOfAdmissions.ToString());
+                if (AdmissionFee != "") noofadms = double.Parse(NoOfAdmissions);
                 // An empty scalar, such as Sum over no rows, is read as 0 rather than being
                 // parsed.
-                if (AdmissionFee != "") admfee = double.Parse(AdmissionFee.ToString());
-                if (FeePaid != "") paidfee = double.Parse(FeePaid.ToString());
+                if (AdmissionFee != "") admfee = double.Parse(AdmissionFee);
+                if (FeePaid != "") paidfee = double.Parse(FeePaid);
                 NoOfAdms += noofadms;
                 AdmFee += admfee;
                 PaidFee += paidfee;
@@ -94,7 +94,7 @@ namespace TorroNia
                 bal = admfee - paidfee;
                 // The value order must match the seven grid columns: the hidden Course_ID, then
                 // SrNo, Course_Name, Admissions, AdmissionFee, Paid_Fee and Balance_Fee.
-                PGridView.Rows.Add(CID, SrNo.ToString(),CCode.ToString(), noofadms.ToString(), admfee.ToString("N"), paidfee.ToString("N"), bal.ToString("N"));
+                PGridView.Rows.Add(CID, SrNo.ToString(),CCode, noofadms.ToString(), admfee.ToString("N"), paidfee.ToString("N"), bal.ToString("N"));
                 SrNo++;
             }
             // The grand balance comes from the summed totals. It equals the sum of the row
@@ -240,14 +240,14 @@ namespace TorroNia
                         string AdmissionFee = DataAccess.ExecuteScaler("Select Sum(F.Fee_Amount) From AdmissionFee_tbl F,Students_tbl S Where F.Student_ID=S.Student_ID And F.Course_ID=" + CID + " And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + "");
                         string FeePaid = DataAccess.ExecuteScaler("Select Sum(Entry_Amount) From FeeEntry_tbl Where Course_ID=" + CID + " And Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + "");
                         double noofadms = 0, admfee = 0, paidfee = 0, bal = 0;
-                        if (AdmissionFee != "") noofadms = double.Parse(NoOfAdmissions.ToString());
-                        if (AdmissionFee != "") admfee = double.Parse(AdmissionFee.ToString());
-                        if (FeePaid != "") paidfee = double.Parse(FeePaid.ToString());
+                        if (AdmissionFee != "") noofadms = double.Parse(NoOfAdmissions);
+                        if (AdmissionFee != "") admfee = double.Parse(AdmissionFee);
+                        if (FeePaid != "") paidfee = double.Parse(FeePaid);
                         NoOfAdms += noofadms;
                         AdmFee += admfee;
                         PaidFee += paidfee;
                         bal = admfee - paidfee;
-                        PGridView.Rows.Add(CID, SrNo.ToString(), CCode.ToString(), noofadms.ToString(), admfee.ToString("N"), paidfee.ToString("N"), bal.ToString("N"));
+                        PGridView.Rows.Add(CID, SrNo.ToString(), CCode, noofadms.ToString(), admfee.ToString("N"), paidfee.ToString("N"), bal.ToString("N"));
                         SrNo++;
                     }
                     Bal = AdmFee - PaidFee;
@@ -306,18 +306,18 @@ namespace TorroNia
                     string[] years = new string[] { "1ST Year", "2nd Year", "3rd Year" };
                     for (int x = 0; x < 3; x++)
                     {
-                        string NoOfAdmissions = DataAccess.ExecuteScaler("Select Count(Student_ID) From Students_tbl Where Course_ID=" + CID + " And Standard='" + years[x].ToString() + "' And Status='Active'" + AdmOrForAdmission);
-                        string AdmissionFee = DataAccess.ExecuteScaler("Select Sum(F.Fee_Amount) From AdmissionFee_tbl F,Students_tbl S Where F.Student_ID=S.Student_ID And F.Course_ID=" + CID + " And F.Standard='" + years[x].ToString() + "'" + AdmFeeOrForAdmission);
-                        string FeePaid = DataAccess.ExecuteScaler("Select Sum(Entry_Amount) From FeeEntry_tbl Where Course_ID=" + CID + " And Standard='" + years[x].ToString() + "'" + AdmOrForAdmission);
+                        string NoOfAdmissions = DataAccess.ExecuteScaler("Select Count(Student_ID) From Students_tbl Where Course_ID=" + CID + " And Standard='" + years[x] + "' And Status='Active'" + AdmOrForAdmission);
+                        string AdmissionFee = DataAccess.ExecuteScaler("Select Sum(F.Fee_Amount) From AdmissionFee_tbl F,Students_tbl S Where F.Student_ID=S.Student_ID And F.Course_ID=" + CID + " And F.Standard='" + years[x] + "'" + AdmFeeOrForAdmission);
+                        string FeePaid = DataAccess.ExecuteScaler("Select Sum(Entry_Amount) From FeeEntry_tbl Where Course_ID=" + CID + " And Standard='" + years[x] + "'" + AdmOrForAdmission);
                         double noofadms = 0, admfee = 0, paidfee = 0, bal = 0;
-                        if (AdmissionFee != "") noofadms = double.Parse(NoOfAdmissions.ToString());
-                        if (AdmissionFee != "") admfee = double.Parse(AdmissionFee.ToString());
-                        if (FeePaid != "") paidfee = double.Parse(FeePaid.ToString());
+                        if (AdmissionFee != "") noofadms = double.Parse(NoOfAdmissions);
+                        if (AdmissionFee != "") admfee = double.Parse(AdmissionFee);
+                        if (FeePaid != "") paidfee = double.Parse(FeePaid);
                         NoOfAdms += noofadms;
                         AdmFee += admfee;
                         PaidFee += paidfee;
                         bal = admfee - paidfee;
-                        PGridView.Rows.Add(CID, SrNo.ToString(), CCode.ToString() + "-" + years[x].ToString(), noofadms.ToString(), admfee.ToString("N"), paidfee.ToString("N"), bal.ToString("N"));
+                        PGridView.Rows.Add(CID, SrNo.ToString(), CCode + "-" + years[x], noofadms.ToString(), admfee.ToString("N"), paidfee.ToString("N"), bal.ToString("N"));
                         SrNo++;
                     }
                 }
@@ -326,18 +326,18 @@ namespace TorroNia
                     string[] years = new string[] { "1ST Year", "2nd Year"};
                     for (int x = 0; x < 2; x++)
                     {
-                        string NoOfAdmissions = DataAccess.ExecuteScaler("Select Count(Student_ID) From Students_tbl Where Course_ID=" + CID + " And Standard='" + years[x].ToString() + "' And Status='Active'" + AdmOrForAdmission);
-                        string AdmissionFee = DataAccess.ExecuteScaler("Select Sum(F.Fee_Amount) From AdmissionFee_tbl F,Students_tbl S Where F.Student_ID=S.Student_ID And F.Course_ID=" + CID + " And F.Standard='" + years[x].ToString() + "'" + AdmFeeOrForAdmission);
-                        string FeePaid = DataAccess.ExecuteScaler("Select Sum(Entry_Amount) From FeeEntry_tbl Where Course_ID=" + CID + " And Standard='" + years[x].ToString() + "'" + AdmOrForAdmission);
+                        string NoOfAdmissions = DataAccess.ExecuteScaler("Select Count(Student_ID) From Students_tbl Where Course_ID=" + CID + " And Standard='" + years[x] + "' And Status='Active'" + AdmOrForAdmission);
+                        string AdmissionFee = DataAccess.ExecuteScaler("Select Sum(F.Fee_Amount) From AdmissionFee_tbl F,Students_tbl S Where F.Student_ID=S.Student_ID And F.Course_ID=" + CID + " And F.Standard='" + years[x] + "'" + AdmFeeOrForAdmission);
+                        string FeePaid = DataAccess.ExecuteScaler("Select Sum(Entry_Amount) From FeeEntry_tbl Where Course_ID=" + CID + " And Standard='" + years[x] + "'" + AdmOrForAdmission);
                         double noofadms = 0, admfee = 0, paidfee = 0, bal = 0;
-                        if (AdmissionFee != "") noofadms = double.Parse(NoOfAdmissions.ToString());
-                        if (AdmissionFee != "") admfee = double.Parse(AdmissionFee.ToString());
-                        if (FeePaid != "") paidfee = double.Parse(FeePaid.ToString());
+                        if (AdmissionFee != "") noofadms = double.Parse(NoOfAdmissions);
+                        if (AdmissionFee != "") admfee = double.Parse(AdmissionFee);
+                        if (FeePaid != "") paidfee = double.Parse(FeePaid);
                         NoOfAdms += noofadms;
                         AdmFee += admfee;
                         PaidFee += paidfee;
                         bal = admfee - paidfee;
-                        PGridView.Rows.Add(CID, SrNo.ToString(), CCode.ToString() + "-" + years[x].ToString(), noofadms.ToString(), admfee.ToString("N"), paidfee.ToString("N"), bal.ToString("N"));
+                        PGridView.Rows.Add(CID, SrNo.ToString(), CCode + "-" + years[x], noofadms.ToString(), admfee.ToString("N"), paidfee.ToString("N"), bal.ToString("N"));
                         SrNo++;
                     }
                 }
@@ -346,18 +346,18 @@ namespace TorroNia
                     string[] years = new string[] { "11th", "12th"};
                     for (int x = 0; x < 2; x++)
                     {
-                        string NoOfAdmissions = DataAccess.ExecuteScaler("Select Count(Student_ID) From Students_tbl Where Course_ID=" + CID + " And Standard='" + years[x].ToString() + "' And Status='Active'" + AdmOrForAdmission);
-                        string AdmissionFee = DataAccess.ExecuteScaler("Select Sum(F.Fee_Amount) From AdmissionFee_tbl F,Students_tbl S Where F.Student_ID=S.Student_ID And F.Course_ID=" + CID + " And F.Standard='" + years[x].ToString() + "'" + AdmFeeOrForAdmission);
-                        string FeePaid = DataAccess.ExecuteScaler("Select Sum(Entry_Amount) From FeeEntry_tbl Where Course_ID=" + CID + " And Standard='" + years[x].ToString() + "'" + AdmOrForAdmission);
+                        string NoOfAdmissions = DataAccess.ExecuteScaler("Select Count(Student_ID) From Students_tbl Where Course_ID=" + CID + " And Standard='" + years[x] + "' And Status='Active'" + AdmOrForAdmission);
+                        string AdmissionFee = DataAccess.ExecuteScaler("Select Sum(F.Fee_Amount) From AdmissionFee_tbl F,Students_tbl S Where F.Student_ID=S.Student_ID And F.Course_ID=" + CID + " And F.Standard='" + years[x] + "'" + AdmFeeOrForAdmission);
+                        string FeePaid = DataAccess.ExecuteScaler("Select Sum(Entry_Amount) From FeeEntry_tbl Where Course_ID=" + CID + " And Standard='" + years[x] + "'" + AdmOrForAdmission);
                         double noofadms = 0, admfee = 0, paidfee = 0, bal = 0;
-                        if (AdmissionFee != "") noofadms = double.Parse(NoOfAdmissions.ToString());
-                        if (AdmissionFee != "") admfee = double.Parse(AdmissionFee.ToString());
-                        if (FeePaid != "") paidfee = double.Parse(FeePaid.ToString());
+                        if (AdmissionFee != "") noofadms = double.Parse(NoOfAdmissions);
+                        if (AdmissionFee != "") admfee = double.Parse(AdmissionFee);
+                        if (FeePaid != "") paidfee = double.Parse(FeePaid);
                         NoOfAdms += noofadms;
                         AdmFee += admfee;
                         PaidFee += paidfee;
                         bal = admfee - paidfee;
-                        PGridView.Rows.Add(CID, SrNo.ToString(), CCode.ToString() + "-" + years[x].ToString(), noofadms.ToString(), admfee.ToString("N"), paidfee.ToString("N"), bal.ToString("N"));
+                        PGridView.Rows.Add(CID, SrNo.ToString(), CCode + "-" + years[x], noofadms.ToString(), admfee.ToString("N"), paidfee.ToString("N"), bal.ToString("N"));
                         SrNo++;
                     }
                 }
@@ -368,18 +368,18 @@ namespace TorroNia
                     string[] years = new string[] { "1ST Year", "2nd Year"};
                     for (int x = 0; x < 2; x++)
                     {
-                        string NoOfAdmissions = DataAccess.ExecuteScaler("Select Count(Student_ID) From Students_tbl Where Course_ID=" + CID + " And Standard='" + years[x].ToString() + "' And Status='Active'" + AdmOrForAdmission);
-                        string AdmissionFee = DataAccess.ExecuteScaler("Select Sum(F.Fee_Amount) From AdmissionFee_tbl F,Students_tbl S Where F.Student_ID=S.Student_ID And F.Course_ID=" + CID + " And F.Standard='" + years[x].ToString() + "'" + AdmFeeOrForAdmission);
-                        string FeePaid = DataAccess.ExecuteScaler("Select Sum(Entry_Amount) From FeeEntry_tbl Where Course_ID=" + CID + " And Standard='" + years[x].ToString() + "'" + AdmOrForAdmission);
+                        string NoOfAdmissions = DataAccess.ExecuteScaler("Select Count(Student_ID) From Students_tbl Where Course_ID=" + CID + " And Standard='" + years[x] + "' And Status='Active'" + AdmOrForAdmission);
+                        string AdmissionFee = DataAccess.ExecuteScaler("Select Sum(F.Fee_Amount) From AdmissionFee_tbl F,Students_tbl S Where F.Student_ID=S.Student_ID And F.Course_ID=" + CID + " And F.Standard='" + years[x] + "'" + AdmFeeOrForAdmission);
+                        string FeePaid = DataAccess.ExecuteScaler("Select Sum(Entry_Amount) From FeeEntry_tbl Where Course_ID=" + CID + " And Standard='" + years[x] + "'" + AdmOrForAdmission);
                         double noofadms = 0, admfee = 0, paidfee = 0, bal = 0;
-                        if (AdmissionFee != "") noofadms = double.Parse(NoOfAdmissions.ToString());
-                        if (AdmissionFee != "") admfee = double.Parse(AdmissionFee.ToString());
-                        if (FeePaid != "") paidfee = double.Parse(FeePaid.ToString());
+                        if (AdmissionFee != "") noofadms = double.Parse(NoOfAdmissions);
+                        if (AdmissionFee != "") admfee = double.Parse(AdmissionFee);
+                        if (FeePaid != "") paidfee = double.Parse(FeePaid);
                         NoOfAdms += noofadms;
                         AdmFee += admfee;
                         PaidFee += paidfee;
                         bal = admfee - paidfee;
-                        PGridView.Rows.Add(CID, SrNo.ToString(), CCode.ToString() + "-" + years[x].ToString(), noofadms.ToString(), admfee.ToString("N"), paidfee.ToString("N"), bal.ToString("N"));
+                        PGridView.Rows.Add(CID, SrNo.ToString(), CCode + "-" + years[x], noofadms.ToString(), admfee.ToString("N"), paidfee.ToString("N"), bal.ToString("N"));
                         SrNo++;
                     }
                 }
@@ -395,18 +395,18 @@ namespace TorroNia
                     string[] years = new string[] { "1ST Year", "2nd Year", "3rd Year", "4th Year" };
                     for (int x = 0; x < 4; x++)
                     {
-                        string NoOfAdmissions = DataAccess.ExecuteScaler("Select Count(Student_ID) From Students_tbl Where Course_ID=" + CID + " And Standard='" + years[x].ToString() + "' And Status='Active'" + AdmOrForAdmission);
-                        string AdmissionFee = DataAccess.ExecuteScaler("Select Sum(F.Fee_Amount) From AdmissionFee_tbl F,Students_tbl S Where F.Student_ID=S.Student_ID And F.Course_ID=" + CID + " And F.Standard='" + years[x].ToString() + "'" + AdmFeeOrForAdmission);
-                        string FeePaid = DataAccess.ExecuteScaler("Select Sum(Entry_Amount) From FeeEntry_tbl Where Course_ID=" + CID + " And Standard='" + years[x].ToString() + "'" + AdmOrForAdmission);
+                        string NoOfAdmissions = DataAccess.ExecuteScaler("Select Count(Student_ID) From Students_tbl Where Course_ID=" + CID + " And Standard='" + years[x] + "' And Status='Active'" + AdmOrForAdmission);
+                        string AdmissionFee = DataAccess.ExecuteScaler("Select Sum(F.Fee_Amount) From AdmissionFee_tbl F,Students_tbl S Where F.Student_ID=S.Student_ID And F.Course_ID=" + CID + " And F.Standard='" + years[x] + "'" + AdmFeeOrForAdmission);
+                        string FeePaid = DataAccess.ExecuteScaler("Select Sum(Entry_Amount) From FeeEntry_tbl Where Course_ID=" + CID + " And Standard='" + years[x] + "'" + AdmOrForAdmission);
                         double noofadms = 0, admfee = 0, paidfee = 0, bal = 0;
-                        if (AdmissionFee != "") noofadms = double.Parse(NoOfAdmissions.ToString());
-                        if (AdmissionFee != "") admfee = double.Parse(AdmissionFee.ToString());
-                        if (FeePaid != "") paidfee = double.Parse(FeePaid.ToString());
+                        if (AdmissionFee != "") noofadms = double.Parse(NoOfAdmissions);
+                        if (AdmissionFee != "") admfee = double.Parse(AdmissionFee);
+                        if (FeePaid != "") paidfee = double.Parse(FeePaid);
                         NoOfAdms += noofadms;
                         AdmFee += admfee;
                         PaidFee += paidfee;
                         bal = admfee - paidfee;
-                        PGridView.Rows.Add(CID, SrNo.ToString(), CCode.ToString() + "-" + years[x].ToString(), noofadms.ToString(), admfee.ToString("N"), paidfee.ToString("N"), bal.ToString("N"));
+                        PGridView.Rows.Add(CID, SrNo.ToString(), CCode + "-" + years[x], noofadms.ToString(), admfee.ToString("N"), paidfee.ToString("N"), bal.ToString("N"));
                         SrNo++;
                     }
                 }
@@ -457,14 +457,14 @@ namespace TorroNia
                         string AdmissionFee = DataAccess.ExecuteScaler("Select Sum(F.Fee_Amount) From AdmissionFee_tbl F,Students_tbl S Where F.Student_ID=S.Student_ID And F.Course_ID=" + CID + " And F.Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + "");
                         string FeePaid = DataAccess.ExecuteScaler("Select Sum(Entry_Amount) From FeeEntry_tbl Where Course_ID=" + CID + " And Acadmic_ID=" + cmboAcadmicYear.SelectedValue.ToString() + "");
                         double noofadms = 0, admfee = 0, paidfee = 0, bal = 0;
-                        if (AdmissionFee != "") noofadms = double.Parse(NoOfAdmissions.ToString());
-                        if (AdmissionFee != "") admfee = double.Parse(AdmissionFee.ToString());
-                        if (FeePaid != "") paidfee = double.Parse(FeePaid.ToString());
+                        if (AdmissionFee != "") noofadms = double.Parse(NoOfAdmissions);
+                        if (AdmissionFee != "") admfee = double.Parse(AdmissionFee);
+                        if (FeePaid != "") paidfee = double.Parse(FeePaid);
                         NoOfAdms += noofadms;
                         AdmFee += admfee;
                         PaidFee += paidfee;
                         bal = admfee - paidfee;
-                        PGridView.Rows.Add(CID, SrNo.ToString(), CCode.ToString(), noofadms.ToString(), admfee.ToString("N"), paidfee.ToString("N"), bal.ToString("N"));
+                        PGridView.Rows.Add(CID, SrNo.ToString(), CCode, noofadms.ToString(), admfee.ToString("N"), paidfee.ToString("N"), bal.ToString("N"));
                         SrNo++;
                     }
                     Bal = AdmFee - PaidFee;
@@ -515,20 +515,20 @@ namespace TorroNia
                         string[] years = new string[] { "1ST Year", "2nd Year" };
                         for (int x = 0; x < 2; x++)
                         {
-                            string NoOfAdmissions = DataAccess.ExecuteScaler("Select Count(Student_ID) From Students_tbl Where Course_ID=" + CID + " And Standard='" + years[x].ToString() + "' And Status='Active'" + AdmFeeOrForAdmission);
+                            string NoOfAdmissions = DataAccess.ExecuteScaler("Select Count(Student_ID) From Students_tbl Where Course_ID=" + CID + " And Standard='" + years[x] + "' And Status='Active'" + AdmFeeOrForAdmission);
                             // Unlike the other reports, this sum does not join Students_tbl, so
                             // fee rows count even without a matching student.
-                            string AdmissionFee = DataAccess.ExecuteScaler("Select Sum(Fee_Amount) From AdmissionFee_tbl Where Course_ID=" + CID + " And Standard='" + years[x].ToString() + "'" + AdmFeeOrForAdmission);
-                            string FeePaid = DataAccess.ExecuteScaler("Select Sum(Entry_Amount) From FeeEntry_tbl Where Course_ID=" + CID + " And Standard='" + years[x].ToString() + "'" + AdmFeeOrForAdmission);
+                            string AdmissionFee = DataAccess.ExecuteScaler("Select Sum(Fee_Amount) From AdmissionFee_tbl Where Course_ID=" + CID + " And Standard='" + years[x] + "'" + AdmFeeOrForAdmission);
+                            string FeePaid = DataAccess.ExecuteScaler("Select Sum(Entry_Amount) From FeeEntry_tbl Where Course_ID=" + CID + " And Standard='" + years[x] + "'" + AdmFeeOrForAdmission);
                             double noofadms = 0, admfee = 0, paidfee = 0, bal = 0;
-                            if (AdmissionFee != "") noofadms = double.Parse(NoOfAdmissions.ToString());
-                            if (AdmissionFee != "") admfee = double.Parse(AdmissionFee.ToString());
-                            if (FeePaid != "") paidfee = double.Parse(FeePaid.ToString());
+                            if (AdmissionFee != "") noofadms = double.Parse(NoOfAdmissions);
+                            if (AdmissionFee != "") admfee = double.Parse(AdmissionFee);
+                            if (FeePaid != "") paidfee = double.Parse(FeePaid);
                             NoOfAdms += noofadms;
                             AdmFee += admfee;
                             PaidFee += paidfee;
                             bal = admfee - paidfee;
-                            PGridView.Rows.Add(CID, SrNo.ToString(), CCode.ToString() + "-" + years[x].ToString(), noofadms.ToString(), admfee.ToString("N"), paidfee.ToString("N"), bal.ToString("N"));
+                            PGridView.Rows.Add(CID, SrNo.ToString(), CCode + "-" + years[x], noofadms.ToString(), admfee.ToString("N"), paidfee.ToString("N"), bal.ToString("N"));
                             SrNo++;
                         }
                     }

@@ -229,18 +229,18 @@ case "Graduation":
 string[] stand = new string[3] { "1ST Year", "2nd Year", "3rd Year" };
 for (int j = 0; j < 3; j++)
 {
-string total_adm1 = DataAccess.ExecuteScaler("Select Count(F.Student_ID) From Students_tbl S,AdmissionFee_tbl F Where F.Student_ID=S.Student_ID And F.Course_ID=" + course + " And F.Standard='" + stand[j].ToString() + "' And (S.Status='Active' OR S.Status='DeActive')" + year + "");
-string scholarship = DataAccess.ExecuteScaler("Select Count(Student_ID) From Students_tbl Where Course_ID=" + course + " And Standard='" + stand[j].ToString() + "' And (Status='Active' or Status='DeActive') And Admission_Type='ScholarShip'" + scholar + "");
-string total = DataAccess.ExecuteScaler("Select Sum(F.Fee_Amount) From AdmissionFee_tbl F,Students_tbl S Where F.Student_ID=S.Student_ID And (S.Status='Active' or S.Status='DeActive') And F.Course_ID=" + course + " And F.Standard='" + stand[j].ToString() + "'" + year + "");
-string received = DataAccess.ExecuteScaler("Select Sum(F.Entry_Amount) From FeeEntry_tbl F,AdmissionFee_tbl E,Students_tbl S Where F.FEE_ID=E.FEE_ID And F.Student_ID=S.Student_ID And (S.Status='Active' OR S.Status='DeActive') And F.Course_ID=" + course + " And F.Standard='" + stand[j].ToString() + "'" + year + "");
+string total_adm1 = DataAccess.ExecuteScaler("Select Count(F.Student_ID) From Students_tbl S,AdmissionFee_tbl F Where F.Student_ID=S.Student_ID And F.Course_ID=" + course + " And F.Standard='" + stand[j] + "' And (S.Status='Active' OR S.Status='DeActive')" + year + "");
+string scholarship = DataAccess.ExecuteScaler("Select Count(Student_ID) From Students_tbl Where Course_ID=" + course + " And Standard='" + stand[j] + "' And (Status='Active' or Status='DeActive') And Admission_Type='ScholarShip'" + scholar + "");
+string total = DataAccess.ExecuteScaler("Select Sum(F.Fee_Amount) From AdmissionFee_tbl F,Students_tbl S Where F.Student_ID=S.Student_ID And (S.Status='Active' or S.Status='DeActive') And F.Course_ID=" + course + " And F.Standard='" + stand[j] + "'" + year + "");
+string received = DataAccess.ExecuteScaler("Select Sum(F.Entry_Amount) From FeeEntry_tbl F,AdmissionFee_tbl E,Students_tbl S Where F.FEE_ID=E.FEE_ID And F.Student_ID=S.Student_ID And (S.Status='Active' OR S.Status='DeActive') And F.Course_ID=" + course + " And F.Standard='" + stand[j] + "'" + year + "");
 double tot_adm = 0;
 double fees = 0;
 double receive = 0;
 double balance = 0;
-if (total != "") tot_adm = double.Parse(total_adm1.ToString());
-if (total != "") fees = double.Parse(total.ToString());
-if (received != "") receive = double.Parse(received.ToString());
-if (scholarship != "") total_scholarship = double.Parse(scholarship.ToString());
+if (total != "") tot_adm = double.Parse(total_adm1);
+if (total != "") fees = double.Parse(total);
+if (received != "") receive = double.Parse(received);
+if (scholarship != "") total_scholarship = double.Parse(scholarship);
 total_scholarships += total_scholarship;
 total_act_adm += tot_adm;
 total_adm += fees;
@@ -251,7 +251,7 @@ balance = fees - receive;
 DataRow dr = dtTable.NewRow();
 dr[0] = sno.ToString();
 // The row label joins the course name and the year, for example "Name-2nd Year".
-dr[1] = cou_name.ToString() + "-" + stand[j].ToString();
+dr[1] = cou_name + "-" + stand[j];
 dr[2] = tot_adm.ToString();
 // "N" uses the current culture with two decimals, so 18000 shows as "18,000.00" under en-US. These
 // columns hold text, not numbers.
@@ -268,18 +268,18 @@ case "Post Graduation":
 string[] stand1 = new string[] { "1ST Year", "2nd Year"};
 for (int j = 0; j < 2; j++)
 {
-string total_adm1 = DataAccess.ExecuteScaler("Select Count(F.Student_ID) From Students_tbl S,AdmissionFee_tbl F Where F.Student_ID=S.Student_ID And F.Course_ID=" + course + " And F.Standard='" + stand1[j].ToString() + "' And (S.Status='Active' Or S.Status='DeActive')" + year + "");
-string scholarship = DataAccess.ExecuteScaler("Select Count(Student_ID) From Students_tbl Where Course_ID=" + course + " And Standard='" + stand1[j].ToString() + "' And (Status='Active' or Status='DeActive') And Admission_Type='ScholarShip'" + scholar + "");
-string total = DataAccess.ExecuteScaler("Select Sum(F.Fee_Amount) From AdmissionFee_tbl F,Students_tbl S Where F.Student_ID=S.Student_ID And (S.Status='Active' Or S.Status='DeActive') And F.Course_ID=" + course + " And F.Standard='" + stand1[j].ToString() + "'" + year + "");
-string received = DataAccess.ExecuteScaler("Select Sum(F.Entry_Amount) From FeeEntry_tbl F,AdmissionFee_tbl E,Students_tbl S Where F.FEE_ID=E.FEE_ID AND F.Student_ID=S.Student_ID And (S.Status='Active' Or S.Status='DeActive') And F.Course_ID=" + course + " And F.Standard='" + stand1[j].ToString() + "'" + year + "");
+string total_adm1 = DataAccess.ExecuteScaler("Select Count(F.Student_ID) From Students_tbl S,AdmissionFee_tbl F Where F.Student_ID=S.Student_ID And F.Course_ID=" + course + " And F.Standard='" + stand1[j] + "' And (S.Status='Active' Or S.Status='DeActive')" + year + "");
+string scholarship = DataAccess.ExecuteScaler("Select Count(Student_ID) From Students_tbl Where Course_ID=" + course + " And Standard='" + stand1[j] + "' And (Status='Active' or Status='DeActive') And Admission_Type='ScholarShip'" + scholar + "");
+string total = DataAccess.ExecuteScaler("Select Sum(F.Fee_Amount) From AdmissionFee_tbl F,Students_tbl S Where F.Student_ID=S.Student_ID And (S.Status='Active' Or S.Status='DeActive') And F.Course_ID=" + course + " And F.Standard='" + stand1[j] + "'" + year + "");
+string received = DataAccess.ExecuteScaler("Select Sum(F.Entry_Amount) From FeeEntry_tbl F,AdmissionFee_tbl E,Students_tbl S Where F.FEE_ID=E.FEE_ID AND F.Student_ID=S.Student_ID And (S.Status='Active' Or S.Status='DeActive') And F.Course_ID=" + course + " And F.Standard='" + stand1[j] + "'" + year + "");
 double tot_adm = 0;
 double fees = 0;
 double receive = 0;
 double balance = 0;
-if (total != "") tot_adm = double.Parse(total_adm1.ToString());
-if (total != "") fees = double.Parse(total.ToString());
-if (received != "") receive = double.Parse(received.ToString());
-if (scholarship != "") total_scholarship = double.Parse(scholarship.ToString());
+if (total != "") tot_adm = double.Parse(total_adm1);
+if (total != "") fees = double.Parse(total);
+if (received != "") receive = double.Parse(received);
+if (scholarship != "") total_scholarship = double.Parse(scholarship);
 total_scholarships += total_scholarship;
 total_act_adm += tot_adm;
 total_adm += fees;
@@ -287,7 +287,7 @@ total_received += receive;
 balance = fees - receive;
 DataRow dr = dtTable.NewRow();
 dr[0] = sno.ToString();
-dr[1] = cou_name.ToString() + "-" + stand1[j].ToString();
+dr[1] = cou_name + "-" + stand1[j];
 dr[2] = tot_adm.ToString();
 dr[3] = fees.ToString("N");
 dr[4] = receive.ToString("N");
@@ -302,18 +302,18 @@ case "High School":
 string[] stand2 = new string[] { "11th", "12th" };
 for (int j = 0; j < 2; j++)
 {
-string total_adm1 = DataAccess.ExecuteScaler("Select Count(F.Student_ID) From Students_tbl S,AdmissionFee_tbl F Where F.Student_ID=S.Student_ID And F.Course_ID=" + course + " And F.Standard='" + stand2[j].ToString() + "' And (S.Status='Active' Or S.Status='DeActive')" + year + "");
-string scholarship = DataAccess.ExecuteScaler("Select Count(Student_ID) From Students_tbl Where Course_ID=" + course + " And Standard='" + stand2[j].ToString() + "' And (Status='Active' Or Status='DeActive') And Admission_Type='ScholarShip'" + scholar + "");
-string total = DataAccess.ExecuteScaler("Select Sum(F.Fee_Amount) From AdmissionFee_tbl F,Students_tbl S Where F.Student_ID=S.Student_ID And (S.Status='Active' Or S.Status='DeActive') And F.Course_ID=" + course + " And F.Standard='" + stand2[j].ToString() + "'" + year + "");
-string received = DataAccess.ExecuteScaler("Select Sum(F.Entry_Amount) From FeeEntry_tbl F,AdmissionFee_tbl E,Students_tbl S Where F.FEE_ID=E.FEE_ID AND F.Student_ID=S.Student_ID And (S.Status='Active' Or S.Status='DeActive') And F.Course_ID=" + course + " And F.Standard='" + stand2[j].ToString() + "'" + year + "");
+string total_adm1 = DataAccess.ExecuteScaler("Select Count(F.Student_ID) From Students_tbl S,AdmissionFee_tbl F Where F.Student_ID=S.Student_ID And F.Course_ID=" + course + " And F.Standard='" + stand2[j] + "' And (S.Status='Active' Or S.Status='DeActive')" + year + "");
+string scholarship = DataAccess.ExecuteScaler("Select Count(Student_ID) From Students_tbl Where Course_ID=" + course + " And Standard='" + stand2[j] + "' And (Status='Active' Or Status='DeActive') And Admission_Type='ScholarShip'" + scholar + "");
+string total = DataAccess.ExecuteScaler("Select Sum(F.Fee_Amount) From AdmissionFee_tbl F,Students_tbl S Where F.Student_ID=S.Student_ID And (S.Status='Active' Or S.Status='DeActive') And F.Course_ID=" + course + " And F.Standard='" + stand2[j] + "'" + year + "");
+string received = DataAccess.ExecuteScaler("Select Sum(F.Entry_Amount) From FeeEntry_tbl F,AdmissionFee_tbl E,Students_tbl S Where F.FEE_ID=E.FEE_ID AND F.Student_ID=S.Student_ID And (S.Status='Active' Or S.Status='DeActive') And F.Course_ID=" + course + " And F.Standard='" + stand2[j] + "'" + year + "");
 double tot_adm = 0;
 double fees = 0;
 double receive = 0;
 double balance = 0;
-if (total != "") tot_adm = double.Parse(total_adm1.ToString());
-if (total != "") fees = double.Parse(total.ToString());
-if (received != "") receive = double.Parse(received.ToString());
-if (scholarship != "") total_scholarship = double.Parse(scholarship.ToString());
+if (total != "") tot_adm = double.Parse(total_adm1);
+if (total != "") fees = double.Parse(total);
+if (received != "") receive = double.Parse(received);
+if (scholarship != "") total_scholarship = double.Parse(scholarship);
 total_scholarships += total_scholarship;
 total_act_adm += tot_adm;
 total_adm += fees;
@@ -321,7 +321,7 @@ total_received += receive;
 balance = fees - receive;
 DataRow dr = dtTable.NewRow();
 dr[0] = sno.ToString();
-dr[1] = cou_name.ToString() + "-" + stand2[j].ToString();
+dr[1] = cou_name + "-" + stand2[j];
 dr[2] = tot_adm.ToString();
 dr[3] = fees.ToString("N");
 dr[4] = receive.ToString("N");
@@ -339,18 +339,18 @@ case "B.ED":
 string[] stand3 = new string[] { "1ST Year", "2nd Year" };
 for (int j = 0; j < 2; j++)
 {
-string total_adm1 = DataAccess.ExecuteScaler("Select Count(F.Student_ID) From Students_tbl S,AdmissionFee_tbl F Where F.Student_ID=S.Student_ID And F.Course_ID=" + course + " And F.Standard='" + stand3[j].ToString() + "' And (S.Status='Active' Or S.Status='DeActive')" + year + "");
-string scholarship = DataAccess.ExecuteScaler("Select Count(Student_ID) From Students_tbl Where Course_ID=" + course + " And Standard='" + stand3[j].ToString() + "' And (Status='Active' Or Status='DeActive') And Admission_Type='ScholarShip'" + scholar + "");
-string total = DataAccess.ExecuteScaler("Select Sum(F.Fee_Amount) From AdmissionFee_tbl F,Students_tbl S Where F.Student_ID=S.Student_ID And (S.Status='Active' Or S.Status='DeActive') And F.Course_ID=" + course + " And F.Standard='" + stand3[j].ToString() + "'" + year + "");
-string received = DataAccess.ExecuteScaler("Select Sum(F.Entry_Amount) From FeeEntry_tbl F,AdmissionFee_tbl E,Students_tbl S Where F.FEE_ID=E.FEE_ID AND (S.Status='Active' Or S.Status='DeActive') And F.Student_ID=S.Student_ID And F.Course_ID=" + course + " And F.Standard='" + stand3[j].ToString() + "'" + year + "");
+string total_adm1 = DataAccess.ExecuteScaler("Select Count(F.Student_ID) From Students_tbl S,AdmissionFee_tbl F Where F.Student_ID=S.Student_ID And F.Course_ID=" + course + " And F.Standard='" + stand3[j] + "' And (S.Status='Active' Or S.Status='DeActive')" + year + "");
+string scholarship = DataAccess.ExecuteScaler("Select Count(Student_ID) From Students_tbl Where Course_ID=" + course + " And Standard='" + stand3[j] + "' And (Status='Active' Or Status='DeActive') And Admission_Type='ScholarShip'" + scholar + "");
+string total = DataAccess.ExecuteScaler("Select Sum(F.Fee_Amount) From AdmissionFee_tbl F,Students_tbl S Where F.Student_ID=S.Student_ID And (S.Status='Active' Or S.Status='DeActive') And F.Course_ID=" + course + " And F.Standard='" + stand3[j] + "'" + year + "");
+string received = DataAccess.ExecuteScaler("Select Sum(F.Entry_Amount) From FeeEntry_tbl F,AdmissionFee_tbl E,Students_tbl S Where F.FEE_ID=E.FEE_ID AND (S.Status='Active' Or S.Status='DeActive') And F.Student_ID=S.Student_ID And F.Course_ID=" + course + " And F.Standard='" + stand3[j] + "'" + year + "");
 double tot_adm = 0;
 double fees = 0;
 double receive = 0;
 double balance = 0;
-if (total != "") tot_adm = double.Parse(total_adm1.ToString());
-if (total != "") fees = double.Parse(total.ToString());
-if (received != "") receive = double.Parse(received.ToString());
-if (scholarship != "") total_scholarship = double.Parse(scholarship.ToString());
+if (total != "") tot_adm = double.Parse(total_adm1);
+if (total != "") fees = double.Parse(total);
+if (received != "") receive = double.Parse(received);
+if (scholarship != "") total_scholarship = double.Parse(scholarship);
 total_scholarships += total_scholarship;
 total_act_adm += tot_adm;
 total_adm += fees;
@@ -358,7 +358,7 @@ total_received += receive;
 balance = fees - receive;
 DataRow dr = dtTable.NewRow();
 dr[0] = sno.ToString();
-dr[1] = cou_name.ToString() + "-" + stand3[j].ToString();
+dr[1] = cou_name + "-" + stand3[j];
 dr[2] = tot_adm.ToString();
 dr[3] = fees.ToString("N");
 dr[4] = receive.ToString("N");
@@ -373,18 +373,18 @@ case "B Pharmacy":
 string[] stand4 = new string[4] { "1ST Year", "2nd Year", "3rd Year", "4th Year" };
 for (int j = 0; j < 4; j++)
 {
-string total_adm1 = DataAccess.ExecuteScaler("Select Count(F.Student_ID) From Students_tbl S,AdmissionFee_tbl F Where F.Student_ID=S.Student_ID And F.Course_ID=" + course + " And F.Standard='" + stand4[j].ToString() + "' And (S.Status='Active' Or S.Status='DeActive')" + year + "");
-string scholarship = DataAccess.ExecuteScaler("Select Count(Student_ID) From Students_tbl Where Course_ID=" + course + " And Standard='" + stand4[j].ToString() + "' And (Status='Active' Or Status='DeActive') And Admission_Type='ScholarShip'" + scholar + "");
-string total = DataAccess.ExecuteScaler("Select Sum(F.Fee_Amount) From AdmissionFee_tbl F,Students_tbl S Where F.Student_ID=S.Student_ID And (S.Status='Active' Or S.Status='DeActive') And F.Course_ID=" + course + " And F.Standard='" + stand4[j].ToString() + "'" + year + "");
-string received = DataAccess.ExecuteScaler("Select Sum(F.Entry_Amount) From FeeEntry_tbl F,AdmissionFee_tbl E,Students_tbl S Where F.FEE_ID=E.FEE_ID AND F.Student_ID=S.Student_ID And (S.Status='Active' Or S.Status='DeActive') And F.Course_ID=" + course + " And F.Standard='" + stand4[j].ToString() + "'" + year + "");
+string total_adm1 = DataAccess.ExecuteScaler("Select Count(F.Student_ID) From Students_tbl S,AdmissionFee_tbl F Where F.Student_ID=S.Student_ID And F.Course_ID=" + course + " And F.Standard='" + stand4[j] + "' And (S.Status='Active' Or S.Status='DeActive')" + year + "");
+string scholarship = DataAccess.ExecuteScaler("Select Count(Student_ID) From Students_tbl Where Course_ID=" + course + " And Standard='" + stand4[j] + "' And (Status='Active' Or Status='DeActive') And Admission_Type='ScholarShip'" + scholar + "");
+string total = DataAccess.ExecuteScaler("Select Sum(F.Fee_Amount) From AdmissionFee_tbl F,Students_tbl S Where F.Student_ID=S.Student_ID And (S.Status='Active' Or S.Status='DeActive') And F.Course_ID=" + course + " And F.Standard='" + stand4[j] + "'" + year + "");
+string received = DataAccess.ExecuteScaler("Select Sum(F.Entry_Amount) From FeeEntry_tbl F,AdmissionFee_tbl E,Students_tbl S Where F.FEE_ID=E.FEE_ID AND F.Student_ID=S.Student_ID And (S.Status='Active' Or S.Status='DeActive') And F.Course_ID=" + course + " And F.Standard='" + stand4[j] + "'" + year + "");
 double tot_adm = 0;
 double fees = 0;
 double receive = 0;
 double balance = 0;
-if (total != "") tot_adm = double.Parse(total_adm1.ToString());
-if (total != "") fees = double.Parse(total.ToString());
-if (received != "") receive = double.Parse(received.ToString());
-if (scholarship != "") total_scholarship = double.Parse(scholarship.ToString());
+if (total != "") tot_adm = double.Parse(total_adm1);
+if (total != "") fees = double.Parse(total);
+if (received != "") receive = double.Parse(received);
+if (scholarship != "") total_scholarship = double.Parse(scholarship);
 total_scholarships += total_scholarship;
 total_act_adm += tot_adm;
 total_adm += fees;
@@ -392,7 +392,7 @@ total_received += receive;
 balance = fees - receive;
 DataRow dr = dtTable.NewRow();
 dr[0] = sno.ToString();
-dr[1] = cou_name.ToString() + "-" + stand4[j].ToString();
+dr[1] = cou_name + "-" + stand4[j];
 dr[2] = tot_adm.ToString();
 dr[3] = fees.ToString("N");
 dr[4] = receive.ToString("N");
@@ -410,18 +410,18 @@ case "B.U.M.S":
 string[] stand5 = new string[4] { "1ST Year", "2nd Year", "3rd Year", "4th Year" };
 for (int j = 0; j < 4; j++)
 {
-string total_adm1 = DataAccess.ExecuteScaler("Select Count(F.Student_ID) From Students_tbl S,AdmissionFee_tbl F Where F.Student_ID=S.Student_ID And F.Course_ID=" + course + " And F.Standard='" + stand5[j].ToString() + "' And (S.Status='Active' Or S.Status='DeActive')" + year + "");
-string scholarship = DataAccess.ExecuteScaler("Select Count(Student_ID) From Students_tbl Where Course_ID=" + course + " And Standard='" + stand5[j].ToString() + "' And (Status='Active' Or Status='DeActive') And Admission_Type='ScholarShip'" + scholar + "");
-string total = DataAccess.ExecuteScaler("Select Sum(F.Fee_Amount) From AdmissionFee_tbl F,Students_tbl S Where F.Student_ID=S.Student_ID And (S.Status='Active' Or S.Status='DeActive') And F.Course_ID=" + course + " And F.Standard='" + stand5[j].ToString() + "'" + year + "");
-string received = DataAccess.ExecuteScaler("Select Sum(F.Entry_Amount) From FeeEntry_tbl F,AdmissionFee_tbl E,Students_tbl S Where F.FEE_ID=E.FEE_ID AND F.Student_ID=S.Student_ID And (S.Status='Active' Or S.Status='DeActive') And F.Course_ID=" + course + " And F.Standard='" + stand5[j].ToString() + "'" + year + "");
+string total_adm1 = DataAccess.ExecuteScaler("Select Count(F.Student_ID) From Students_tbl S,AdmissionFee_tbl F Where F.Student_ID=S.Student_ID And F.Course_ID=" + course + " And F.Standard='" + stand5[j] + "' And (S.Status='Active' Or S.Status='DeActive')" + year + "");
+string scholarship = DataAccess.ExecuteScaler("Select Count(Student_ID) From Students_tbl Where Course_ID=" + course + " And Standard='" + stand5[j] + "' And (Status='Active' Or Status='DeActive') And Admission_Type='ScholarShip'" + scholar + "");
+string total = DataAccess.ExecuteScaler("Select Sum(F.Fee_Amount) From AdmissionFee_tbl F,Students_tbl S Where F.Student_ID=S.Student_ID And (S.Status='Active' Or S.Status='DeActive') And F.Course_ID=" + course + " And F.Standard='" + stand5[j] + "'" + year + "");
+string received = DataAccess.ExecuteScaler("Select Sum(F.Entry_Amount) From FeeEntry_tbl F,AdmissionFee_tbl E,Students_tbl S Where F.FEE_ID=E.FEE_ID AND F.Student_ID=S.Student_ID And (S.Status='Active' Or S.Status='DeActive') And F.Course_ID=" + course + " And F.Standard='" + stand5[j] + "'" + year + "");
 double tot_adm = 0;
 double fees = 0;
 double receive = 0;
 double balance = 0;
-if (total != "") tot_adm = double.Parse(total_adm1.ToString());
-if (total != "") fees = double.Parse(total.ToString());
-if (received != "") receive = double.Parse(received.ToString());
-if (scholarship != "") total_scholarship = double.Parse(scholarship.ToString());
+if (total != "") tot_adm = double.Parse(total_adm1);
+if (total != "") fees = double.Parse(total);
+if (received != "") receive = double.Parse(received);
+if (scholarship != "") total_scholarship = double.Parse(scholarship);
 total_scholarships += total_scholarship;
 total_act_adm += tot_adm;
 total_adm += fees;
@@ -429,7 +429,7 @@ total_received += receive;
 balance = fees - receive;
 DataRow dr = dtTable.NewRow();
 dr[0] = sno.ToString();
-dr[1] = cou_name.ToString() + "-" + stand5[j].ToString();
+dr[1] = cou_name + "-" + stand5[j];
 dr[2] = tot_adm.ToString();
 dr[3] = fees.ToString("N");
 dr[4] = receive.ToString("N");
