@@ -172,7 +172,7 @@ namespace TorroNia
 
         private void deleteAcadmicYearToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (Easy_Public.DialogueBox("Do you want to Delete Fees Category..", "warning").ToString() == "Yes")
+            if (Easy_Public.DialogueBox("Do you want to Delete Fees Category..", "warning") == "Yes")
             {
                 DataAccess.ExecuteNonQuery("Delete From FeesCategory_tbl Where Category_ID=" + Category_ID);
                 // Removes the row by the index captured on right-click, so the grid matches the

@@ -83,11 +83,11 @@ namespace TorroNia
                     String Standard = "";
                     String Course_Type = "";
                     if (Fd.Acadmic_ID != "")
-                        Acadmic_ID = " And s.Acadmic_ID=" + Fd.Acadmic_ID.ToString();
+                        Acadmic_ID = " And s.Acadmic_ID=" + Fd.Acadmic_ID;
                     if (Fd.Course_ID != "")
-                        Course_ID = " And s.Course_ID=" + Fd.Course_ID.ToString();
+                        Course_ID = " And s.Course_ID=" + Fd.Course_ID;
                     if (Fd.Standard != "")
-                        Standard = " And s.Standard='" + Fd.Standard.ToString().Replace("'", "''") + "'";
+                        Standard = " And s.Standard='" + Fd.Standard.Replace("'", "''") + "'";
 
                     // The filters are appended after the join conditions, e.g. "... And
                     // s.Acadmic_ID=3 And s.Standard='XI' Order By s.Student_ID". Rows come out in

@@ -640,7 +640,7 @@ namespace TorroNia
             // The amount must be a whole number. For example, 25000 becomes "25000" and parses,
             // while 25000.5 becomes "25000.5", which int.Parse rejects, and the exception reaches
             // the caller.
-            _Words = fn.NumbersToWords(int.Parse(_Amount.ToString())).ToString();
+            _Words = fn.NumbersToWords(int.Parse(_Amount.ToString()));
 
             // The "N" format follows the current culture. With group size 3 and two decimals,
             // 25000 prints as "25,000.00".
@@ -662,7 +662,7 @@ namespace TorroNia
             DataAccess_Class fn = new DataAccess_Class();
             // The amount must be whole for the same reason as in ExpenditureCertificate: the
             // fractional text cannot be parsed as an int.
-            _Words = fn.NumbersToWords(int.Parse(_Amount.ToString())).ToString();
+            _Words = fn.NumbersToWords(int.Parse(_Amount.ToString()));
             Phrase p21 = new Phrase("\nThe estimated expenditure for One year is Rs." + _Amount.ToString("N") + "/- (" + _Words + ").\nThis Document is issued to him/her on request\n\n", fb21);
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;

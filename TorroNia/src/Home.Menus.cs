@@ -16,7 +16,7 @@ namespace TorroNia
     {
         private void thisAcadmicYearToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (Easy_Public.DialogueBox("Do you want to Send This Year Ledger Report to Admin..","warning").ToString() == "Yes")
+            if (Easy_Public.DialogueBox("Do you want to Send This Year Ledger Report to Admin..","warning") == "Yes")
             {
                 // SUM over a table with no matching rows still returns one row, with NULL values,
                 // so the empty-string checks below are what keep zero totals from reaching
@@ -32,16 +32,16 @@ namespace TorroNia
                     // A NULL sum turns into an empty string through ToString, and the amount then
                     // stays 0.
                     if (Credit != "")
-                        Credit_Amount = double.Parse(Credit.ToString());
+                        Credit_Amount = double.Parse(Credit);
                     if (Debit != "")
-                        Debit_Amount = double.Parse(Debit.ToString());
+                        Debit_Amount = double.Parse(Debit);
                     // For example, credit 1500 and debit 400 give a balance of 1100, which the "N"
                     // format shows with two decimals and group separators for the current culture,
                     // such as 1,100.00.
                     Balance = Credit_Amount - Debit_Amount;
                     // The year name comes from a second query on the same Acadmic_ID, so the
                     // message shows the name and not the number.
-                    strMessage = "Acadmic Year-" + DataAccess.ExecuteScaler("Select Year_Name From AcadmicYear_tbl Where Acadmic_ID=" + Easy_Public.Acadmic_ID.ToString()).ToString() + " Credit is Rs." + Credit_Amount.ToString("N") + " Debit Rs." + Debit_Amount.ToString("N") + " Balance Rs." + Balance.ToString("N") + "\n" +Easy_Public.CollageName;
+                    strMessage = "Acadmic Year-" + DataAccess.ExecuteScaler("Select Year_Name From AcadmicYear_tbl Where Acadmic_ID=" + Easy_Public.Acadmic_ID.ToString()) + " Credit is Rs." + Credit_Amount.ToString("N") + " Debit Rs." + Debit_Amount.ToString("N") + " Balance Rs." + Balance.ToString("N") + "\n" +Easy_Public.CollageName;
                     SendToChairman("");
                 }
                 else
@@ -54,7 +54,7 @@ namespace TorroNia
         private void allToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            if (Easy_Public.DialogueBox("Do you want to Send This Year Ledger Report to Admin..", "warning").ToString() == "Yes")
+            if (Easy_Public.DialogueBox("Do you want to Send This Year Ledger Report to Admin..", "warning") == "Yes")
             {
                 // This has no Acadmic_ID filter, so it totals every ledger row across all years.
                 dt = DataAccess.GetTableData("Select Sum(Credit),Sum(Debit) From LEDGER_tbl");
@@ -68,9 +68,9 @@ namespace TorroNia
                     // This follows the same NULL-to-empty rule as the year report, so an empty
                     // ledger reports 0 credit, 0 debit and 0 balance.
                     if (Credit != "")
-                        Credit_Amount = double.Parse(Credit.ToString());
+                        Credit_Amount = double.Parse(Credit);
                     if (Debit != "")
-                        Debit_Amount = double.Parse(Debit.ToString());
+                        Debit_Amount = double.Parse(Debit);
                     Balance = Credit_Amount - Debit_Amount;
                     strMessage = "All Credit is Rs." + Credit_Amount.ToString("N") + " Debit Rs."  + Debit_Amount.ToString("N") + " Balance Rs." + Balance.ToString("N") + "\n" + Easy_Public.CollageName;
                     SendToChairman("<LEDGER_SMS_TEMPLATE_ID>");
@@ -85,7 +85,7 @@ namespace TorroNia
         private void todaysAdmissionToolStripMenuItem_Click(object sender, EventArgs e)
         {
 
-            if (Easy_Public.DialogueBox("Do you want to Send Today's Admission Report to Admin..", "warning").ToString() == "Yes")
+            if (Easy_Public.DialogueBox("Do you want to Send Today's Admission Report to Admin..", "warning") == "Yes")
             {
                 // The range starts and ends at the current moment, and the SearchDate call decides
                 // how the time part is matched.
@@ -106,7 +106,7 @@ namespace TorroNia
 
         private void thisMonthAdmissionToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (Easy_Public.DialogueBox("Do you want to Send This Month Admission Report to Admin..", "warning").ToString() == "Yes")
+            if (Easy_Public.DialogueBox("Do you want to Send This Month Admission Report to Admin..", "warning") == "Yes")
             {
                 // The range covers the current calendar month, from FirstDayOfMonth to
                 // LastDayOfMonth.
@@ -127,13 +127,13 @@ namespace TorroNia
 
         private void thisAcadmicYearToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            if (Easy_Public.DialogueBox("Do you want to Send This Year Admission Report to Admin..", "warning").ToString() == "Yes")
+            if (Easy_Public.DialogueBox("Do you want to Send This Year Admission Report to Admin..", "warning") == "Yes")
             {
                 // Only Active students in the current academic year are counted.
                 dt = DataAccess.GetTableData("Select Count(Student_ID) From Students_tbl Where Status='Active' And Acadmic_ID=" + Easy_Public.Acadmic_ID);
                 if (dt.Rows.Count > 0)
                 {
-                    strMessage = "Acadmic Year-" + DataAccess.ExecuteScaler("Select Year_Name From AcadmicYear_tbl Where Acadmic_ID=" + Easy_Public.Acadmic_ID.ToString()).ToString() + " Total Student Admission is " + dt.Rows[0][0].ToString() + "\n" + Easy_Public.CollageName;
+                    strMessage = "Acadmic Year-" + DataAccess.ExecuteScaler("Select Year_Name From AcadmicYear_tbl Where Acadmic_ID=" + Easy_Public.Acadmic_ID.ToString()) + " Total Student Admission is " + dt.Rows[0][0].ToString() + "\n" + Easy_Public.CollageName;
                     SendToChairman("<ADMISSION_SMS_TEMPLATE_ID>");
                 }
                 else
@@ -145,7 +145,7 @@ namespace TorroNia
 
         private void allToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            if (Easy_Public.DialogueBox("Do you want to Send ALL Admission Report to Admin..", "warning").ToString() == "Yes")
+            if (Easy_Public.DialogueBox("Do you want to Send ALL Admission Report to Admin..", "warning") == "Yes")
             {
                 dt = DataAccess.GetTableData("Select Count(Student_ID) From Students_tbl WHERE Status='Active'");
                 if (dt.Rows.Count > 0)
@@ -162,7 +162,7 @@ namespace TorroNia
 
         private void todaysFEEToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (Easy_Public.DialogueBox("Do you want to Send Today's Admission FEE Report to Admin..", "warning").ToString() == "Yes")
+            if (Easy_Public.DialogueBox("Do you want to Send Today's Admission FEE Report to Admin..", "warning") == "Yes")
             {
                 // Fee-entry totals are read from FeeEntry_tbl, while the collection reports
                 // further down read from Cashier_tbl.
@@ -184,7 +184,7 @@ namespace TorroNia
 
         private void thisMonthFEEToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (Easy_Public.DialogueBox("Do you want to Send This Month Admission FEE Report to Admin..", "warning").ToString() == "Yes")
+            if (Easy_Public.DialogueBox("Do you want to Send This Month Admission FEE Report to Admin..", "warning") == "Yes")
             {
                 dt = DataAccess.SearchDate("Select Sum(Entry_Amount) From FeeEntry_tbl Where Receipt_Date BETWEEN @From And @To", FirstDayOfMonth(), LastDayOfMonth());
                 if (dt.Rows.Count > 0)
@@ -201,13 +201,13 @@ namespace TorroNia
 
         private void thisAcadmicYearFEEToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (Easy_Public.DialogueBox("Do you want to Send This Year Admission FEE Report to Chairman..", "warning").ToString() == "Yes")
+            if (Easy_Public.DialogueBox("Do you want to Send This Year Admission FEE Report to Chairman..", "warning") == "Yes")
             {
                 // Entry_Amount is summed for the current Acadmic_ID only.
                 dt = DataAccess.GetTableData("Select Sum(Entry_Amount) From FeeEntry_tbl Where Acadmic_ID=" + Easy_Public.Acadmic_ID);
                 if (dt.Rows.Count > 0)
                 {
-                    strMessage = "Acadmic Year-" + DataAccess.ExecuteScaler("Select Year_Name From AcadmicYear_tbl Where Acadmic_ID=" + Easy_Public.Acadmic_ID.ToString()).ToString() + " Admission FEE Collection is Rs." + dt.Rows[0][0].ToString() + "\n" + Easy_Public.CollageName;
+                    strMessage = "Acadmic Year-" + DataAccess.ExecuteScaler("Select Year_Name From AcadmicYear_tbl Where Acadmic_ID=" + Easy_Public.Acadmic_ID.ToString()) + " Admission FEE Collection is Rs." + dt.Rows[0][0].ToString() + "\n" + Easy_Public.CollageName;
                     SendToChairman("<ADMISSION_FEE_SMS_TEMPLATE_ID>");
                 }
                 else
@@ -219,7 +219,7 @@ namespace TorroNia
 
         private void allToolStripMenuItem2_Click(object sender, EventArgs e)
         {
-            if (Easy_Public.DialogueBox("Do you want to Send All Admission FEE Report to Admin.", "warning").ToString() == "Yes")
+            if (Easy_Public.DialogueBox("Do you want to Send All Admission FEE Report to Admin.", "warning") == "Yes")
             {
                 dt = DataAccess.GetTableData("Select Sum(Entry_Amount) From FeeEntry_tbl");
                 if (dt.Rows.Count > 0)
@@ -236,7 +236,7 @@ namespace TorroNia
 
         private void todaysCollectionToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (Easy_Public.DialogueBox("Do you want to Send Today's FEE Collection Report to Admin..", "warning").ToString() == "Yes")
+            if (Easy_Public.DialogueBox("Do you want to Send Today's FEE Collection Report to Admin..", "warning") == "Yes")
             {
                 // Collection totals come from Cashier_tbl.Amount, which is a different table from
                 // the admission fee reports.
@@ -255,7 +255,7 @@ namespace TorroNia
 
         private void thisMonthCollectionToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (Easy_Public.DialogueBox("Do you want to Send This Month FEE of Collection Report to Admin..", "warning").ToString() == "Yes")
+            if (Easy_Public.DialogueBox("Do you want to Send This Month FEE of Collection Report to Admin..", "warning") == "Yes")
             {
                 dt = DataAccess.SearchDate("Select Sum(Amount) From Cashier_tbl Where Receipt_Date BETWEEN @From And @To", FirstDayOfMonth(), LastDayOfMonth());
                 if (dt.Rows.Count > 0)
@@ -272,13 +272,13 @@ namespace TorroNia
 
         private void thisAcadmicYearCollectionToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (Easy_Public.DialogueBox("Do you want to Send This Year of FEE Collection Report to Admin..", "warning").ToString() == "Yes")
+            if (Easy_Public.DialogueBox("Do you want to Send This Year of FEE Collection Report to Admin..", "warning") == "Yes")
             {
                 // This covers the current academic year only, selected by Easy_Public.Acadmic_ID.
                 dt = DataAccess.GetTableData("Select Sum(Amount) From Cashier_tbl Where Acadmic_ID=" + Easy_Public.Acadmic_ID);
                 if (dt.Rows.Count > 0)
                 {
-                    strMessage = "Acadmic Year-" + DataAccess.ExecuteScaler("Select Year_Name From AcadmicYear_tbl Where Acadmic_ID=" + Easy_Public.Acadmic_ID.ToString()).ToString() + " Total FEE Collection Amount is Rs." + dt.Rows[0][0].ToString() + "\n" + Easy_Public.CollageName;
+                    strMessage = "Acadmic Year-" + DataAccess.ExecuteScaler("Select Year_Name From AcadmicYear_tbl Where Acadmic_ID=" + Easy_Public.Acadmic_ID.ToString()) + " Total FEE Collection Amount is Rs." + dt.Rows[0][0].ToString() + "\n" + Easy_Public.CollageName;
                     SendToChairman("<COLLECTION_SMS_TEMPLATE_ID>");
                 }
                 else
@@ -290,7 +290,7 @@ namespace TorroNia
 
         private void allToolStripMenuItem3_Click(object sender, EventArgs e)
         {
-            if (Easy_Public.DialogueBox("Do you want to Send Total FEE Collection Report to Admin..", "warning").ToString() == "Yes")
+            if (Easy_Public.DialogueBox("Do you want to Send Total FEE Collection Report to Admin..", "warning") == "Yes")
             {
                 // This has no filter, so it totals all cashier rows.
                 dt = DataAccess.GetTableData("Select Sum(Amount) From Cashier_tbl");
@@ -826,7 +826,7 @@ namespace TorroNia
         private void onlineBackupToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The user confirms first, and then the internet is checked.
-            if (Easy_Public.DialogueBox("Do you want to online Backup DataBase..", "warning").ToString() == "Yes")
+            if (Easy_Public.DialogueBox("Do you want to online Backup DataBase..", "warning") == "Yes")
             {
                 if (Easy_Public.IsConnectedToInternet())
                 {
@@ -845,7 +845,7 @@ namespace TorroNia
 
         private void offlineBackupToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (Easy_Public.DialogueBox("Do you want to Offline Backup DataBase..", "warning").ToString() == "Yes")
+            if (Easy_Public.DialogueBox("Do you want to Offline Backup DataBase..", "warning") == "Yes")
             {
                 FolderBrowserDialog OpenFile = new FolderBrowserDialog();
                 OpenFile.Description = "Select Folder for Backup";

@@ -44,7 +44,7 @@ namespace TorroNia
         private void fromBraberenPrilanoServerToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The restore from our server, the way Backup > Our Server uploads.
-            if (Easy_Public.DialogueBox("Do you want to download the DataBase backup from our server..", "warning").ToString() == "Yes")
+            if (Easy_Public.DialogueBox("Do you want to download the DataBase backup from our server..", "warning") == "Yes")
             {
                 if (Easy_Public.IsConnectedToInternet())
                 {

@@ -613,7 +613,7 @@ namespace TorroNia
         {
             try
             {
-                string MobileNo = DataAccess.ExecuteScaler("Select MobileNo From Chairman_tbl").ToString();
+                string MobileNo = DataAccess.ExecuteScaler("Select MobileNo From Chairman_tbl");
                 Easy.SendSMS_Template_ID(strMessage, MobileNo, Temp_ID);
                 Easy_Public.MessageBox("Message Send to Chairman..", "success");
                 // The field is cleared only after a send that raised no exception; after a failure
@@ -629,7 +629,7 @@ namespace TorroNia
         private void todasDebitCreditToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The answer is compared as the text "Yes"; any other result cancels.
-            if (Easy_Public.DialogueBox("Do you want to Send Today's Ledger Report to Admin..", "warning").ToString() == "Yes")
+            if (Easy_Public.DialogueBox("Do you want to Send Today's Ledger Report to Admin..", "warning") == "Yes")
             {
                 // The same DateTime.Now is passed as both bounds, so only ledger rows whose
                 // Tran_Date matches that exact value can fall inside the range, depending on how
@@ -649,8 +649,8 @@ namespace TorroNia
                     // empty, so the total stays 0 instead of double.Parse throwing. Example:
                     // credits 1500 and 700 with no debits give Tot_Cr 2200, Tot_Dr 0, balance
                     // 2200.
-                    if (T_Cr != "") Tot_Cr = double.Parse(T_Cr.ToString());
-                    if (T_Dr != "") Tot_Dr = double.Parse(T_Dr.ToString());
+                    if (T_Cr != "") Tot_Cr = double.Parse(T_Cr);
+                    if (T_Dr != "") Tot_Dr = double.Parse(T_Dr);
 
                     // Balance is credit minus debit and may be negative; "N" formatting then shows
                     // a leading minus sign.
@@ -693,7 +693,7 @@ namespace TorroNia
 
         private void thisMonthToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (Easy_Public.DialogueBox("Do you want to Send This Months Ledger Report to Admin..", "warning").ToString() == "Yes")
+            if (Easy_Public.DialogueBox("Do you want to Send This Months Ledger Report to Admin..", "warning") == "Yes")
             {
                 // The upper bound is midnight at the start of the last day, so rows stamped later
                 // on that day fall outside BETWEEN if Tran_Date carries a time part.
@@ -707,8 +707,8 @@ namespace TorroNia
                     double Tot_Cr = 0;
                     double Tot_Dr = 0;
                     double Tot_Bal = 0;
-                    if (T_Cr != "") Tot_Cr = double.Parse(T_Cr.ToString());
-                    if (T_Dr != "") Tot_Dr = double.Parse(T_Dr.ToString());
+                    if (T_Cr != "") Tot_Cr = double.Parse(T_Cr);
+                    if (T_Dr != "") Tot_Dr = double.Parse(T_Dr);
 
                     Tot_Bal = Tot_Cr - Tot_Dr;
 

@@ -259,9 +259,9 @@ namespace TorroNia
                     Credit = PGridView.Rows[i].Cells["Credit"].Value.ToString();
                     Debit = PGridView.Rows[i].Cells["Debit"].Value.ToString();
                     if (Credit != "")
-                        CredBal += double.Parse(Credit.ToString());
+                        CredBal += double.Parse(Credit);
                     if (Debit != "")
-                        DebitBal += double.Parse(Debit.ToString());
+                        DebitBal += double.Parse(Debit);
                 }
                 // Closing balance is credit minus debit. For example, credits of 5,000 and debits
                 // of 1,200 give 3,800.00, since the "N" format adds group separators and two
@@ -279,7 +279,7 @@ namespace TorroNia
                 {
                     Credit = PGridView.Rows[i].Cells["Credit"].Value.ToString();
                     if (Credit != "")
-                        CredBal += double.Parse(Credit.ToString());
+                        CredBal += double.Parse(Credit);
                 }
                 // With only credits listed, the closing balance equals the credit total, and the
                 // debit label is fixed at zero.
@@ -296,7 +296,7 @@ namespace TorroNia
                 {
                     Debit = PGridView.Rows[i].Cells["Debit"].Value.ToString();
                     if (Debit != "")
-                        DebitBal += double.Parse(Debit.ToString());
+                        DebitBal += double.Parse(Debit);
                 }
                 // With only debits listed, the closing balance shows the debit total as a positive
                 // figure, not credit minus debit.
@@ -314,9 +314,9 @@ namespace TorroNia
                     Credit = PGridView.Rows[i].Cells["Credit"].Value.ToString();
                     Debit = PGridView.Rows[i].Cells["Debit"].Value.ToString();
                     if (Credit != "")
-                        CredBal += double.Parse(Credit.ToString());
+                        CredBal += double.Parse(Credit);
                     if (Debit != "")
-                        DebitBal += double.Parse(Debit.ToString());
+                        DebitBal += double.Parse(Debit);
                 }
                 TotalBal = CredBal - DebitBal;
                 lblCredit.Text = "Credit Rs." + CredBal.ToString("N");
@@ -541,7 +541,7 @@ namespace TorroNia
         /// </summary>
         private void PGridView_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            if (LorneFen.Dorvovel.DialogueBox("Do you want to Update Transection..Yes/No", "warning").ToString() == "Yes")
+            if (LorneFen.Dorvovel.DialogueBox("Do you want to Update Transection..Yes/No", "warning") == "Yes")
             {
                 DataAccess.Update("In_Ledger_tbl", "PaidToFrom='" + SqlText(PGridView.Rows[e.RowIndex].Cells["Paid"].Value) + "'," +
                     "Payment_Type='" + SqlText(PGridView.Rows[e.RowIndex].Cells["Payment_Type"].Value) + "'," +
@@ -565,7 +565,7 @@ namespace TorroNia
             string Clm = PGridView.Columns[e.ColumnIndex].Name;
             if (Clm == "cross")
             {
-                if (LorneFen.Dorvovel.DialogueBox("Do you want to Delete Transection..Yes/No", "warning").ToString() == "Yes")
+                if (LorneFen.Dorvovel.DialogueBox("Do you want to Delete Transection..Yes/No", "warning") == "Yes")
                 {
                     // The row is deleted in the database first and then removed from the grid, so
                     // the totals recomputed next exclude it.

@@ -127,12 +127,12 @@ namespace TorroNia
             bool result = false;
             // The confirmation is asked twice, before and after the lookup. Any answer other than
             // "Yes" at either prompt returns false with nothing changed.
-            if (Easy_Public.DialogueBox( "Do you want to Delete Transection ..","warning").ToString()== "Yes")
+            if (Easy_Public.DialogueBox( "Do you want to Delete Transection ..","warning")== "Yes")
             {
                 // The row is kept in the shared dt field, so later calls on this instance
                 // overwrite it.
                 dt = Get_Cashier_tbl(Cashier_ID);
-                if (Easy_Public.DialogueBox("Do you want to Delete Transection ..", "warning").ToString() == "Yes")
+                if (Easy_Public.DialogueBox("Do you want to Delete Transection ..", "warning") == "Yes")
                 {
                     if (Easy_Public.IsEdit_Fee)
                     {

@@ -65,7 +65,7 @@ namespace TorroNia
             }
             else if (e.KeyCode == Keys.Delete)
             {
-                if (LorneFen.Dorvovel.DialogueBox("Do you want to delete ?", "warning").ToString() == "Yes")
+                if (LorneFen.Dorvovel.DialogueBox("Do you want to delete ?", "warning") == "Yes")
                 {
                     if (Search_Type == "Purchase")
                     {

@@ -22,7 +22,7 @@ namespace TorroNia
             {
                 // A non-numeric Item_ID throws inside Numeric; that and any failed query or parse
                 // are swallowed, leaving 0.
-                total_qty = int.Parse(DataAccess.ExecuteScaler("Select Sum(Qty) From Purchase_tbl Where Item_ID=" + Numeric(Item_ID)).ToString());
+                total_qty = int.Parse(DataAccess.ExecuteScaler("Select Sum(Qty) From Purchase_tbl Where Item_ID=" + Numeric(Item_ID)));
             }
             catch (Exception)
             {
@@ -36,7 +36,7 @@ namespace TorroNia
             int total_qty = 0;
             try
             {
-                total_qty = int.Parse(DataAccess.ExecuteScaler("Select Sum(Qty) From Dispose_tbl Where Item_ID=" + Numeric(Item_ID)).ToString());
+                total_qty = int.Parse(DataAccess.ExecuteScaler("Select Sum(Qty) From Dispose_tbl Where Item_ID=" + Numeric(Item_ID)));
             }
             catch (Exception)
             {
@@ -60,7 +60,7 @@ namespace TorroNia
             double total_amount = 0;
             try
             {
-                total_amount = double.Parse(DataAccess.ExecuteScaler("Select Sum(Amount) From Purchase_tbl Where Item_ID=" + Numeric(Item_ID)).ToString());
+                total_amount = double.Parse(DataAccess.ExecuteScaler("Select Sum(Amount) From Purchase_tbl Where Item_ID=" + Numeric(Item_ID)));
             }
             catch (Exception)
             {
