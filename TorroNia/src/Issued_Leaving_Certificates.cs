@@ -49,8 +49,8 @@ namespace TorroNia
         {
             this.PGridView.Columns.Clear();
             this.dt = this.DataAccess.GetTableData("Select Student_Name As Name,Father_Name,Mother_Name,Mobile_No,Stream,St_Standard,Admission_Date,Leaving_Date,Birth_Date,Acadmic_Year,Certificate_No,InsertBy,Student_ID From Leaved_Students_tbl");
-            this.PGridView.DataSource = (object)this.dt;
-            this.PGridView.Columns.Add((DataGridViewColumn)this.DataAccess.ImageToGridView("View"));
+            this.PGridView.DataSource = this.dt;
+            this.PGridView.Columns.Add(this.DataAccess.ImageToGridView("View"));
             this.PGridView.Columns["View"].Width = 30;
             // Student_ID stays in the bound table because the View click reads it from the row,
             // but it is hidden from staff.
@@ -67,8 +67,8 @@ namespace TorroNia
             // quotes are doubled so a name like O'Brien stays inside the SQL string literal. An
             // empty box matches every row.
             this.dt = this.DataAccess.GetTableData("Select Student_Name As Name,Father_Name,Mother_Name,Mobile_No,Stream,St_Standard,Admission_Date,Leaving_Date,Birth_Date,Acadmic_Year,Certificate_No,InsertBy,Student_ID From Leaved_Students_tbl Where Student_Name Like '%" + this.txtSearchText.Text.Replace("'", "''") + "%' or Mobile_No Like '%" + this.txtSearchText.Text.Replace("'", "''") + "%'");
-            this.PGridView.DataSource = (object)this.dt;
-            this.PGridView.Columns.Add((DataGridViewColumn)this.DataAccess.ImageToGridView("View"));
+            this.PGridView.DataSource = this.dt;
+            this.PGridView.Columns.Add(this.DataAccess.ImageToGridView("View"));
             this.PGridView.Columns["View"].Width = 30;
             this.PGridView.Columns["Student_ID"].Visible = false;
             this.lblTotal.Text = this.PGridView.Rows.Count.ToString() + " Tot Leaved.";
@@ -97,8 +97,8 @@ namespace TorroNia
             // 2024 becomes '2024.06.01' to '2024.06.30'. Both ends are inclusive, and a From date
             // later than the To date returns no rows.
             this.dt = this.DataAccess.GetTableData("Select Student_Name As Name,Father_Name,Mother_Name,Mobile_No,Stream,St_Standard,Admission_Date,Leaving_Date,Birth_Date,Acadmic_Year,Certificate_No,InsertBy,Student_ID From Leaved_Students_tbl Where InsertDate>='" + this.DateFrom.Value.ToString("yyyy.MM.dd") + "' And InsertDate<='" + this.DateTo.Value.ToString("yyyy.MM.dd") + "'");
-            this.PGridView.DataSource = (object)this.dt;
-            this.PGridView.Columns.Add((DataGridViewColumn)this.DataAccess.ImageToGridView("View"));
+            this.PGridView.DataSource = this.dt;
+            this.PGridView.Columns.Add(this.DataAccess.ImageToGridView("View"));
             this.PGridView.Columns["View"].Width = 30;
             this.PGridView.Columns["Student_ID"].Visible = false;
             this.lblTotal.Text = this.PGridView.Rows.Count.ToString() + " Tot Leaved.";
