@@ -4,7 +4,7 @@ namespace TorroNia
     using System.Windows.Forms;
 
     /// <summary>
-    /// Handlers that Home.Designer.cs wires and no file defines; the area issues write their bodies.
+    /// Menu and module-button handlers that Home.Designer.cs wires.
     /// </summary>
     public partial class Home
     {
