@@ -5,10 +5,6 @@ namespace TorroNia
 {
     public partial class Find_By_Devision : Form
     {
-        /// <summary>
-        /// The group choices depend on the chosen course, so this list is refilled on every course
-        /// change.
-        /// </summary>
         Insert_Queries Insert_DB = new Insert_Queries();
         Easy_Private EasyPrivate = new Easy_Private();
         public string Acadmic_ID = "";
@@ -30,6 +26,8 @@ namespace TorroNia
 
         private void cmboCourseCode_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // The group choices depend on the chosen course, so the group list is refilled on
+            // every course change.
             try
             {
                 EasyPrivate.GroupCodeCombo(cmboGroupCode, cmboCourseCode.SelectedValue.ToString());
