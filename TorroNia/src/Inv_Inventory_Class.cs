@@ -50,17 +50,17 @@ namespace TorroNia
                         // The file name carries only the date, so a second report of the same kind
                         // on the same day overwrites the earlier file through FileMode.Create.
                         string Repname = "Purchase Report " + DateTime.Now.ToString("dd-MM-yyyy") + ".pdf";
-                        string Folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), Repname);
+                        string FilePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), Repname);
                         // Creating the file throws if a PDF of the same name is still open and
                         // locked in a viewer.
-                        using (FileStream fs = new FileStream(Folder, FileMode.Create))
+                        using (FileStream fs = new FileStream(FilePath, FileMode.Create))
                         {
                             fs.Write(mybytes, 0, mybytes.Length);
                             fs.Close();
                         }
                         // Opens the PDF with whatever program the shell associates with .pdf
                         // files.
-                        new View_Documents(Folder, System.IO.Path.GetFileName(Folder)).Show();
+                        new View_Documents(FilePath, System.IO.Path.GetFileName(FilePath)).Show();
                     }
                     else if (frm.Doc_Type == "Excel")
                     {
@@ -99,13 +99,13 @@ namespace TorroNia
                     {
                         Byte[] mybytes = m_ReportViewer.LocalReport.Render("PDF"); //for exporting to PDF  
                         string Repname = "Distribution Report " + DateTime.Now.ToString("dd-MM-yyyy") + ".pdf";
-                        string Folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), Repname);
-                        using (FileStream fs = new FileStream(Folder, FileMode.Create))
+                        string FilePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), Repname);
+                        using (FileStream fs = new FileStream(FilePath, FileMode.Create))
                         {
                             fs.Write(mybytes, 0, mybytes.Length);
                             fs.Close();
                         }
-                        new View_Documents(Folder, System.IO.Path.GetFileName(Folder)).Show();
+                        new View_Documents(FilePath, System.IO.Path.GetFileName(FilePath)).Show();
                     }
                     else if (frm.Doc_Type == "Excel")
                     {
@@ -171,13 +171,13 @@ namespace TorroNia
 
                         Byte[] mybytes = m_ReportViewer.LocalReport.Render("PDF"); //for exporting to PDF  
                         string Repname = "Stock Register " + DateTime.Now.ToString("dd-MM-yyyy") + ".pdf";
-                        string Folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), Repname);
-                        using (FileStream fs = new FileStream(Folder, FileMode.Create))
+                        string FilePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), Repname);
+                        using (FileStream fs = new FileStream(FilePath, FileMode.Create))
                         {
                             fs.Write(mybytes, 0, mybytes.Length);
                             fs.Close();
                         }
-                        new View_Documents(Folder, System.IO.Path.GetFileName(Folder)).Show();
+                        new View_Documents(FilePath, System.IO.Path.GetFileName(FilePath)).Show();
                     }
 
         public double Available_Qty(string Item_ID)
@@ -269,13 +269,13 @@ namespace TorroNia
 
             Byte[] mybytes = m_ReportViewer.LocalReport.Render("PDF"); //for exporting to PDF  
             string Repname = "Low Stock Register " + DateTime.Now.ToString("dd-MM-yyyy") + ".pdf";
-            string Folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), Repname);
-            using (FileStream fs = new FileStream(Folder, FileMode.Create))
+            string FilePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), Repname);
+            using (FileStream fs = new FileStream(FilePath, FileMode.Create))
             {
                 fs.Write(mybytes, 0, mybytes.Length);
                 fs.Close();
             }
-            new View_Documents(Folder, System.IO.Path.GetFileName(Folder)).Show();
+            new View_Documents(FilePath, System.IO.Path.GetFileName(FilePath)).Show();
         }
     }
 }
