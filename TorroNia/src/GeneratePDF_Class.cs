@@ -78,7 +78,7 @@ namespace TorroNia
 
                 // The same _File_Name plus ".pdf" is used here and in PrintPDF; both must stay in
                 // step. FileMode.Create overwrites an existing report.
-                PdfWriter j1 = PdfWriter.GetInstance(PDFDoc, new System.IO.FileStream(_File_Name + ".pdf", System.IO.FileMode.Create));
+                PdfWriter writer = PdfWriter.GetInstance(PDFDoc, new System.IO.FileStream(_File_Name + ".pdf", System.IO.FileMode.Create));
                 PDFDoc.Open();
 
                 //Adding iTextSharp.text.Paragraph to document 
@@ -236,7 +236,7 @@ namespace TorroNia
             headertable.AddCell(c1);
 
             BaseColor color3 = new BaseColor(0, 141, 207);
-            iTextSharp.text.Font redbold = iTextSharp.text.FontFactory.GetFont("Calibri", 14, color3);
+            iTextSharp.text.Font subHeadingFont = iTextSharp.text.FontFactory.GetFont("Calibri", 14, color3);
 
             Chunk h5 = new Chunk(Easy_Public.HeaderP, BHeading3);
             
@@ -249,7 +249,7 @@ namespace TorroNia
               Chunk h1 = new Chunk("\n"+ Easy_Public.CollageName +",\n", bcolorheader);
               iTextSharp.text.Font my_header4 = iTextSharp.text.FontFactory.GetFont("Calibri", 12);
               Chunk h2 = new Chunk(Easy_Public.CollageAddress+"\n", my_header4);
-              Chunk h3 = new Chunk("\n"+Easy_Public.Naac+"\n", redbold);
+              Chunk h3 = new Chunk("\n"+Easy_Public.Naac+"\n", subHeadingFont);
               Chunk h4 = new Chunk(Easy_Public.BottomH+"\n\n\n", BHeading3);
 
 
@@ -764,7 +764,7 @@ namespace TorroNia
             headertable.AddCell(c1);
 
             BaseColor color3 = new BaseColor(180, 36, 67);
-            iTextSharp.text.Font redbold = iTextSharp.text.FontFactory.GetFont("Calibri", 14, color3);
+            iTextSharp.text.Font subHeadingFont = iTextSharp.text.FontFactory.GetFont("Calibri", 14, color3);
 
             Chunk h5 = new Chunk("Sample Education Society's", BHeading3);
 
@@ -775,7 +775,7 @@ namespace TorroNia
             Chunk h1 = new Chunk("\nSample Arts, Commerce & Science College,\n", bcolorheader);
             iTextSharp.text.Font my_header4 = iTextSharp.text.FontFactory.GetFont("Calibri", 12);
             Chunk h2 = new Chunk("Sample Town, Dist. Sample District-000000\n", my_header4);
-            Chunk h3 = new Chunk("\n(NAAC Accredited B+)\n", redbold);
+            Chunk h3 = new Chunk("\n(NAAC Accredited B+)\n", subHeadingFont);
             Chunk h4 = new Chunk("Affiliated to Sample University, Sample City.\n\n", BHeading3);
             Chunk h7 = new Chunk("LEAVING CERTIFICATE\n\n", BDataText8);
             Chunk h6 = new Chunk("ORIGINAL\n", BDataTitle3);
@@ -1138,7 +1138,7 @@ namespace TorroNia
             headertable.AddCell(c1);
 
             BaseColor color3 = new BaseColor(0, 141, 207);
-            iTextSharp.text.Font redbold = iTextSharp.text.FontFactory.GetFont("Calibri", 14, color3);
+            iTextSharp.text.Font subHeadingFont = iTextSharp.text.FontFactory.GetFont("Calibri", 14, color3);
 
             Chunk h5 = new Chunk(Head, BHeading3);
 
@@ -1149,7 +1149,7 @@ namespace TorroNia
             Chunk h1 = new Chunk("\n" + CL_Name + ",\n", bcolorheader);
             iTextSharp.text.Font my_header4 = iTextSharp.text.FontFactory.GetFont("Calibri", 12);
             Chunk h2 = new Chunk(Add + "\n", my_header4);
-            Chunk h3 = new Chunk("\n" + Sub_Head + "\n", redbold);
+            Chunk h3 = new Chunk("\n" + Sub_Head + "\n", subHeadingFont);
             Chunk h4 = new Chunk(Bottom + "\n\n\n", BHeading3);
 
 
