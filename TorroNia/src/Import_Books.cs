@@ -75,17 +75,17 @@ namespace TorroNia
                     Book_ID = book.Rows[0]["Book_ID"].ToString();
                 else
                 {
-                    List<string> c1 = new List<string>(Columns), v1 = new List<string>();
-                    foreach (string column in Columns) v1.Add(Cell(row, column));
-                    c1.AddRange(new[] { "Status", "Library_ID", "InsertBy" });
-                    v1.AddRange(new[] { "Active", L_Library.Library_ID.ToString(), Easy_Public.User_Name });
-                    Book_ID = DataAccess.Insert(c1.ToArray(), v1.ToArray(), "Books_tbl").ToString();
+                    List<string> bookColumns = new List<string>(Columns), bookValues = new List<string>();
+                    foreach (string column in Columns) bookValues.Add(Cell(row, column));
+                    bookColumns.AddRange(new[] { "Status", "Library_ID", "InsertBy" });
+                    bookValues.AddRange(new[] { "Active", L_Library.Library_ID.ToString(), Easy_Public.User_Name });
+                    Book_ID = DataAccess.Insert(bookColumns.ToArray(), bookValues.ToArray(), "Books_tbl").ToString();
                 }
                 if (Cell(row, "Acc_No") != "")
                 {
-                    string[] c2 = { "Book_ID", "Acc_No", "Remark", "Status", "Entry_Date", "Library_ID", "InsertBy" };
-                    string[] v2 = { Book_ID, Cell(row, "Acc_No"), "", "Available", DateTime.Now.ToShortDateString(), L_Library.Library_ID.ToString(), Easy_Public.User_Name };
-                    DataAccess.Insert(c2, v2, "BookAccession_tbl");
+                    string[] copyColumns = { "Book_ID", "Acc_No", "Remark", "Status", "Entry_Date", "Library_ID", "InsertBy" };
+                    string[] copyValues = { Book_ID, Cell(row, "Acc_No"), "", "Available", DateTime.Now.ToShortDateString(), L_Library.Library_ID.ToString(), Easy_Public.User_Name };
+                    DataAccess.Insert(copyColumns, copyValues, "BookAccession_tbl");
                 }
                 count++;
             }
