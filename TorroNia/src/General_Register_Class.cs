@@ -118,8 +118,7 @@ namespace TorroNia
                         dr["Birth_Date"] = DateTime.Parse(dtStd.Rows[i]["Birth_Date"].ToString()).ToString("dd/MM/yyyy");
                         // With isUK true, 5 March 2008 gives "Fifth of March Two Thousand and
                         // Eight" under an English culture.
-                        String BDInWord = DateToText(DateTime.Parse(dtStd.Rows[i]["Birth_Date"].ToString()), false, true);
-                        dr["Birth_InWords"] = BDInWord;
+                        dr["Birth_InWords"] = DateToText(DateTime.Parse(dtStd.Rows[i]["Birth_Date"].ToString()), false, true);
 
                         DataTable Leavestd = new DataTable();
                         // Only the first returned leaving row is used.
@@ -291,8 +290,7 @@ namespace TorroNia
                 // Five AM".
                 if (minute > 0) mins = " " + NumberToText(minute, false);
 
-                string meridea = hh + mins + " " + t;
-                result += ", " + meridea;
+                result += ", " + hh + mins + " " + t;
             }
             return result;
         }

@@ -108,8 +108,7 @@ namespace TorroNia
         {
            // The id goes through ToSqlId before it is concatenated, so it is always numeric text.
            // An empty table results when no row matches.
-           DataTable dt= DataAccess.GetTableData("Select Cashier_ID,FEE_Name,Student_ID,Course_ID,Standard,Amount,Receipt_No,Receipt_Date,InsertBy,InsertDate,Acadmic_ID,Fees_Type From Cashier_tbl Where Cashier_ID=" + ToSqlId(Cashier_ID));
-            return dt;
+           return DataAccess.GetTableData("Select Cashier_ID,FEE_Name,Student_ID,Course_ID,Standard,Amount,Receipt_No,Receipt_Date,InsertBy,InsertDate,Acadmic_ID,Fees_Type From Cashier_tbl Where Cashier_ID=" + ToSqlId(Cashier_ID));
         }
         public void Cancel_Receipt(string Cashier_ID,string FEE_Name, string Student_ID,string Course_ID,string Standard,string Amount,string Receipt_No,string ReceiptDate,string CancelDate,string CancelBy,string AcadmicID,string PayMode ,string feesType)
         {
@@ -228,13 +227,11 @@ namespace TorroNia
             }
         }
         /// <summary>
-        /// Thin wrapper over DataAccess.TableExists. The initial true is always overwritten.
+        /// Thin wrapper over DataAccess.TableExists.
         /// </summary>
         public bool CheckTable(string Table)
         {
-            bool result = true;
-            result = DataAccess.TableExists(Table);
-            return result;
+            return DataAccess.TableExists(Table);
         }
         #endregion
     }

@@ -208,11 +208,9 @@ namespace TorroNia
         }
         public double Stock_Value(double Rate, double Qty)
         {
-            double Value = 0;
             // Example: rate 12.5 and quantity 8 give a value of 100; a negative quantity gives a
             // negative value.
-            Value = Rate * Qty;
-            return Value;
+            return Rate * Qty;
         }
         public void LowStock_Register()
         {

@@ -47,11 +47,9 @@ namespace TorroNia
 
         public int Available_Qty(string Item_ID)
         {
-            int total_qty = 0;
             // Purchased minus disposed: 50 bought and 12 disposed gives 38. Nothing stops a
             // negative result when disposals exceed purchases.
-            total_qty = Total_Purchase(Item_ID)-Total_Dispose(Item_ID);
-            return total_qty;
+            return Total_Purchase(Item_ID)-Total_Dispose(Item_ID);
         }
 
 
