@@ -55,7 +55,7 @@ namespace TorroNia
             double Output = 0;
             // Any parseable date works, because only its year and month are kept. The parse uses
             // the current culture and throws on text it can't read.
-            DateTime dt2 = DateTime.Parse(_Month.ToString());
+            DateTime dt2 = DateTime.Parse(_Month);
             DateTime From = new DateTime(dt2.Year, dt2.Month, 1);
             // The range runs from the first to the last day of the month, for example 1 Feb 2024
             // to 29 Feb 2024.
@@ -70,7 +70,7 @@ namespace TorroNia
         public double Absent_Month(string _Student_ID, string _Month)
         {
             double Output = 0;
-            DateTime dt2 = DateTime.Parse(_Month.ToString());
+            DateTime dt2 = DateTime.Parse(_Month);
             DateTime From = new DateTime(dt2.Year, dt2.Month, 1);
             DateTime To = From.AddMonths(1).AddDays(-1);
             dt = DataAccess.SearchDate("Select Count(ID) From St_Attendace_tbl Where Student_ID=" + Numeric_ID(_Student_ID) + " And Status='A' And Attendace_Date BETWEEN @From And @To", From, To);
@@ -83,7 +83,7 @@ namespace TorroNia
         public double Total_Month(string _Student_ID, string _Month)
         {
             double Output = 0;
-            DateTime dt2 = DateTime.Parse(_Month.ToString());
+            DateTime dt2 = DateTime.Parse(_Month);
             DateTime From = new DateTime(dt2.Year, dt2.Month, 1);
             DateTime To = From.AddMonths(1).AddDays(-1);
 

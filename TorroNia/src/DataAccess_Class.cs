@@ -656,7 +656,7 @@ namespace TorroNia
 
                         for (int j = 0; j < columnsLength; j++)
                         {
-                            oleDbCommand.Parameters.AddWithValue("@" + ArrayColumns[j].ToString(), ArrayValues[j].ToString().ToString());
+                            oleDbCommand.Parameters.AddWithValue("@" + ArrayColumns[j].ToString(), ArrayValues[j].ToString());
                         }
 
                         int x_result = oleDbCommand.ExecuteNonQuery();

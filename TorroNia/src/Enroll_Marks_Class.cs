@@ -104,7 +104,7 @@ namespace TorroNia
             string[] columnName = new string[] { "Course_ID", "Standard", "Student_ID", "Exams_ID", "Acadmic_ID", "Max_Marks", "Min_Marks", "Marks_Obtained", "Result", "Percentage", "Grade", "SDate", "InsertBy" };
             // Percentage is formatted as "00.00", so 5.5 is stored as "05.50". The date uses the
             // current culture's short format.
-            string[] columnValue = new string[] { _Course_ID, _Standard, _Student_ID, _Exam_ID.ToString(), _Acadmic_ID, _Max, _Min, _Obtained, _Result, _Percentage.ToString("00.00"), _Grade, DateTime.Now.ToShortDateString().ToString(), Easy_Public.User_Name };
+            string[] columnValue = new string[] { _Course_ID, _Standard, _Student_ID, _Exam_ID, _Acadmic_ID, _Max, _Min, _Obtained, _Result, _Percentage.ToString("00.00"), _Grade, DateTime.Now.ToShortDateString(), Easy_Public.User_Name };
             int num = this.DataAccess.Insert(columnName, columnValue, "Results_tbl");
             return num;
         }
@@ -158,8 +158,8 @@ namespace TorroNia
                     }
                 }
             }
-            num3 = num2 / (double)num5;
-            num4 = num1 / (double)num5;
+            num3 = num2 / num5;
+            num4 = num1 / num5;
             // The grade is taken from the average before a FAIL sets it to 0, so a failed result
             // keeps a grade while its percentage is stored as 00.00.
             str1 = this.GradeMathod(num3);
@@ -174,7 +174,7 @@ namespace TorroNia
         {
             // Deleting the existing row for this subject and result first makes a re-entry replace
             // the earlier mark instead of adding a second one.
-            this.DataAccess.ExecuteNonQuery(string.Concat("Delete From Res_Details_tbl Where Subject_ID=", SqlNumber(_Subject_ID), " And Result_ID=", SqlNumber(_Result_ID.ToString())));
+            this.DataAccess.ExecuteNonQuery(string.Concat("Delete From Res_Details_tbl Where Subject_ID=", SqlNumber(_Subject_ID), " And Result_ID=", SqlNumber(_Result_ID)));
             string str = "";
             double single = 0;
             double single1 = 0;
@@ -193,7 +193,7 @@ namespace TorroNia
             DataAccess_Class dataAccessClass = this.DataAccess;
             // The subject's grade is taken from the raw obtained mark, not from a percentage of
             // its maximum.
-            string[] str1 = new string[] { SqlNumber(_Result_ID.ToString()), ",", SqlNumber(_Subject_ID), ",'", SqlText(_Max), "','", SqlText(_Min), "','", SqlText(_Obtained), "','", str.ToString(), "','", this.GradeMathod(single).ToString(), "','", SqlText(_Remark), "','", SqlText(_Midium), "','", SqlText(Easy_Public.User_Name), "'" };
+            string[] str1 = new string[] { SqlNumber(_Result_ID), ",", SqlNumber(_Subject_ID), ",'", SqlText(_Max), "','", SqlText(_Min), "','", SqlText(_Obtained), "','", str, "','", this.GradeMathod(single), "','", SqlText(_Remark), "','", SqlText(_Midium), "','", SqlText(Easy_Public.User_Name), "'" };
             dataAccessClass.InsertInto("Res_Details_tbl", "Result_ID,Subject_ID,Max_Marks,Min_Marks,Marks_Obtained,Result,Grade,Remark,Midium,InsertBy", string.Concat(str1));
         }
 

@@ -190,7 +190,7 @@ namespace TorroNia
                 if (_exam.DialogResult == System.Windows.Forms.DialogResult.Yes)
                 {
                     int.TryParse(_exam.Exam_ID, out Exam_ID);
-                    btnOk.Text = _exam.Exam_Name.ToString();
+                    btnOk.Text = _exam.Exam_Name;
                     txtCode.Focus();
                 }
             }
@@ -284,7 +284,7 @@ namespace TorroNia
 
         public void Insert_Result_Details(string Result_ID)
         {
-            DataAccess.ExecuteNonQuery("Delete From Res_Details_tbl Where Subject_ID=" + Exams_DT.Rows[0]["ID"].ToString() + " And Result_ID=" + Result_ID.ToString());
+            DataAccess.ExecuteNonQuery("Delete From Res_Details_tbl Where Subject_ID=" + Exams_DT.Rows[0]["ID"].ToString() + " And Result_ID=" + Result_ID);
             string _Result = ""; double _Obt = 0; double Min = 0;
             double.TryParse(Exams_DT.Rows[0]["Min_Marks"].ToString(), out Min);
             double.TryParse(txtObtained.Text, out _Obt);
@@ -294,8 +294,8 @@ namespace TorroNia
                 _Result = "FAIL";
 
             DataAccess.InsertInto("Res_Details_tbl", "Result_ID,Subject_ID,Max_Marks,Min_Marks,Marks_Obtained,Result,Grade,Remark,Midium,InsertBy",
-                                   Result_ID.ToString() + "," + Exams_DT.Rows[0]["ID"].ToString() + ",'" + Escape_Text(Exams_DT.Rows[0]["Max_Marks"].ToString()) + "','" + Escape_Text(Exams_DT.Rows[0]["Min_Marks"].ToString()) + "','" +
-                                   Escape_Text(txtObtained.Text) + "','" + _Result.ToString() + "','" + GradeMathod(_Obt).ToString() + "','" + Escape_Text(txtRemark.Text) + "','" + Escape_Text(txtMidium.Text) + "','" + Escape_Text(Easy_Public.User_Name) + "'");
+                                   Result_ID + "," + Exams_DT.Rows[0]["ID"].ToString() + ",'" + Escape_Text(Exams_DT.Rows[0]["Max_Marks"].ToString()) + "','" + Escape_Text(Exams_DT.Rows[0]["Min_Marks"].ToString()) + "','" +
+                                   Escape_Text(txtObtained.Text) + "','" + _Result + "','" + GradeMathod(_Obt) + "','" + Escape_Text(txtRemark.Text) + "','" + Escape_Text(txtMidium.Text) + "','" + Escape_Text(Easy_Public.User_Name) + "'");
         }
 
         public string GradeMathod(double _Per)
