@@ -38,17 +38,13 @@ namespace TorroNia
         }
         public double Month_Percentage_Present(string _Student_ID, string _Month)
         {
-            double Output = 0;
             // Both counts are doubles, so a month with no records divides 0 by 0 and gives NaN
             // rather than throwing. For example, 18 present out of 20 recorded gives 90.
-            Output = (Present_Month(_Student_ID, _Month) *100) / Total_Month(_Student_ID, _Month);
-            return Output;
+            return (Present_Month(_Student_ID, _Month) *100) / Total_Month(_Student_ID, _Month);
         }
         public double Month_Percentage_Absent(string _Student_ID, string _Month)
         {
-            double Output = 0;
-            Output = (Absent_Month(_Student_ID, _Month) * 100) / Total_Month(_Student_ID, _Month);
-            return Output;
+            return (Absent_Month(_Student_ID, _Month) * 100) / Total_Month(_Student_ID, _Month);
         }
         public double Present_Month(string _Student_ID, string _Month)
         {

@@ -107,15 +107,12 @@ namespace TorroNia
         //Insert into values table Insert into table(fields) values(values)
         public int InsertInto(string Table, string Fields, string Values)
         {
-            int x = 0;
-            x = ExecuteNonQuery("Insert Into " + Table + "(" + Fields + ") Values(" + Values + ")");
-            return x;
+            return ExecuteNonQuery("Insert Into " + Table + "(" + Fields + ") Values(" + Values + ")");
         }
 
         public int Update(string Table, string Query, string Where)
         {
-            int x = ExecuteNonQuery("Update " + Table + " Set " + Query + " Where " + Where);
-            return x;
+            return ExecuteNonQuery("Update " + Table + " Set " + Query + " Where " + Where);
         }
 
         /// <summary>

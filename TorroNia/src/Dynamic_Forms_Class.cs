@@ -23,9 +23,7 @@ namespace TorroNia
         }
         public bool CheckTable(String Table)
         {
-            bool returnValue = true;
-            returnValue = DataAccess.TableExists(Table);
-            return returnValue;
+            return DataAccess.TableExists(Table);
         }
 
         private static String EscapeText(String value)
@@ -60,11 +58,9 @@ namespace TorroNia
 
         public int Insert_Dyn_Forms(String Form_Name, String InsertBy)
         {
-            int returnValue = 0;
             string[] columns = new String[] { "Form_Name", "InsertBy"};
             string[] values = new String[] { Form_Name, InsertBy};
-            returnValue = DataAccess.Insert(columns, values, "Dyn_Forms");
-            return returnValue;
+            return DataAccess.Insert(columns, values, "Dyn_Forms");
         }
 
         public void Update_Dyn_Forms(String Form_Name, String Form_ID)
@@ -88,11 +84,9 @@ namespace TorroNia
 
         public int Insert_Dyn_FormsLabel(String Form_ID, String Label)
         {
-            int returnValue = 0;
             string[] columns = new String[] { "Form_ID", "Label" };
             string[] values = new String[] { Form_ID, Label };
-            returnValue = DataAccess.Insert(columns, values, "Dyn_FormsLabel");
-            return returnValue;
+            return DataAccess.Insert(columns, values, "Dyn_FormsLabel");
         }
 
         public void Update_Dyn_FormsLabel(String Label, String Label_ID)
@@ -117,11 +111,9 @@ namespace TorroNia
 
         public int Insert_Dyn_FormsInfo_Data(String SrNo, String Form_ID, String Label_ID, String Info)
         {
-            int returnValue = 0;
             string[] columns = new String[] { "SrNo", "Form_ID", "Label_ID", "Info" };
             string[] values = new String[] { SrNo, Form_ID, Label_ID, Info };
-            returnValue = DataAccess.Insert(columns, values, "Dyn_FormsInfo_Data");
-            return returnValue;
+            return DataAccess.Insert(columns, values, "Dyn_FormsInfo_Data");
         }
 
         public void Update_Dyn_FormsInfo_Data(String SrNo, String Form_ID, String Label_ID, String Info, String Data_ID)

@@ -12,9 +12,7 @@ namespace TorroNia
 
         public Boolean CheckTable(string Table)
         {
-            Boolean isTable = true;
-            isTable = DataAccess.TableExists(Table);
-            return isTable;
+            return DataAccess.TableExists(Table);
         }
 
         //Dyn_Label
@@ -28,11 +26,9 @@ namespace TorroNia
         }
         public int Insert_Dyn_Label(string Label_Name)
         {
-            int result = 0;
             String[] Columns = { "Label_Name" };
             String[] Values = { Label_Name };
-            result = DataAccess.Insert(Columns, Values, "Dyn_Label");
-            return result;
+            return DataAccess.Insert(Columns, Values, "Dyn_Label");
         }
         public void Update_Dyn_Label(string Label_Name, string Label_ID)
         {
@@ -50,11 +46,9 @@ namespace TorroNia
         }
         public int Insert_Dyn_Information(string Acadmic_ID, string Course_ID, string Standard, string Student_ID, string Label_ID, string Information)
         {
-            int result = 0;
             String[] Columns = { "Acadmic_ID", "Course_ID", "Standard", "Student_ID", "Label_ID", "Information" };
             String[] Values = { Acadmic_ID, Course_ID, Standard, Student_ID, Label_ID, Information };
-            result = DataAccess.Insert(Columns, Values, "Dyn_Information");
-            return result;
+            return DataAccess.Insert(Columns, Values, "Dyn_Information");
         }
         public void Update_Dyn_Information(string Info_ID,string Acadmic_ID, string Course_ID, string Standard, string Student_ID, string Label_ID, string Information)
         {

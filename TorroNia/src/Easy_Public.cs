@@ -288,8 +288,7 @@ namespace TorroNia
             using (MemoryStream stream = new MemoryStream())
             {
                 qrCodeImage.Save(stream, System.Drawing.Imaging.ImageFormat.Bmp);
-                byte[] imageBytes = stream.ToArray();
-                return imageBytes;
+                return stream.ToArray();
             }
         }
         /// <summary>

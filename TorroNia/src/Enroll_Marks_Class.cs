@@ -105,8 +105,7 @@ namespace TorroNia
             // Percentage is formatted as "00.00", so 5.5 is stored as "05.50". The date uses the
             // current culture's short format.
             string[] columnValue = new string[] { _Course_ID, _Standard, _Student_ID, _Exam_ID, _Acadmic_ID, _Max, _Min, _Obtained, _Result, _Percentage.ToString("00.00"), _Grade, DateTime.Now.ToShortDateString(), Easy_Public.User_Name };
-            int num = this.DataAccess.Insert(columnName, columnValue, "Results_tbl");
-            return num;
+            return this.DataAccess.Insert(columnName, columnValue, "Results_tbl");
         }
 
         public void Update_Result(string _Result_ID, string Subject_ID, string _Min, string _Max, string _Obtained, string _Remark, string _Midium)
@@ -190,11 +189,10 @@ namespace TorroNia
             {
                 str = "FAIL";
             }
-            DataAccess_Class dataAccessClass = this.DataAccess;
             // The subject's grade is taken from the raw obtained mark, not from a percentage of
             // its maximum.
             string[] str1 = new string[] { SqlNumber(_Result_ID), ",", SqlNumber(_Subject_ID), ",'", SqlText(_Max), "','", SqlText(_Min), "','", SqlText(_Obtained), "','", str, "','", this.GradeMathod(single), "','", SqlText(_Remark), "','", SqlText(_Midium), "','", SqlText(Easy_Public.User_Name), "'" };
-            dataAccessClass.InsertInto("Res_Details_tbl", "Result_ID,Subject_ID,Max_Marks,Min_Marks,Marks_Obtained,Result,Grade,Remark,Midium,InsertBy", string.Concat(str1));
+            this.DataAccess.InsertInto("Res_Details_tbl", "Result_ID,Subject_ID,Max_Marks,Min_Marks,Marks_Obtained,Result,Grade,Remark,Midium,InsertBy", string.Concat(str1));
         }
 
         /// <summary>

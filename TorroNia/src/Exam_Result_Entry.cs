@@ -237,8 +237,7 @@ namespace TorroNia
             string[] Values = { Student_DT.Rows[0]["Course_ID"].ToString(), Student_DT.Rows[0]["Standard"].ToString(), Student_DT.Rows[0]["Student_ID"].ToString(),
                                  Exam_ID.ToString(),cmboAcadmicYear.SelectedValue.ToString(),Exams_DT.Rows[0]["Max_Marks"].ToString(),Exams_DT.Rows[0]["Min_Marks"].ToString(),
                                  txtObtained.Text,RESULT,Percentage.ToString(),GRADE,DateTime.Now.ToShortDateString(),Easy_Public.User_Name};
-            int _res = DataAccess.Insert(Fields, Values, "Results_tbl");
-            return _res;
+            return DataAccess.Insert(Fields, Values, "Results_tbl");
         }
         public void Update_Result(string Result_ID,bool Insert_Detials)
         {

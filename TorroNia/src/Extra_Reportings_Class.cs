@@ -60,9 +60,7 @@ namespace TorroNia
 
             // The .rdlc file is looked up relative to the executable, so it must ship in an "RDLC
             // Reports" folder beside it.
-            string path = Application.StartupPath; ;
-
-            reportViewer.LocalReport.ReportPath = path + "\\RDLC Reports\\Student_All_Payment.rdlc";
+            reportViewer.LocalReport.ReportPath = Application.StartupPath + "\\RDLC Reports\\Student_All_Payment.rdlc";
 
             // Parameter names must match those declared in the .rdlc, or SetParameters throws.
             ReportParameter[] reportParameters = new ReportParameter[6];
