@@ -184,12 +184,12 @@ namespace TorroNia
             r3.Columns.Add("St_Photo");
 
             int SrNo = 1;
-            int i1 = 0;
+            int column = 0;
             for (int i = 0; i < this.dt.Rows.Count; i++)
             {
                 DataRow dtRow;
 
-                if (i1 == 0)
+                if (column == 0)
                 {
                     dtRow = r1.NewRow();
                     dtRow["Student_ID"] = this.dt.Rows[i]["Student_ID"].ToString();
@@ -227,9 +227,9 @@ namespace TorroNia
 
                     r1.Rows.Add(dtRow);
                     SrNo++;
-                    i1 = 1;
+                    column = 1;
                 }
-                else if (i1 == 1)
+                else if (column == 1)
                 {
                     dtRow = r2.NewRow();
                     dtRow["Student_ID"] = this.dt.Rows[i]["Student_ID"].ToString();
@@ -265,9 +265,9 @@ namespace TorroNia
 
                     r2.Rows.Add(dtRow);
                     SrNo++;
-                    i1 = 2;
+                    column = 2;
                 }
-                else if (i1 == 2)
+                else if (column == 2)
                 {
                     dtRow = r3.NewRow();
                     dtRow["Student_ID"] = this.dt.Rows[i]["Student_ID"].ToString();
@@ -303,7 +303,7 @@ namespace TorroNia
 
                     r3.Rows.Add(dtRow);
                     SrNo++;
-                    i1 = 0;
+                    column = 0;
                 }
             }
 

@@ -186,12 +186,12 @@ namespace TorroNia
             // srno counts every book, so after the loop it equals dt.Rows.Count and is passed as
             // the Count parameter.
             int srno = 0;
-            // g is the column about to be filled and cycles 1 → 2 → 3 → 1.
-            int g = 1;
+            // column is the one about to be filled and cycles 1 → 2 → 3 → 1.
+            int column = 1;
             for (int r = 0; r < dt.Rows.Count; r++)
             {
                 srno++;
-                if(g==1)
+                if(column==1)
                 { 
 
                 DataRow vRow = dt1.NewRow();
@@ -221,9 +221,9 @@ namespace TorroNia
 
                 dt1.Rows.Add(vRow);
 
-                    g = 2;
+                    column = 2;
                 }
-                else if (g == 2)
+                else if (column == 2)
                 {
                     DataRow vRow = dt2.NewRow();
                     vRow["SrNo"] = srno.ToString();
@@ -243,9 +243,9 @@ namespace TorroNia
 
                     dt2.Rows.Add(vRow);
 
-                    g = 3;
+                    column = 3;
                 }
-                else if(g==3)
+                else if(column==3)
                 {
 
                     DataRow vRow = dt3.NewRow();
@@ -266,7 +266,7 @@ namespace TorroNia
 
                     dt3.Rows.Add(vRow);
 
-                    g = 1;
+                    column = 1;
                 }
 
             }

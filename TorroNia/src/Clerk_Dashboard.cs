@@ -194,15 +194,15 @@ namespace TorroNia
             // The whole link is lowercased before shortening. The digits of the ID are unchanged
             // by this.
             String tURL = (System.Configuration.ConfigurationManager.AppSettings["UrlShortener"] ?? "http://tinyurl.com/api-create.php?url=") + strURL.ToLower();
-            HttpWebRequest p = (HttpWebRequest)WebRequest.Create(tURL);
-            p.Method = "GET";
-            HttpWebResponse g = (HttpWebResponse)p.GetResponse();
-            StreamReader r = new StreamReader(g.GetResponseStream());
-            String k = r.ReadToEnd();
-            r.Close();
-            g.Close();
-            p.Abort();
-            return k;
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(tURL);
+            request.Method = "GET";
+            HttpWebResponse response = (HttpWebResponse)request.GetResponse();
+            StreamReader reader = new StreamReader(response.GetResponseStream());
+            String shortUrl = reader.ReadToEnd();
+            reader.Close();
+            response.Close();
+            request.Abort();
+            return shortUrl;
         }
         private void cmboAcadmicYear_SelectionChangeCommitted(object sender, EventArgs e)
         {

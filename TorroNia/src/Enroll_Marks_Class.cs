@@ -69,8 +69,8 @@ namespace TorroNia
             {
                 // First mark for this exam: the header is created under the chosen year, then its
                 // totals, result and grade are computed from this subject as on every later mark.
-                int num = this.Insert_New_Result(_Course_ID, _Standard, Student_ID, _Exam_ID, this.ExamSubject_DT.Rows[0]["Min_Marks"].ToString(), this.ExamSubject_DT.Rows[0]["Max_Marks"].ToString(), _Obtained, "", 0, "", Acadmic_ID);
-                this.Update_Result(num.ToString(), this.ExamSubject_DT.Rows[0]["ID"].ToString(), this.ExamSubject_DT.Rows[0]["Min_Marks"].ToString(), this.ExamSubject_DT.Rows[0]["Max_Marks"].ToString(), _Obtained, _Remark, _Miduim);
+                int resultId = this.Insert_New_Result(_Course_ID, _Standard, Student_ID, _Exam_ID, this.ExamSubject_DT.Rows[0]["Min_Marks"].ToString(), this.ExamSubject_DT.Rows[0]["Max_Marks"].ToString(), _Obtained, "", 0, "", Acadmic_ID);
+                this.Update_Result(resultId.ToString(), this.ExamSubject_DT.Rows[0]["ID"].ToString(), this.ExamSubject_DT.Rows[0]["Min_Marks"].ToString(), this.ExamSubject_DT.Rows[0]["Max_Marks"].ToString(), _Obtained, _Remark, _Miduim);
                 return;
             }
             // A header already exists, so the subject row is replaced and the header totals are
@@ -111,62 +111,62 @@ namespace TorroNia
         public void Update_Result(string _Result_ID, string Subject_ID, string _Min, string _Max, string _Obtained, string _Remark, string _Midium)
         {
             // Stays PASS unless any subject falls below its minimum mark.
-            string str = "PASS";
-            string str1 = "";
+            string result = "PASS";
+            string grade = "";
             // The subject row is written first so the sums below include it.
             this.Insert_Result_Details(_Result_ID, Subject_ID, _Min, _Max, _Obtained, _Remark, _Midium);
-            double num = 0;
-            double num1 = 0;
-            double num2 = 0;
-            double num3 = 0;
-            double num4 = 0;
-            int num5 = 0;
+            double maxTotal = 0;
+            double minTotal = 0;
+            double obtainedTotal = 0;
+            double percentage = 0;
+            double minAverage = 0;
+            int units = 0;
             DataTable tableData = new DataTable();
             tableData = this.DataAccess.GetTableData(string.Concat("Select ID,Result_ID,Subject_ID,Max_Marks,Min_Marks,Marks_Obtained,Result,Grade From Res_Details_tbl Where Result_ID=", SqlNumber(_Result_ID)));
             for (int i = 0; i < tableData.Rows.Count; i++)
             {
-                double single = 0;
-                double single1 = 0;
-                double single2 = 0;
-                double.TryParse(tableData.Rows[i]["Max_Marks"].ToString(), out single);
-                double.TryParse(tableData.Rows[i]["Min_Marks"].ToString(), out single1);
+                double max = 0;
+                double min = 0;
+                double obtained = 0;
+                double.TryParse(tableData.Rows[i]["Max_Marks"].ToString(), out max);
+                double.TryParse(tableData.Rows[i]["Min_Marks"].ToString(), out min);
                 // An obtained mark that is not a number counts as 0 and is not added to the
                 // divisor. Because 0 is below any positive minimum, such a mark still makes the
                 // result FAIL.
-                bool flag = double.TryParse(tableData.Rows[i]["Marks_Obtained"].ToString(), out single2);
-                num = num + single;
-                num1 = num1 + single1;
-                num2 = num2 + single2;
-                if (single2 < single1)
+                bool isNumber = double.TryParse(tableData.Rows[i]["Marks_Obtained"].ToString(), out obtained);
+                maxTotal = maxTotal + max;
+                minTotal = minTotal + min;
+                obtainedTotal = obtainedTotal + obtained;
+                if (obtained < min)
                 {
-                    str = "FAIL";
+                    result = "FAIL";
                 }
-                if (flag)
+                if (isNumber)
                 {
-                    num5++;
+                    units++;
                     // Subjects out of 200 count twice and subjects out of 300 count three times,
                     // so the result is an average per 100-mark unit. For example, 60/100 and
                     // 150/200 give 210 / 3 = 70.
-                    if (single == 200)
+                    if (max == 200)
                     {
-                        num5++;
+                        units++;
                     }
-                    else if (single == 300)
+                    else if (max == 300)
                     {
-                        num5 += 2;
+                        units += 2;
                     }
                 }
             }
-            num3 = num2 / num5;
-            num4 = num1 / num5;
+            percentage = obtainedTotal / units;
+            minAverage = minTotal / units;
             // The grade is taken from the average before a FAIL sets it to 0, so a failed result
             // keeps a grade while its percentage is stored as 00.00.
-            str1 = this.GradeMathod(num3);
-            if (str == "FAIL")
+            grade = this.GradeMathod(percentage);
+            if (result == "FAIL")
             {
-                num3 = 0;
+                percentage = 0;
             }
-            this.DataAccess.ExecuteNonQuery(string.Concat(new string[] { "Update Results_tbl Set Max_Marks='", num.ToString(), "',Min_Marks='", num1.ToString(), "',Marks_Obtained='", num2.ToString(), "',Result='", str, "',Grade='", str1, "',Percentage='", num3.ToString("00.00"), "' Where ID=", SqlNumber(_Result_ID) }));
+            this.DataAccess.ExecuteNonQuery(string.Concat(new string[] { "Update Results_tbl Set Max_Marks='", maxTotal.ToString(), "',Min_Marks='", minTotal.ToString(), "',Marks_Obtained='", obtainedTotal.ToString(), "',Result='", result, "',Grade='", grade, "',Percentage='", percentage.ToString("00.00"), "' Where ID=", SqlNumber(_Result_ID) }));
         }
 
         public void Insert_Result_Details(string _Result_ID, string _Subject_ID, string _Min, string _Max, string _Obtained, string _Remark, string _Midium)
@@ -174,25 +174,25 @@ namespace TorroNia
             // Deleting the existing row for this subject and result first makes a re-entry replace
             // the earlier mark instead of adding a second one.
             this.DataAccess.ExecuteNonQuery(string.Concat("Delete From Res_Details_tbl Where Subject_ID=", SqlNumber(_Subject_ID), " And Result_ID=", SqlNumber(_Result_ID)));
-            string str = "";
-            double single = 0;
-            double single1 = 0;
-            double.TryParse(_Min, out single1);
+            string result = "";
+            double obtained = 0;
+            double min = 0;
+            double.TryParse(_Min, out min);
             // An obtained mark that is not a number becomes 0 and is judged against the minimum,
             // which also defaults to 0.
-            double.TryParse(_Obtained, out single);
-            if (single >= single1)
+            double.TryParse(_Obtained, out obtained);
+            if (obtained >= min)
             {
-                str = "PASS";
+                result = "PASS";
             }
             else
             {
-                str = "FAIL";
+                result = "FAIL";
             }
             // The subject's grade is taken from the raw obtained mark, not from a percentage of
             // its maximum.
-            string[] str1 = new string[] { SqlNumber(_Result_ID), ",", SqlNumber(_Subject_ID), ",'", SqlText(_Max), "','", SqlText(_Min), "','", SqlText(_Obtained), "','", str, "','", this.GradeMathod(single), "','", SqlText(_Remark), "','", SqlText(_Midium), "','", SqlText(Easy_Public.User_Name), "'" };
-            this.DataAccess.InsertInto("Res_Details_tbl", "Result_ID,Subject_ID,Max_Marks,Min_Marks,Marks_Obtained,Result,Grade,Remark,Midium,InsertBy", string.Concat(str1));
+            string[] values = new string[] { SqlNumber(_Result_ID), ",", SqlNumber(_Subject_ID), ",'", SqlText(_Max), "','", SqlText(_Min), "','", SqlText(_Obtained), "','", result, "','", this.GradeMathod(obtained), "','", SqlText(_Remark), "','", SqlText(_Midium), "','", SqlText(Easy_Public.User_Name), "'" };
+            this.DataAccess.InsertInto("Res_Details_tbl", "Result_ID,Subject_ID,Max_Marks,Min_Marks,Marks_Obtained,Result,Grade,Remark,Midium,InsertBy", string.Concat(values));
         }
 
         /// <summary>
@@ -202,36 +202,36 @@ namespace TorroNia
         /// </summary>
         public string GradeMathod(double _Per)
         {
-            string str = "";
+            string grade = "";
             if (_Per >= 35 && _Per < 44.99)
             {
-                str = "P";
+                grade = "P";
             }
             else if (_Per >= 45 && _Per < 49.99)
             {
-                str = "E";
+                grade = "E";
             }
             else if (_Per >= 50 && _Per < 59.99)
             {
-                str = "D";
+                grade = "D";
             }
             else if (_Per >= 60 && _Per < 69.99)
             {
-                str = "C";
+                grade = "C";
             }
             else if (_Per >= 70 && _Per < 74.99)
             {
-                str = "B";
+                grade = "B";
             }
             else if (_Per >= 75 && _Per < 79.99)
             {
-                str = "A";
+                grade = "A";
             }
             else if (_Per >= 80)
             {
-                str = "O";
+                grade = "O";
             }
-            return str;
+            return grade;
         }
 
         public void CreateRes_Details_tbl()

@@ -221,8 +221,8 @@ namespace TorroNia
                 }
                 else
                 {
-                    int _resutl_id = Insert_New_Result();
-                    Update_Result(_resutl_id.ToString(), true);
+                    int _result_id = Insert_New_Result();
+                    Update_Result(_result_id.ToString(), true);
                 }
             }
             else
@@ -319,15 +319,15 @@ namespace TorroNia
 
         public void Get_Marks_History()
         {
-            DataTable _Resultt = new DataTable();
-            _Resultt = DataAccess.GetTableData("Select ID,Marks_Obtained,Result From Results_tbl Where Student_ID=" + Student_DT.Rows[0]["Student_ID"].ToString() + " And Standard='" + Escape_Text(Student_DT.Rows[0]["Standard"].ToString()) + "' And Course_ID=" + Student_DT.Rows[0]["Course_ID"].ToString() + " And Exams_ID=" + Exam_ID.ToString());
-            if (_Resultt.Rows.Count > 0)
+            DataTable _Result = new DataTable();
+            _Result = DataAccess.GetTableData("Select ID,Marks_Obtained,Result From Results_tbl Where Student_ID=" + Student_DT.Rows[0]["Student_ID"].ToString() + " And Standard='" + Escape_Text(Student_DT.Rows[0]["Standard"].ToString()) + "' And Course_ID=" + Student_DT.Rows[0]["Course_ID"].ToString() + " And Exams_ID=" + Exam_ID.ToString());
+            if (_Result.Rows.Count > 0)
             {
-                DataTable dt = DataAccess.GetTableData("Select M.ID,s.Sub_Code,S.Subject,M.Max_Marks,M.Marks_Obtained From Res_Details_tbl M,ExamSubjects_tbl S Where M.Subject_ID=S.ID And M.Result_ID=" + _Resultt.Rows[0]["ID"].ToString());
+                DataTable dt = DataAccess.GetTableData("Select M.ID,s.Sub_Code,S.Subject,M.Max_Marks,M.Marks_Obtained From Res_Details_tbl M,ExamSubjects_tbl S Where M.Subject_ID=S.ID And M.Result_ID=" + _Result.Rows[0]["ID"].ToString());
                 PGResult.DataSource = dt;
                 PGResult.Columns["ID"].Visible = false;
-                Result_ID = _Resultt.Rows[0]["ID"].ToString();
-                label5.Text = _Resultt.Rows[0]["Marks_Obtained"].ToString() + " / Result " + _Resultt.Rows[0]["Result"].ToString();
+                Result_ID = _Result.Rows[0]["ID"].ToString();
+                label5.Text = _Result.Rows[0]["Marks_Obtained"].ToString() + " / Result " + _Result.Rows[0]["Result"].ToString();
             }
             else
             {
