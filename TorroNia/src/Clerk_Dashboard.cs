@@ -77,7 +77,7 @@ namespace TorroNia
             catch (Exception) { }
             if (input != "")
             {
-                Value = Convert.ToDouble(input.ToString());
+                Value = Convert.ToDouble(input);
             }
             return Value;
         }
@@ -92,7 +92,7 @@ namespace TorroNia
             catch (Exception) { }
             if (input != "")
             {
-                Value = Convert.ToDouble(input.ToString());
+                Value = Convert.ToDouble(input);
             }
             return Value;
         }
@@ -109,7 +109,7 @@ namespace TorroNia
             catch (Exception) { }
             if (input != "")
             {
-                Value = Convert.ToDouble(input.ToString());
+                Value = Convert.ToDouble(input);
             }
             return Value;
         }
@@ -125,7 +125,7 @@ namespace TorroNia
             catch (Exception) { }
             if (input != "")
             {
-                Value = Convert.ToDouble(input.ToString());
+                Value = Convert.ToDouble(input);
             }
             return Value;
         }
