@@ -22,8 +22,8 @@ namespace TorroNia
         public double Attendace_Percentage(string _Student_ID, AttendaceType _AttendanceType, string SubQuery)
         {
             double output = 0;
-            // Only Month computes a figure. Acadmic_Year, Year and All return 0, and SubQuery is
-            // then used as a month string.
+            // Only Month computes a figure, reading SubQuery as a month string. Acadmic_Year,
+            // Year and All return 0.
             switch (_AttendanceType)
             {
                 case AttendaceType.Acadmic_Year:
