@@ -172,17 +172,17 @@ namespace TorroNia
                 dataTable.Rows.Add(dataRow);
                 srNo++;
             }
-            ((DataGridView)PGridView).Columns.Clear();
-            ((DataGridView)PGridView).DataSource = dataTable;
-            ((DataGridView)PGridView).Columns["Student_ID"].Visible = false;
-            ((DataGridView)PGridView).Columns["Course_ID"].Visible = false;
-            ((DataGridView)PGridView).Columns["Admission_Type"].Visible = false;
-            ((DataGridView)PGridView).Columns.Add((DataGridViewColumn)DataAccess.ImageToGridView("View"));
-            ((DataGridView)PGridView).Columns["View"].Width = 40;
-            ((DataGridView)PGridView).Columns["SrNo"].Width = 30;
+            PGridView.Columns.Clear();
+            PGridView.DataSource = dataTable;
+            PGridView.Columns["Student_ID"].Visible = false;
+            PGridView.Columns["Course_ID"].Visible = false;
+            PGridView.Columns["Admission_Type"].Visible = false;
+            PGridView.Columns.Add(DataAccess.ImageToGridView("View"));
+            PGridView.Columns["View"].Width = 40;
+            PGridView.Columns["SrNo"].Width = 30;
             // AllowUserToAddRows is false, so Rows.Count is exactly the number of students, with
             // no blank new row counted.
-            lblTotal.Text = "Tot Stu : " + ((DataGridView)PGridView).Rows.Count;
+            lblTotal.Text = "Tot Stu : " + PGridView.Rows.Count;
         }
 
         private void btnPrint_Click(object sender, EventArgs e)
@@ -201,12 +201,12 @@ namespace TorroNia
             paragraph.IndentationLeft = 30f;
             // The table takes its column count from the grid, so FillGridView must have run first
             // to build the twelve columns the width array expects.
-            PdfPTable pdfPTable3 = new PdfPTable(((DataGridView)PGridView).ColumnCount);
+            PdfPTable pdfPTable3 = new PdfPTable(PGridView.ColumnCount);
             pdfPTable3.WidthPercentage = 100f;
             pdfPTable3.HorizontalAlignment = 0;
             pdfPTable3.DefaultCell.Border = 0;
             paragraph.Add(pdfPTable3);
-            foreach (DataGridViewColumn column in ((DataGridView)PGridView).Columns)
+            foreach (DataGridViewColumn column in PGridView.Columns)
             {
                 PdfPCell pdfPCell = new PdfPCell(new Phrase(8f, column.HeaderText, font));
                 pdfPCell.BackgroundColor = new BaseColor(240, 240, 240);
@@ -234,7 +234,7 @@ namespace TorroNia
                 pdfPTable3.SetWidths(widths);
                 pdfPTable3.AddCell(pdfPCell);
             }
-            foreach (DataGridViewRow item in ((DataGridView)PGridView).Rows)
+            foreach (DataGridViewRow item in PGridView.Rows)
             {
                 foreach (DataGridViewCell cell in item.Cells)
                 {
@@ -272,9 +272,9 @@ namespace TorroNia
             // Only the View column opens a profile. A header click has RowIndex -1 and is ignored.
             if (e.RowIndex < 0 || e.ColumnIndex < 0)
                 return;
-            if (((DataGridView)PGridView).Columns[e.ColumnIndex].Name == "View")
+            if (PGridView.Columns[e.ColumnIndex].Name == "View")
             {
-                using (Student_Profile student_Profile = new Student_Profile(((DataGridView)PGridView).Rows[e.RowIndex].Cells["Student_ID"].Value.ToString()))
+                using (Student_Profile student_Profile = new Student_Profile(PGridView.Rows[e.RowIndex].Cells["Student_ID"].Value.ToString()))
                 {
                     student_Profile.ShowDialog();
                 }

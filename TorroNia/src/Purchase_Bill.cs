@@ -42,7 +42,7 @@ namespace TorroNia
             PG_GridView.DataSource = dt;
 
             PG_GridView.Columns["Purchase_ID"].Visible = false;
-            PG_GridView.Columns.Add((DataGridViewColumn)DataAccess.ImageToGridView("cross"));
+            PG_GridView.Columns.Add(DataAccess.ImageToGridView("cross"));
             PG_GridView.Columns["cross"].Width = 40;
 
         }
