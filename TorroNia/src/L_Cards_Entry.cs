@@ -116,7 +116,7 @@ namespace TorroNia
             else if (Easy_Public.Debug_On == "Local")
                 folderPath = Easy_Public.Library_Photos + Path.DirectorySeparatorChar;
 
-            string ImagePath = folderPath + _St_ID.ToString() + ".jpg";
+            string ImagePath = folderPath + _St_ID + ".jpg";
             if (!Directory.Exists(folderPath))
             {
                 Directory.CreateDirectory(folderPath);
@@ -269,10 +269,10 @@ namespace TorroNia
                                                    ",Contact1='" + txtContact1.Text.Replace("'", "''") + "'" +
                                                    ",Contact2='" + txtContact2.Text.Replace("'", "''") + "'" +
                                                    ",Remark='" + txtRemarks.Text.Replace("'", "''") + "'",
-                                                   "Member_ID=" + MemberID.ToString());
+                                                   "Member_ID=" + MemberID);
 
                         if (Member_Photo.Image != null)
-                            SaveImageCapture(Member_Photo.Image, MemberID.ToString());
+                            SaveImageCapture(Member_Photo.Image, MemberID);
 
                         ClearFields();
                         Fill_Members();

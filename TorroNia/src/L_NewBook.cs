@@ -186,7 +186,7 @@ namespace TorroNia
                     DataTable tbl = new DataTable();
                     // This shows the existing copies of the title being edited. Double-clicking
                     // one of them uses the same Book_ID.
-                    tbl = Lib_Access.List_Accession(Book_ID.ToString());
+                    tbl = Lib_Access.List_Accession(Book_ID);
                     listBox2.Items.Clear();
                     for(int i=0;i<tbl.Rows.Count;i++)
                         listBox2.Items.Add(tbl.Rows[i]["Acc_No"].ToString());
@@ -760,7 +760,7 @@ namespace TorroNia
 
                 // Accession Grid
                 DataTable tbl = new DataTable();
-                tbl = Lib_Access.List_Accession(Book_ID.ToString());
+                tbl = Lib_Access.List_Accession(Book_ID);
                 listBox2.Items.Clear();
                 for (int i = 0; i < tbl.Rows.Count; i++)
                     listBox2.Items.Add(tbl.Rows[i]["Acc_No"].ToString());
@@ -787,11 +787,11 @@ namespace TorroNia
                     // Both deletes run only after the user confirms. The title row goes first,
                     // then every accession row with the same Book_ID.
                     string rs = Dorvovel.DialogueBox("Do you want to delete book . .", "warning");
-                    if (rs.ToString() == "Yes")
+                    if (rs == "Yes")
                     {
                         // The id is concatenated unquoted, so it must be numeric text.
-                        DataAccess.ExecuteNonQuery("Delete From Books_tbl Where Book_ID=" + find.IssueID.ToString());
-                        DataAccess.ExecuteNonQuery("Delete From BookAccession_tbl Where Book_ID=" + find.IssueID.ToString());
+                        DataAccess.ExecuteNonQuery("Delete From Books_tbl Where Book_ID=" + find.IssueID);
+                        DataAccess.ExecuteNonQuery("Delete From BookAccession_tbl Where Book_ID=" + find.IssueID);
                         Dorvovel.Alert("Book Deleted . .", Form_Alert.enmType.Success);
                     }
                 }

@@ -122,7 +122,7 @@ namespace TorroNia
                 // that lands in their catch and clears the screen.
                 MaxDays = int.Parse(dt.Rows[0]["Max_Days"].ToString());
                 Fine = int.Parse(dt.Rows[0]["Fine"].ToString());
-                txtCardNo.Text = _Card_No.ToString();
+                txtCardNo.Text = _Card_No;
                 txtRollNo.Text = dt.Rows[0]["RollNo"].ToString();
                 txtGroup.Text = dt.Rows[0]["Group_Name"].ToString();
                 txtName.Text = dt.Rows[0]["Name"].ToString();
@@ -139,7 +139,7 @@ namespace TorroNia
             dt = Lib_Access.BOOK_Accession_Info(_Accession_No);
             if (dt.Rows.Count > 0)
             {
-                txtAccessionNo.Text = _Accession_No.ToString();
+                txtAccessionNo.Text = _Accession_No;
                 txtAuthor.Text = dt.Rows[0]["Author"].ToString();
                 txtCallNo.Text = dt.Rows[0]["CallNo"].ToString();
                 txtCategory.Text = dt.Rows[0]["Category"].ToString();

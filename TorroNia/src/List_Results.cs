@@ -124,7 +124,7 @@ namespace TorroNia
             {
                 string Result_ID = dt.Rows[i]["ID"].ToString();
                 DataTable dt1 = new DataTable();
-                dt1 = DataAccess.GetTableData("Select s.Subject,m.Max_Marks,m.Min_Marks,m.Marks_Obtained,m.Subject_ID,s.Sub_Code,m.Midium,m.Remark From Res_Details_tbl m,ExamSubjects_tbl s Where m.Subject_ID=s.ID And m.Result_ID=" + Result_ID.ToString() + " Order By s.SrNo Asc");
+                dt1 = DataAccess.GetTableData("Select s.Subject,m.Max_Marks,m.Min_Marks,m.Marks_Obtained,m.Subject_ID,s.Sub_Code,m.Midium,m.Remark From Res_Details_tbl m,ExamSubjects_tbl s Where m.Subject_ID=s.ID And m.Result_ID=" + Result_ID + " Order By s.SrNo Asc");
                 // SrNo starts again at 1 for each result, so it numbers the subjects within one
                 // student's sheet and not the rows of the whole table.
                 int Count = 1;
@@ -250,8 +250,8 @@ namespace TorroNia
             // The academic year is not checked here because the delete does not filter on it.
             if (((int)cmboCourseCode.SelectedValue != 0) && (cmboBatch.SelectedIndex != 0) && ((int)cmboExams.SelectedValue != 0))
             {
-                // The deletion runs only when the dialog's result converts to the text "Yes".
-                if (Dorvovel.DialogueBox("Do you want delete result ?", "warning").ToString() == "Yes")
+                // The deletion runs only when the dialog returns "Yes".
+                if (Dorvovel.DialogueBox("Do you want delete result ?", "warning") == "Yes")
                 {
                     Cursor.Current = Cursors.WaitCursor;
                     // Only the ID is read from this query. The filter has no academic year, so

@@ -63,7 +63,7 @@ namespace TorroNia
             if (Easy_Public.Debug_On == "Server")
             {
                 Easy_Public.IsSQL = false;
-                Easy_Public.ConnectionStr = @"Provider=Microsoft.ace.OLEDB.12.0; Data Source=\\" + Easy_Public.Server.ToString() + @"\Mirzas Softtech Pvt Ltd\Jaldeno Data Base\MyCollege_DB.accdb; Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
+                Easy_Public.ConnectionStr = @"Provider=Microsoft.ace.OLEDB.12.0; Data Source=\\" + Easy_Public.Server + @"\Mirzas Softtech Pvt Ltd\Jaldeno Data Base\MyCollege_DB.accdb; Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
             }
             else if (Easy_Public.Debug_On == "Local")
             {
@@ -194,7 +194,7 @@ namespace TorroNia
                     string Cashier_ID = row["Cashier_ID"].ToString();
                     string Student_ID = row["Student_ID"].ToString();
                     string Receipt_No = Easy_Public.SchoolReceiptPrefix + "-" + ReceiptNo.ToString();
-                    string Query = "UPDATE Cashier_tbl SET Receipt_No = '" + Receipt_No.Replace("'", "''") + "' WHERE Cashier_ID = " + Cashier_ID.ToString();
+                    string Query = "UPDATE Cashier_tbl SET Receipt_No = '" + Receipt_No.Replace("'", "''") + "' WHERE Cashier_ID = " + Cashier_ID;
                     DataBase.ExecuteNonQuery(Query);
 
                     //Insert in Receipt_tbl
@@ -230,7 +230,7 @@ namespace TorroNia
                     string Cashier_ID = row["Cashier_ID"].ToString();
                     string Student_ID = row["Student_ID"].ToString();
                     string Receipt_No = Easy_Public.SchoolReceiptPrefix + "-" + ReceiptNo.ToString();
-                    string Query = "UPDATE Cashier_tbl SET Receipt_No = '" + Receipt_No.Replace("'", "''") + "' WHERE Cashier_ID = " + Cashier_ID.ToString();
+                    string Query = "UPDATE Cashier_tbl SET Receipt_No = '" + Receipt_No.Replace("'", "''") + "' WHERE Cashier_ID = " + Cashier_ID;
                     DataBase.ExecuteNonQuery(Query);
 
                     //Insert in Receipt_tbl

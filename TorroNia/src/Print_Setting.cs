@@ -181,7 +181,7 @@ namespace TorroNia
         {
             // Compares the dialog result as text. Any answer other than "Yes" leaves receipt
             // numbers untouched.
-            if(Dorvovel.DialogueBox("Do you want to Corrent Receipt No.\nAccording to Course_TYPE ", "warning").ToString()=="Yes")
+            if(Dorvovel.DialogueBox("Do you want to Corrent Receipt No.\nAccording to Course_TYPE ", "warning")=="Yes")
             {
                 Master_Setting ob = new Master_Setting();
                 ob.Update_ReceiptNo_Course_Type_Wise();
@@ -198,7 +198,7 @@ namespace TorroNia
         {
             // Same confirmation flow as the course-type renumbering, but calls the user-wise
             // update.
-            if (Dorvovel.DialogueBox("Do you want to Corrent Receipt No.\nAccording to Course_TYPE And Usert ", "warning").ToString() == "Yes")
+            if (Dorvovel.DialogueBox("Do you want to Corrent Receipt No.\nAccording to Course_TYPE And Usert ", "warning") == "Yes")
             {
                 Master_Setting ob = new Master_Setting();
                 ob.Update_ReceiptNo_User_Wise();

@@ -53,7 +53,7 @@ namespace TorroNia
             string gridcolumn = this.PG_GridView.Columns[e.ColumnIndex].Name;
             if (gridcolumn == "cross")
             {
-                if (LorneFen.Dorvovel.DialogueBox("Do you want to Delete Purchase Entry..Yes/No", "warning").ToString() == "Yes")
+                if (LorneFen.Dorvovel.DialogueBox("Do you want to Delete Purchase Entry..Yes/No", "warning") == "Yes")
                 {
                     try
                     {

@@ -23,7 +23,7 @@ namespace TorroNia
         public void GetHistory()
         {
             //qr history
-            string Qr = Properties.Settings.Default.Qr.ToString();
+            string Qr = Properties.Settings.Default.Qr;
             // These strings must match the ones the handlers save; any other value leaves the
             // designer's PRN checked.
             if (Qr == "PRN")
