@@ -64,9 +64,7 @@ namespace TorroNia
 
         public bool CheckTable(string Table)
         {
-            var flag = true;
-            flag = DataAccess.TableExists(Table);
-            return flag;
+            return DataAccess.TableExists(Table);
         }
 
         /// <summary>

@@ -206,8 +206,7 @@ namespace TorroNia
         public int Elapsed_Days(DateTime Returndt, DateTime issuedt)
         {
             TimeSpan t = Returndt - issuedt;
-            int a = t.Days;
-            return a + 1;
+            return t.Days + 1;
         }
 
         /// <summary>

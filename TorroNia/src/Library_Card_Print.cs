@@ -334,8 +334,7 @@ namespace TorroNia
 
             // The .rdlc is loaded from an "RDLC Reports" folder beside the executable. A missing
             // file surfaces as an error inside the viewer rather than here.
-            string str = Application.StartupPath;
-            this.reportViewer1.LocalReport.ReportPath = str + @"\RDLC Reports\Library_Card.rdlc";
+            this.reportViewer1.LocalReport.ReportPath = Application.StartupPath + @"\RDLC Reports\Library_Card.rdlc";
 
 
 

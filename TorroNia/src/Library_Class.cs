@@ -18,9 +18,7 @@ namespace TorroNia
 
         public bool CheckTable(string Table)
         {
-           bool result = true;
-            result=  DataAccess.TableExists(Table);
-           return result;
+            return DataAccess.TableExists(Table);
         }
         public void Create_Books_tbl()
         {
@@ -301,12 +299,10 @@ namespace TorroNia
         }
         public int Available_Qty(string Book_ID)
         {
-            int qty = 0;
             // Available copies are total purchased quantity minus active issues, e.g. 10 bought
             // and 3 active issues gives 7. The result can go negative if active issues exceed
             // stock.
-            qty = Total_Purchase(Book_ID) - Total_Dispose(Book_ID);
-            return qty;
+            return Total_Purchase(Book_ID) - Total_Dispose(Book_ID);
         }
 
         /// <summary>

@@ -25,7 +25,7 @@ namespace TorroNia
             // user picks an exam.
             cmboExams.SelectedValue = 0;
             cmboAcadmicID.SelectedIndex = 0;
-            Standard_Combo g = new Standard_Combo(cmboBatch);
+            new Standard_Combo(cmboBatch);
         }
         private void btnSave_Click(object sender, EventArgs e)
         {

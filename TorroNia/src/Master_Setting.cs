@@ -194,8 +194,7 @@ namespace TorroNia
                     string Cashier_ID = row["Cashier_ID"].ToString();
                     string Student_ID = row["Student_ID"].ToString();
                     string Receipt_No = Easy_Public.SchoolReceiptPrefix + "-" + ReceiptNo.ToString();
-                    string Query = "UPDATE Cashier_tbl SET Receipt_No = '" + Receipt_No.Replace("'", "''") + "' WHERE Cashier_ID = " + Cashier_ID;
-                    DataBase.ExecuteNonQuery(Query);
+                    DataBase.ExecuteNonQuery("UPDATE Cashier_tbl SET Receipt_No = '" + Receipt_No.Replace("'", "''") + "' WHERE Cashier_ID = " + Cashier_ID);
 
                     //Insert in Receipt_tbl
                     string[] _Columns = { "Student_ID", "Receipt_For", "Receipt_No", "Receipt_Date", "Receipt_Amount", "InsertBy", "InsertDate", "Acadmic_ID" };
@@ -230,8 +229,7 @@ namespace TorroNia
                     string Cashier_ID = row["Cashier_ID"].ToString();
                     string Student_ID = row["Student_ID"].ToString();
                     string Receipt_No = Easy_Public.SchoolReceiptPrefix + "-" + ReceiptNo.ToString();
-                    string Query = "UPDATE Cashier_tbl SET Receipt_No = '" + Receipt_No.Replace("'", "''") + "' WHERE Cashier_ID = " + Cashier_ID;
-                    DataBase.ExecuteNonQuery(Query);
+                    DataBase.ExecuteNonQuery("UPDATE Cashier_tbl SET Receipt_No = '" + Receipt_No.Replace("'", "''") + "' WHERE Cashier_ID = " + Cashier_ID);
 
                     //Insert in Receipt_tbl
                     string[] _Columns = { "Student_ID", "Receipt_For", "Receipt_No", "Receipt_Date", "Receipt_Amount", "InsertBy", "InsertDate", "Acadmic_ID" };
