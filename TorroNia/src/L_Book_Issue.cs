@@ -43,11 +43,10 @@ namespace TorroNia
 
         public void AutoSource_TextBox_AccessionNo()
         {
-            DataTable dt = new DataTable();
             AutoCompleteStringCollection AutoCollection = new AutoCompleteStringCollection();
             // Suggestions are limited to the current library's accessions, while the card list
             // below covers all members.
-            dt = DataAccess.GetTableData("Select Acc_No From BookAccession_tbl Where Librry_ID=" + L_Library.Library_ID.ToString());
+            DataTable dt = DataAccess.GetTableData("Select Acc_No From BookAccession_tbl Where Librry_ID=" + L_Library.Library_ID.ToString());
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 AutoCollection.Add(dt.Rows[i][0].ToString());
@@ -58,9 +57,8 @@ namespace TorroNia
 
         public void AutoSource_TextBox_CardNo()
         {
-            DataTable dt = new DataTable();
             AutoCompleteStringCollection AutoCollection = new AutoCompleteStringCollection();
-            dt = DataAccess.GetTableData("Select Card_No From L_Members_tbl");
+            DataTable dt = DataAccess.GetTableData("Select Card_No From L_Members_tbl");
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 AutoCollection.Add(dt.Rows[i][0].ToString());

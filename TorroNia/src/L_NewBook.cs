@@ -183,10 +183,9 @@ namespace TorroNia
                     Book_Info(find.IssueID);
 
                    // Accession Grid
-                    DataTable tbl = new DataTable();
                     // This shows the existing copies of the title being edited. Double-clicking
                     // one of them uses the same Book_ID.
-                    tbl = Lib_Access.List_Accession(Book_ID);
+                    DataTable tbl = Lib_Access.List_Accession(Book_ID);
                     listBox2.Items.Clear();
                     for(int i=0;i<tbl.Rows.Count;i++)
                         listBox2.Items.Add(tbl.Rows[i]["Acc_No"].ToString());
@@ -196,8 +195,7 @@ namespace TorroNia
 
         public void Book_Info(string Book_ID)
         {
-            DataTable dt = new DataTable();
-            dt = Lib_Access.BOOK_Info(Book_ID);
+            DataTable dt = Lib_Access.BOOK_Info(Book_ID);
             // When no row is found, the fields and caption stay as they were, so the screen
             // remains in its current mode.
             if (dt.Rows.Count > 0)
@@ -702,8 +700,7 @@ namespace TorroNia
             }
 
            // Accession Grid
-            DataTable tbl = new DataTable();
-            tbl = Lib_Access.List_Accession(_BookID.ToString());
+            DataTable tbl = Lib_Access.List_Accession(_BookID.ToString());
             listBox2.Items.Clear();
             for (int i = 0; i < tbl.Rows.Count; i++)
                 listBox2.Items.Add(tbl.Rows[i]["Acc_No"].ToString());
@@ -759,8 +756,7 @@ namespace TorroNia
                 }
 
                 // Accession Grid
-                DataTable tbl = new DataTable();
-                tbl = Lib_Access.List_Accession(Book_ID);
+                DataTable tbl = Lib_Access.List_Accession(Book_ID);
                 listBox2.Items.Clear();
                 for (int i = 0; i < tbl.Rows.Count; i++)
                     listBox2.Items.Add(tbl.Rows[i]["Acc_No"].ToString());

@@ -48,8 +48,7 @@ namespace TorroNia
         public void AutoSource_TextBox_AccessionNo()
         {
             AutoCompleteStringCollection collection = new AutoCompleteStringCollection();
-            DataTable dt = new DataTable();
-            dt = DataAccess.GetTableData("Select Acc_No From Books_Issue_tbl Where Status='Pending' And Library_ID=" + L_Library.Library_ID);
+            DataTable dt = DataAccess.GetTableData("Select Acc_No From Books_Issue_tbl Where Status='Pending' And Library_ID=" + L_Library.Library_ID);
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 collection.Add(dt.Rows[i][0].ToString());

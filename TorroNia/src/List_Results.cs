@@ -123,8 +123,7 @@ namespace TorroNia
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 string Result_ID = dt.Rows[i]["ID"].ToString();
-                DataTable dt1 = new DataTable();
-                dt1 = DataAccess.GetTableData("Select s.Subject,m.Max_Marks,m.Min_Marks,m.Marks_Obtained,m.Subject_ID,s.Sub_Code,m.Midium,m.Remark From Res_Details_tbl m,ExamSubjects_tbl s Where m.Subject_ID=s.ID And m.Result_ID=" + Result_ID + " Order By s.SrNo Asc");
+                DataTable dt1 = DataAccess.GetTableData("Select s.Subject,m.Max_Marks,m.Min_Marks,m.Marks_Obtained,m.Subject_ID,s.Sub_Code,m.Midium,m.Remark From Res_Details_tbl m,ExamSubjects_tbl s Where m.Subject_ID=s.ID And m.Result_ID=" + Result_ID + " Order By s.SrNo Asc");
                 // SrNo starts again at 1 for each result, so it numbers the subjects within one
                 // student's sheet and not the rows of the whole table.
                 int Count = 1;

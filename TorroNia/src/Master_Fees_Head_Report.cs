@@ -132,8 +132,7 @@ namespace TorroNia {
                 // total is 0.
                 double TTotal = 0;
                 for (int j = 0; j < dt_Aggregate.Rows.Count; j++) {
-                    double _amount = 0;
-                    _amount = double.Parse(dt_Aggregate.Rows[j][1].ToString());
+                    double _amount = double.Parse(dt_Aggregate.Rows[j][1].ToString());
                     TTotal = TTotal + _amount;
                     pdfTable.AddCell(new PdfPCell(new Phrase((j + 1).ToString(), secondaryFont)) { HorizontalAlignment = Element.ALIGN_LEFT });
                     pdfTable.AddCell(new PdfPCell(new Phrase(dt_Aggregate.Rows[j][0].ToString(), secondaryFont)) { HorizontalAlignment = Element.ALIGN_LEFT });
