@@ -138,8 +138,8 @@ namespace TorroNia
                     dr["Father_Name"] = dt.Rows[i]["Father_Name"].ToString();
                     // Group_Name fills both Course_Code and Standard, so the report can use either
                     // field.
-                    dr["Course_Code"] = dt.Rows[i]["Group_Name"].ToString(); ;
-                    dr["Standard"]= dt.Rows[i]["Group_Name"].ToString(); ;
+                    dr["Course_Code"] = dt.Rows[i]["Group_Name"].ToString();
+                    dr["Standard"]= dt.Rows[i]["Group_Name"].ToString();
                     dr["PRN_No"] = dt.Rows[i]["RollNo"].ToString(); 
                     dr["Aadhar_No"] = dt.Rows[i]["Address"].ToString();
                     dr["Mobile_No"] = dt.Rows[i]["Contact1"].ToString();
@@ -198,8 +198,8 @@ namespace TorroNia
                     dr["SrNo"] = SrNo.ToString();
                     dr["Name"] = dt.Rows[i]["Name"].ToString();
                     dr["Father_Name"] = dt.Rows[i]["Father_Name"].ToString();
-                    dr["Course_Code"] = dt.Rows[i]["Group_Name"].ToString(); ;
-                    dr["Standard"] = dt.Rows[i]["Group_Name"].ToString(); ;
+                    dr["Course_Code"] = dt.Rows[i]["Group_Name"].ToString();
+                    dr["Standard"] = dt.Rows[i]["Group_Name"].ToString();
                     dr["PRN_No"] = dt.Rows[i]["RollNo"].ToString();
                     dr["Aadhar_No"] = dt.Rows[i]["Address"].ToString();
                     dr["Mobile_No"] = dt.Rows[i]["Contact1"].ToString();
@@ -244,8 +244,8 @@ namespace TorroNia
                     dr["SrNo"] = SrNo.ToString();
                     dr["Name"] = dt.Rows[i]["Name"].ToString();
                     dr["Father_Name"] = dt.Rows[i]["Father_Name"].ToString();
-                    dr["Course_Code"] = dt.Rows[i]["Group_Name"].ToString(); ;
-                    dr["Standard"] = dt.Rows[i]["Group_Name"].ToString(); ;
+                    dr["Course_Code"] = dt.Rows[i]["Group_Name"].ToString();
+                    dr["Standard"] = dt.Rows[i]["Group_Name"].ToString();
                     dr["PRN_No"] = dt.Rows[i]["RollNo"].ToString();
                     dr["Aadhar_No"] = dt.Rows[i]["Address"].ToString();
                     dr["Mobile_No"] = dt.Rows[i]["Contact1"].ToString();
@@ -289,8 +289,8 @@ namespace TorroNia
                     dr["SrNo"] = SrNo.ToString();
                     dr["Name"] = dt.Rows[i]["Name"].ToString();
                     dr["Father_Name"] = dt.Rows[i]["Father_Name"].ToString();
-                    dr["Course_Code"] = dt.Rows[i]["Group_Name"].ToString(); ;
-                    dr["Standard"] = dt.Rows[i]["Group_Name"].ToString(); ;
+                    dr["Course_Code"] = dt.Rows[i]["Group_Name"].ToString();
+                    dr["Standard"] = dt.Rows[i]["Group_Name"].ToString();
                     dr["PRN_No"] = dt.Rows[i]["RollNo"].ToString();
                     dr["Aadhar_No"] = dt.Rows[i]["Address"].ToString();
                     dr["Mobile_No"] = dt.Rows[i]["Contact1"].ToString();
