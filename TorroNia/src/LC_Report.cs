@@ -192,7 +192,7 @@ namespace TorroNia
             {
                 Directory.CreateDirectory(reportsDirectory);
             }
-            BaseFont bf = BaseFont.CreateFont("Times-Roman", "Cp1252", embedded: false);
+            BaseFont bf = BaseFont.CreateFont(BaseFont.TIMES_ROMAN, BaseFont.CP1252, BaseFont.NOT_EMBEDDED);
             iTextSharp.text.Font font = new iTextSharp.text.Font(bf, 7f, iTextSharp.text.Font.NORMAL);
             PdfPTable pdfPTable = PDFClass.HeaderTable();
             PdfPTable pdfPTable2 = new PdfPTable(2);
@@ -203,8 +203,8 @@ namespace TorroNia
             // to build the twelve columns the width array expects.
             PdfPTable pdfPTable3 = new PdfPTable(PGridView.ColumnCount);
             pdfPTable3.WidthPercentage = 100f;
-            pdfPTable3.HorizontalAlignment = 0;
-            pdfPTable3.DefaultCell.Border = 0;
+            pdfPTable3.HorizontalAlignment = Element.ALIGN_LEFT;
+            pdfPTable3.DefaultCell.Border = PdfPCell.NO_BORDER;
             paragraph.Add(pdfPTable3);
             foreach (DataGridViewColumn column in PGridView.Columns)
             {

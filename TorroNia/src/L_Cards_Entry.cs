@@ -362,7 +362,7 @@ namespace TorroNia
         {
             if ((e.KeyChar < 48 || e.KeyChar > 57) && e.KeyChar != 46)
             {
-                if (e.KeyChar != 8)
+                if (e.KeyChar != (char)Keys.Back)
                 {
                     e.Handled = true;
                 }
@@ -373,7 +373,7 @@ namespace TorroNia
         {
             if ((e.KeyChar < 48 || e.KeyChar > 57) && e.KeyChar != 46)
             {
-                if (e.KeyChar != 8)
+                if (e.KeyChar != (char)Keys.Back)
                 {
                     e.Handled = true;
                 }

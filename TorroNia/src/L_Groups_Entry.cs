@@ -83,7 +83,7 @@ namespace TorroNia
 
         private void Number_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)8)
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)Keys.Back)
                 e.Handled = true;
         }
     }

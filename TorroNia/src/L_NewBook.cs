@@ -710,7 +710,7 @@ namespace TorroNia
         {
             // Only digits, '.' and Backspace (char 8) are accepted as typed keys. This handler is
             // attached to txtQnty.
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != '.' && e.KeyChar != (char)8)
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != '.' && e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = true; // Disable the key
             }
