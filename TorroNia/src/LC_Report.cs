@@ -194,18 +194,18 @@ namespace TorroNia
             }
             BaseFont bf = BaseFont.CreateFont(BaseFont.TIMES_ROMAN, BaseFont.CP1252, BaseFont.NOT_EMBEDDED);
             iTextSharp.text.Font font = new iTextSharp.text.Font(bf, 7f, iTextSharp.text.Font.NORMAL);
-            PdfPTable pdfPTable = PDFClass.HeaderTable();
-            PdfPTable pdfPTable2 = new PdfPTable(2);
-            pdfPTable2.AddCell(PDFClass.PaymentDisplayCell("Student Who not Submited L.C."));
+            PdfPTable headerTable = PDFClass.HeaderTable();
+            PdfPTable titleTable = new PdfPTable(2);
+            titleTable.AddCell(PDFClass.PaymentDisplayCell("Student Who not Submited L.C."));
             Paragraph paragraph = new Paragraph();
             paragraph.IndentationLeft = 30f;
             // The table takes its column count from the grid, so FillGridView must have run first
             // to build the twelve columns the width array expects.
-            PdfPTable pdfPTable3 = new PdfPTable(PGridView.ColumnCount);
-            pdfPTable3.WidthPercentage = 100f;
-            pdfPTable3.HorizontalAlignment = Element.ALIGN_LEFT;
-            pdfPTable3.DefaultCell.Border = PdfPCell.NO_BORDER;
-            paragraph.Add(pdfPTable3);
+            PdfPTable gridTable = new PdfPTable(PGridView.ColumnCount);
+            gridTable.WidthPercentage = 100f;
+            gridTable.HorizontalAlignment = Element.ALIGN_LEFT;
+            gridTable.DefaultCell.Border = PdfPCell.NO_BORDER;
+            paragraph.Add(gridTable);
             foreach (DataGridViewColumn column in PGridView.Columns)
             {
                 PdfPCell pdfPCell = new PdfPCell(new Phrase(8f, column.HeaderText, font));
@@ -231,39 +231,39 @@ namespace TorroNia
                     0.5f,
                     0f
                 };
-                pdfPTable3.SetWidths(widths);
-                pdfPTable3.AddCell(pdfPCell);
+                gridTable.SetWidths(widths);
+                gridTable.AddCell(pdfPCell);
             }
-            foreach (DataGridViewRow item in PGridView.Rows)
+            foreach (DataGridViewRow row in PGridView.Rows)
             {
-                foreach (DataGridViewCell cell in item.Cells)
+                foreach (DataGridViewCell cell in row.Cells)
                 {
                     // Every grid cell is written, hidden ones included, so each row fills exactly
                     // ColumnCount PDF cells and rows stay aligned with the header. The View image
                     // cells hold no value and are written empty.
                     PdfPCell dgvPDFCell = new PdfPCell(new Phrase(8f, Convert.ToString(cell.Value), font));
-                    pdfPTable3.AddCell(dgvPDFCell);
+                    gridTable.AddCell(dgvPDFCell);
                 }
             }
             // The file name carries only the date, so a second export on the same day overwrites
             // the first.
-            string text = "Report" + DateTime.Now.ToString("dd-MM-yyyy") + ".pdf";
+            string fileName = "Report" + DateTime.Now.ToString("dd-MM-yyyy") + ".pdf";
             // FileMode.Create truncates an existing file. Document.Close finishes the PDF before
             // the stream is closed.
-            using (FileStream output = new FileStream(reportsDirectory + text, FileMode.Create))
+            using (FileStream output = new FileStream(reportsDirectory + fileName, FileMode.Create))
             {
                 iTextSharp.text.Document document = new iTextSharp.text.Document(PageSize.Letter, 10f, 10f, 42f, 34f);
                 PdfWriter.GetInstance(document, output);
                 document.Open();
-                document.Add(pdfPTable);
-                document.Add(pdfPTable2);
+                document.Add(headerTable);
+                document.Add(titleTable);
                 document.Add(paragraph);
                 document.Close();
                 output.Close();
             }
             // The viewer is opened through ReportsDirectoryV rather than the directory the file
             // was written to.
-            View_Documents view_Documents = new View_Documents(Easy_Public.ReportsDirectoryV + text, "Admission Report");
+            View_Documents view_Documents = new View_Documents(Easy_Public.ReportsDirectoryV + fileName, "Admission Report");
             view_Documents.ShowDialog();
         }
 

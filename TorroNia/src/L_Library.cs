@@ -96,7 +96,7 @@ namespace TorroNia
         /// </summary>
         public void Update_Library_ID()
         {
-            var item = new[]
+            var columns = new[]
             {
                 "Library_Name",
                 "Remark",
@@ -104,7 +104,7 @@ namespace TorroNia
                 "Entry_Date",
                 "InsertBy"
             };
-            var value = new[]
+            var values = new[]
             {
                 "General",
                 "No",
@@ -114,11 +114,11 @@ namespace TorroNia
             };
             // The ID that Insert returns is taken as the new Library_ID for the update statements
             // that follow.
-            var num = DataAccess.Insert(item, value, "Book_Library_tbl");
-            DataAccess.ExecuteNonQuery("Update Books_tbl Set Library_ID=" + num.ToString() + " Where Library_ID Is Null");
-            DataAccess.ExecuteNonQuery("Update BookAccession_tbl Set Library_ID=" + num.ToString() + " Where Library_ID Is Null");
-            DataAccess.ExecuteNonQuery("Update Books_Issue_tbl Set Library_ID=" + num.ToString() + " Where Library_ID Is Null");
-            DataAccess.ExecuteNonQuery("Update Book_Return_tbl Set Library_ID=" + num.ToString() + " Where Library_ID Is Null");
+            var libraryId = DataAccess.Insert(columns, values, "Book_Library_tbl");
+            DataAccess.ExecuteNonQuery("Update Books_tbl Set Library_ID=" + libraryId.ToString() + " Where Library_ID Is Null");
+            DataAccess.ExecuteNonQuery("Update BookAccession_tbl Set Library_ID=" + libraryId.ToString() + " Where Library_ID Is Null");
+            DataAccess.ExecuteNonQuery("Update Books_Issue_tbl Set Library_ID=" + libraryId.ToString() + " Where Library_ID Is Null");
+            DataAccess.ExecuteNonQuery("Update Book_Return_tbl Set Library_ID=" + libraryId.ToString() + " Where Library_ID Is Null");
         }
 
         public void Book_Library_tbl()

@@ -76,11 +76,11 @@ namespace TorroNia
             document.Add(new Chunk("\n"));
 
             // Add the body of the letter
-            Paragraph recipientParagraph = new Paragraph("Dear " + Recipient_Name + ",")
+            Paragraph greetingParagraph = new Paragraph("Dear " + Recipient_Name + ",")
             {
                 Font = new Font(Font.HELVETICA, 14, Font.BOLD)
             };
-            document.Add(recipientParagraph);
+            document.Add(greetingParagraph);
             document.Add(new Chunk("\n"));
 
             Paragraph bodyParagraph = new Paragraph(Body)
@@ -113,12 +113,12 @@ namespace TorroNia
             document.Add(new Chunk("\n"));
 
             // Add the recipient's name
-            Paragraph recipientParagraph1 = new Paragraph("John Doe")
+            Paragraph signatoryParagraph = new Paragraph("John Doe")
             {
                 Font = new Font(Font.HELVETICA, 12)
             };
             // The signatory name is fixed sample text rather than a value from Easy_Public.
-            document.Add(recipientParagraph1);
+            document.Add(signatoryParagraph);
 
             // Close the document
             document.Close();

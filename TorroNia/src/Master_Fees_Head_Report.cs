@@ -8,7 +8,7 @@ using iTextSharp.text.pdf;
 namespace TorroNia {
     class Master_Fees_Head_Report {
 
-        Head_Receipt h1 = new Head_Receipt();
+        Head_Receipt headReceipt = new Head_Receipt();
         DataTable dt_Receipt = new DataTable();
         private DataTable dt_Aggregate = new DataTable();
         DataAccess_Class DataAccess = new DataAccess_Class();
@@ -28,7 +28,7 @@ namespace TorroNia {
             // whole report.
             foreach (DataRow row in dt_Cashier.Rows) {
                 // Call LetsCode and get the resulting DataTable
-                dt_Receipt = h1.LetsCode(
+                dt_Receipt = headReceipt.LetsCode(
                     row["Student_ID"].ToString(),
                     double.Parse(row["Amount"].ToString()),
                     row["Course_ID"].ToString(),
@@ -159,7 +159,7 @@ namespace TorroNia {
                 // Finish writing before the file is opened
                 document.Close();
                 // Open the PDF file
-                PrintPDF($"{outputFilePath}");
+                OpenPDF($"{outputFilePath}");
             } catch (Exception ex) {
                 // Failures are only written to the console, so in a Windows Forms run the user
                 // sees nothing and no PDF opens.
@@ -174,7 +174,7 @@ namespace TorroNia {
         /// UseShellExecute with the open verb hands the file to whatever application Windows has
         /// associated with .pdf.
         /// </summary>
-        private static void PrintPDF(string filename) {
+        private static void OpenPDF(string filename) {
             // Open the PDF file
             if (File.Exists(filename)) {
                 ProcessStartInfo processInfo = new ProcessStartInfo {

@@ -107,11 +107,11 @@ namespace TorroNia
             }
             else
             {
-                using (StreamWriter EntryReadFileStr = File.CreateText(EntryFileFName))
+                using (StreamWriter EntryWriteFileStr = File.CreateText(EntryFileFName))
                 {
                     Easy_Public.IsSQL = true;
                     Easy_Public.ConnectionStrSQL = "Server=203.0.113.10;Database=college_db;User ID=YOUR_DB_USER;Password=YOUR_DB_PASSWORD; MultipleActiveResultSets=true;";
-                    EntryReadFileStr.WriteLine(Easy_Public.ConnectionStrSQL);
+                    EntryWriteFileStr.WriteLine(Easy_Public.ConnectionStrSQL);
                     Easy_Public.Debug_On = "Local";
                     File.SetAttributes(EntryFileFName, FileAttributes.Hidden);
                 }
