@@ -263,7 +263,7 @@ namespace TorroNia
 
         /// <summary>
         /// SelectedIndex = 0 throws when the list is empty. Every caller wraps this in try/catch,
-        /// so the focus moves but no field is recorded as the target.
+        /// so the focus moves and the field is recorded as the target, but nothing is selected.
         /// </summary>
         public void FocusListBox(string Value)
         {

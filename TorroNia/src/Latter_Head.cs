@@ -112,7 +112,7 @@ namespace TorroNia
             // Add some space
             document.Add(new Chunk("\n"));
 
-            // Add the recipient's name
+            // Add the signatory's name
             Paragraph signatoryParagraph = new Paragraph("John Doe")
             {
                 Font = new Font(Font.HELVETICA, 12)

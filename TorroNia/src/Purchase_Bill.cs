@@ -57,8 +57,7 @@ namespace TorroNia
                 {
                     try
                     {
-                        // A header click gives RowIndex -1, which throws here and ends in the
-                        // warning below.
+                        // Any failure of the statements below ends in the warning.
                         DataAccess.ExecuteNonQuery("Delete From Purchase_tbl Where Purchase_ID=" + Numeric(PG_GridView.Rows[e.RowIndex].Cells["Purchase_ID"].Value.ToString()));
                         PG_GridView.Rows.RemoveAt(e.RowIndex);
                         // Runs after the delete so the bill total is summed from the remaining
