@@ -72,7 +72,7 @@ namespace TorroNia {
         }
         public void Display_Daily_Collection_Report(DataTable dt_Cashier, string _Date) {
             // Define the file name
-            string outputFilePath = $"Daily_Report.pdf";
+            string outputFilePath = "Daily_Report.pdf";
             // Rebuilds the per-head totals from this day's receipts before any PDF output, so the
             // table and grand total always reflect the DataTable passed in.
             Daily_Report(dt_Cashier);
@@ -149,17 +149,17 @@ namespace TorroNia {
                 // The first two cells are merged by Colspan = 2 so TOTAL spans the label area and
                 // the amount sits in the narrow right column.
                 Total_Table.SetWidths(new float[] { 1f, 1f, 0.5f });
-                Total_Table.AddCell(new PdfPCell(new Phrase($"    TOTAL ", tableFont2)) { HorizontalAlignment = Element.ALIGN_LEFT, Colspan = 2 });
+                Total_Table.AddCell(new PdfPCell(new Phrase("    TOTAL ", tableFont2)) { HorizontalAlignment = Element.ALIGN_LEFT, Colspan = 2 });
                 Total_Table.AddCell(new PdfPCell(new Phrase(TTotal.ToString("N"), tableFont2)) { HorizontalAlignment = Element.ALIGN_RIGHT });
                 document.Add(Total_Table);
                 // Amount in Words
-                Paragraph amountInWordsParagraph = new Paragraph($"Amount (in Words) : " + $"{DataAccess.NumbersToWords((int)TTotal)}\n\n", secondaryFont) { Alignment = Element.ALIGN_LEFT };
+                Paragraph amountInWordsParagraph = new Paragraph("Amount (in Words) : " + $"{DataAccess.NumbersToWords((int)TTotal)}\n\n", secondaryFont) { Alignment = Element.ALIGN_LEFT };
                 document.Add(amountInWordsParagraph);
 
                 // Finish writing before the file is opened
                 document.Close();
                 // Open the PDF file
-                OpenPDF($"{outputFilePath}");
+                OpenPDF(outputFilePath);
             } catch (Exception ex) {
                 // Failures are only written to the console, so in a Windows Forms run the user
                 // sees nothing and no PDF opens.
