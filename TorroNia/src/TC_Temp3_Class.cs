@@ -60,7 +60,7 @@ namespace TorroNia
                 // 1, 2 and 7 present, the next certificate is prefix-7+1, so prefix-8. When the
                 // table is empty, Max returns DBNull, its text is empty, TryParse leaves n at 0
                 // and the result is prefix-1.
-                Cert = DataAccess.ExecuteScaler("Select Max(Leaved_ID) From Leaving_tbl").ToString();
+                Cert = DataAccess.ExecuteScaler("Select Max(Leaved_ID) From Leaving_tbl");
                 int n = 0;
                 int.TryParse(Cert, out n);
                 n++;
@@ -193,41 +193,41 @@ namespace TorroNia
             string[] ID = new string[19];
             ID = GetChar(dt.Rows[0][3].ToString(), 19);
 
-            RP[30] = new ReportParameter("ID_Array", ID[0].ToString());
-            RP[31] = new ReportParameter("ID_Array", ID[1].ToString());
-            RP[32] = new ReportParameter("ID_Array", ID[2].ToString());
-            RP[33] = new ReportParameter("ID_Array", ID[3].ToString());
-            RP[34] = new ReportParameter("ID_Array", ID[4].ToString());
-            RP[35] = new ReportParameter("ID_Array", ID[5].ToString());
-            RP[36] = new ReportParameter("ID_Array", ID[6].ToString());
-            RP[37] = new ReportParameter("ID_Array", ID[7].ToString());
-            RP[38] = new ReportParameter("ID_Array", ID[8].ToString());
-            RP[39] = new ReportParameter("ID_Array", ID[9].ToString());
-            RP[40] = new ReportParameter("ID_Array", ID[10].ToString());
-            RP[41] = new ReportParameter("ID_Array", ID[11].ToString());
-            RP[42] = new ReportParameter("ID_Array", ID[12].ToString());
-            RP[43] = new ReportParameter("ID_Array", ID[13].ToString());
-            RP[44] = new ReportParameter("ID_Array", ID[14].ToString());
-            RP[45] = new ReportParameter("ID_Array", ID[15].ToString());
-            RP[46] = new ReportParameter("ID_Array", ID[16].ToString());
-            RP[47] = new ReportParameter("ID_Array", ID[17].ToString());
-            RP[48] = new ReportParameter("ID_Array", ID[18].ToString());
+            RP[30] = new ReportParameter("ID_Array", ID[0]);
+            RP[31] = new ReportParameter("ID_Array", ID[1]);
+            RP[32] = new ReportParameter("ID_Array", ID[2]);
+            RP[33] = new ReportParameter("ID_Array", ID[3]);
+            RP[34] = new ReportParameter("ID_Array", ID[4]);
+            RP[35] = new ReportParameter("ID_Array", ID[5]);
+            RP[36] = new ReportParameter("ID_Array", ID[6]);
+            RP[37] = new ReportParameter("ID_Array", ID[7]);
+            RP[38] = new ReportParameter("ID_Array", ID[8]);
+            RP[39] = new ReportParameter("ID_Array", ID[9]);
+            RP[40] = new ReportParameter("ID_Array", ID[10]);
+            RP[41] = new ReportParameter("ID_Array", ID[11]);
+            RP[42] = new ReportParameter("ID_Array", ID[12]);
+            RP[43] = new ReportParameter("ID_Array", ID[13]);
+            RP[44] = new ReportParameter("ID_Array", ID[14]);
+            RP[45] = new ReportParameter("ID_Array", ID[15]);
+            RP[46] = new ReportParameter("ID_Array", ID[16]);
+            RP[47] = new ReportParameter("ID_Array", ID[17]);
+            RP[48] = new ReportParameter("ID_Array", ID[18]);
 
             string[] Adhar = new string[12];
             Adhar = GetChar(dt.Rows[0][3].ToString(), 12);
 
-            RP[49] = new ReportParameter("Adhar_Array", Adhar[0].ToString());
-            RP[50] = new ReportParameter("Adhar_Array", Adhar[1].ToString());
-            RP[51] = new ReportParameter("Adhar_Array", Adhar[2].ToString());
-            RP[52] = new ReportParameter("Adhar_Array", Adhar[3].ToString());
-            RP[53] = new ReportParameter("Adhar_Array", Adhar[4].ToString());
-            RP[54] = new ReportParameter("Adhar_Array", Adhar[5].ToString());
-            RP[55] = new ReportParameter("Adhar_Array", Adhar[6].ToString());
-            RP[56] = new ReportParameter("Adhar_Array", Adhar[7].ToString());
-            RP[57] = new ReportParameter("Adhar_Array", Adhar[8].ToString());
-            RP[58] = new ReportParameter("Adhar_Array", Adhar[9].ToString());
-            RP[59] = new ReportParameter("Adhar_Array", Adhar[10].ToString());
-            RP[60] = new ReportParameter("Adhar_Array", Adhar[11].ToString());
+            RP[49] = new ReportParameter("Adhar_Array", Adhar[0]);
+            RP[50] = new ReportParameter("Adhar_Array", Adhar[1]);
+            RP[51] = new ReportParameter("Adhar_Array", Adhar[2]);
+            RP[52] = new ReportParameter("Adhar_Array", Adhar[3]);
+            RP[53] = new ReportParameter("Adhar_Array", Adhar[4]);
+            RP[54] = new ReportParameter("Adhar_Array", Adhar[5]);
+            RP[55] = new ReportParameter("Adhar_Array", Adhar[6]);
+            RP[56] = new ReportParameter("Adhar_Array", Adhar[7]);
+            RP[57] = new ReportParameter("Adhar_Array", Adhar[8]);
+            RP[58] = new ReportParameter("Adhar_Array", Adhar[9]);
+            RP[59] = new ReportParameter("Adhar_Array", Adhar[10]);
+            RP[60] = new ReportParameter("Adhar_Array", Adhar[11]);
 
             // The birth date row must parse as a date under the current culture, or DateTime.Parse
             // throws. This happens after the database insert or update has already run.
@@ -237,14 +237,14 @@ namespace TorroNia
             // becomes 05032010.
             BirthDate = GetChar(BirthDateAr, 8);
 
-            RP[61] = new ReportParameter("Birth_Array", BirthDate[0].ToString());
-            RP[62] = new ReportParameter("Birth_Array", BirthDate[1].ToString());
-            RP[63] = new ReportParameter("Birth_Array", BirthDate[2].ToString());
-            RP[64] = new ReportParameter("Birth_Array", BirthDate[3].ToString());
-            RP[65] = new ReportParameter("Birth_Array", BirthDate[4].ToString());
-            RP[66] = new ReportParameter("Birth_Array", BirthDate[5].ToString());
-            RP[67] = new ReportParameter("Birth_Array", BirthDate[6].ToString());
-            RP[68] = new ReportParameter("Birth_Array", BirthDate[7].ToString());
+            RP[61] = new ReportParameter("Birth_Array", BirthDate[0]);
+            RP[62] = new ReportParameter("Birth_Array", BirthDate[1]);
+            RP[63] = new ReportParameter("Birth_Array", BirthDate[2]);
+            RP[64] = new ReportParameter("Birth_Array", BirthDate[3]);
+            RP[65] = new ReportParameter("Birth_Array", BirthDate[4]);
+            RP[66] = new ReportParameter("Birth_Array", BirthDate[5]);
+            RP[67] = new ReportParameter("Birth_Array", BirthDate[6]);
+            RP[68] = new ReportParameter("Birth_Array", BirthDate[7]);
             RP[69] = new ReportParameter("Certificate_Type", Certificate_Type);
 
             RV.LocalReport.EnableExternalImages = true;
@@ -336,54 +336,54 @@ namespace TorroNia
             string[] ID = new string[19];
             ID = GetChar(dt.Rows[1][3].ToString(), 19);
 
-            RP[31] = new ReportParameter("ID_Array", ID[0].ToString());
-            RP[32] = new ReportParameter("ID_Array", ID[1].ToString());
-            RP[33] = new ReportParameter("ID_Array", ID[2].ToString());
-            RP[34] = new ReportParameter("ID_Array", ID[3].ToString());
-            RP[35] = new ReportParameter("ID_Array", ID[4].ToString());
-            RP[36] = new ReportParameter("ID_Array", ID[5].ToString());
-            RP[37] = new ReportParameter("ID_Array", ID[6].ToString());
-            RP[38] = new ReportParameter("ID_Array", ID[7].ToString());
-            RP[39] = new ReportParameter("ID_Array", ID[8].ToString());
-            RP[40] = new ReportParameter("ID_Array", ID[9].ToString());
-            RP[41] = new ReportParameter("ID_Array", ID[10].ToString());
-            RP[42] = new ReportParameter("ID_Array", ID[11].ToString());
-            RP[43] = new ReportParameter("ID_Array", ID[12].ToString());
-            RP[44] = new ReportParameter("ID_Array", ID[13].ToString());
-            RP[45] = new ReportParameter("ID_Array", ID[14].ToString());
-            RP[46] = new ReportParameter("ID_Array", ID[15].ToString());
-            RP[47] = new ReportParameter("ID_Array", ID[16].ToString());
-            RP[48] = new ReportParameter("ID_Array", ID[17].ToString());
-            RP[49] = new ReportParameter("ID_Array", ID[18].ToString());
+            RP[31] = new ReportParameter("ID_Array", ID[0]);
+            RP[32] = new ReportParameter("ID_Array", ID[1]);
+            RP[33] = new ReportParameter("ID_Array", ID[2]);
+            RP[34] = new ReportParameter("ID_Array", ID[3]);
+            RP[35] = new ReportParameter("ID_Array", ID[4]);
+            RP[36] = new ReportParameter("ID_Array", ID[5]);
+            RP[37] = new ReportParameter("ID_Array", ID[6]);
+            RP[38] = new ReportParameter("ID_Array", ID[7]);
+            RP[39] = new ReportParameter("ID_Array", ID[8]);
+            RP[40] = new ReportParameter("ID_Array", ID[9]);
+            RP[41] = new ReportParameter("ID_Array", ID[10]);
+            RP[42] = new ReportParameter("ID_Array", ID[11]);
+            RP[43] = new ReportParameter("ID_Array", ID[12]);
+            RP[44] = new ReportParameter("ID_Array", ID[13]);
+            RP[45] = new ReportParameter("ID_Array", ID[14]);
+            RP[46] = new ReportParameter("ID_Array", ID[15]);
+            RP[47] = new ReportParameter("ID_Array", ID[16]);
+            RP[48] = new ReportParameter("ID_Array", ID[17]);
+            RP[49] = new ReportParameter("ID_Array", ID[18]);
 
             string[] Adhar = new string[12];
             Adhar = GetChar(dt.Rows[2][3].ToString(), 12);
 
-            RP[50] = new ReportParameter("Adhar_Array", Adhar[0].ToString());
-            RP[51] = new ReportParameter("Adhar_Array", Adhar[1].ToString());
-            RP[52] = new ReportParameter("Adhar_Array", Adhar[2].ToString());
-            RP[53] = new ReportParameter("Adhar_Array", Adhar[3].ToString());
-            RP[54] = new ReportParameter("Adhar_Array", Adhar[4].ToString());
-            RP[55] = new ReportParameter("Adhar_Array", Adhar[5].ToString());
-            RP[56] = new ReportParameter("Adhar_Array", Adhar[6].ToString());
-            RP[57] = new ReportParameter("Adhar_Array", Adhar[7].ToString());
-            RP[58] = new ReportParameter("Adhar_Array", Adhar[8].ToString());
-            RP[59] = new ReportParameter("Adhar_Array", Adhar[9].ToString());
-            RP[60] = new ReportParameter("Adhar_Array", Adhar[10].ToString());
-            RP[61] = new ReportParameter("Adhar_Array", Adhar[11].ToString());
+            RP[50] = new ReportParameter("Adhar_Array", Adhar[0]);
+            RP[51] = new ReportParameter("Adhar_Array", Adhar[1]);
+            RP[52] = new ReportParameter("Adhar_Array", Adhar[2]);
+            RP[53] = new ReportParameter("Adhar_Array", Adhar[3]);
+            RP[54] = new ReportParameter("Adhar_Array", Adhar[4]);
+            RP[55] = new ReportParameter("Adhar_Array", Adhar[5]);
+            RP[56] = new ReportParameter("Adhar_Array", Adhar[6]);
+            RP[57] = new ReportParameter("Adhar_Array", Adhar[7]);
+            RP[58] = new ReportParameter("Adhar_Array", Adhar[8]);
+            RP[59] = new ReportParameter("Adhar_Array", Adhar[9]);
+            RP[60] = new ReportParameter("Adhar_Array", Adhar[10]);
+            RP[61] = new ReportParameter("Adhar_Array", Adhar[11]);
 
             string BirthDateAr = GetBirthDateinNumbers(DateTime.Parse(dt.Rows[17][3].ToString()));
             string[] BirthDate = new string[8];
             BirthDate = GetChar(BirthDateAr, 8);
 
-            RP[62] = new ReportParameter("Birth_Array", BirthDate[0].ToString());
-            RP[63] = new ReportParameter("Birth_Array", BirthDate[1].ToString());
-            RP[64] = new ReportParameter("Birth_Array", BirthDate[2].ToString());
-            RP[65] = new ReportParameter("Birth_Array", BirthDate[3].ToString());
-            RP[66] = new ReportParameter("Birth_Array", BirthDate[4].ToString());
-            RP[67] = new ReportParameter("Birth_Array", BirthDate[5].ToString());
-            RP[68] = new ReportParameter("Birth_Array", BirthDate[6].ToString());
-            RP[69] = new ReportParameter("Birth_Array", BirthDate[7].ToString());
+            RP[62] = new ReportParameter("Birth_Array", BirthDate[0]);
+            RP[63] = new ReportParameter("Birth_Array", BirthDate[1]);
+            RP[64] = new ReportParameter("Birth_Array", BirthDate[2]);
+            RP[65] = new ReportParameter("Birth_Array", BirthDate[3]);
+            RP[66] = new ReportParameter("Birth_Array", BirthDate[4]);
+            RP[67] = new ReportParameter("Birth_Array", BirthDate[5]);
+            RP[68] = new ReportParameter("Birth_Array", BirthDate[6]);
+            RP[69] = new ReportParameter("Birth_Array", BirthDate[7]);
             RP[70] = new ReportParameter("Certificate_Type", Certificate_Type);
 
             RV.LocalReport.EnableExternalImages = true;

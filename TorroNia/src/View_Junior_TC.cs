@@ -166,43 +166,43 @@ namespace TorroNia
             Stud_ID = GetChar(S_ID, 19);
             // Each box gets one character, sent in order under the same name, so the order of
             // these lines decides which box each character lands in.
-            p[30] = new ReportParameter("ID_Array", Stud_ID[0].ToString());
-            p[31] = new ReportParameter("ID_Array", Stud_ID[1].ToString());
-            p[32] = new ReportParameter("ID_Array", Stud_ID[2].ToString());
-            p[33] = new ReportParameter("ID_Array", Stud_ID[3].ToString());
-            p[34] = new ReportParameter("ID_Array", Stud_ID[4].ToString());
-            p[35] = new ReportParameter("ID_Array", Stud_ID[5].ToString());
-            p[36] = new ReportParameter("ID_Array", Stud_ID[6].ToString());
-            p[37] = new ReportParameter("ID_Array", Stud_ID[7].ToString());
-            p[38] = new ReportParameter("ID_Array", Stud_ID[8].ToString());
-            p[39] = new ReportParameter("ID_Array", Stud_ID[9].ToString());
-            p[40] = new ReportParameter("ID_Array", Stud_ID[10].ToString());
-            p[41] = new ReportParameter("ID_Array", Stud_ID[11].ToString());
-            p[42] = new ReportParameter("ID_Array", Stud_ID[12].ToString());
-            p[43] = new ReportParameter("ID_Array", Stud_ID[13].ToString());
-            p[44] = new ReportParameter("ID_Array", Stud_ID[14].ToString());
-            p[45] = new ReportParameter("ID_Array", Stud_ID[15].ToString());
-            p[46] = new ReportParameter("ID_Array", Stud_ID[16].ToString());
-            p[47] = new ReportParameter("ID_Array", Stud_ID[17].ToString());
-            p[48] = new ReportParameter("ID_Array", Stud_ID[18].ToString());
+            p[30] = new ReportParameter("ID_Array", Stud_ID[0]);
+            p[31] = new ReportParameter("ID_Array", Stud_ID[1]);
+            p[32] = new ReportParameter("ID_Array", Stud_ID[2]);
+            p[33] = new ReportParameter("ID_Array", Stud_ID[3]);
+            p[34] = new ReportParameter("ID_Array", Stud_ID[4]);
+            p[35] = new ReportParameter("ID_Array", Stud_ID[5]);
+            p[36] = new ReportParameter("ID_Array", Stud_ID[6]);
+            p[37] = new ReportParameter("ID_Array", Stud_ID[7]);
+            p[38] = new ReportParameter("ID_Array", Stud_ID[8]);
+            p[39] = new ReportParameter("ID_Array", Stud_ID[9]);
+            p[40] = new ReportParameter("ID_Array", Stud_ID[10]);
+            p[41] = new ReportParameter("ID_Array", Stud_ID[11]);
+            p[42] = new ReportParameter("ID_Array", Stud_ID[12]);
+            p[43] = new ReportParameter("ID_Array", Stud_ID[13]);
+            p[44] = new ReportParameter("ID_Array", Stud_ID[14]);
+            p[45] = new ReportParameter("ID_Array", Stud_ID[15]);
+            p[46] = new ReportParameter("ID_Array", Stud_ID[16]);
+            p[47] = new ReportParameter("ID_Array", Stud_ID[17]);
+            p[48] = new ReportParameter("ID_Array", Stud_ID[18]);
 
 
             // Twelve boxes; a shorter number leaves the trailing boxes empty and extra digits are
             // dropped.
             string[] Aadhar_ID = new String[12];
             Aadhar_ID = GetChar(AadharID, 12);
-            p[49] = new ReportParameter("Adhar_Array", Aadhar_ID[0].ToString());
-            p[50] = new ReportParameter("Adhar_Array", Aadhar_ID[1].ToString());
-            p[51] = new ReportParameter("Adhar_Array", Aadhar_ID[2].ToString());
-            p[52] = new ReportParameter("Adhar_Array", Aadhar_ID[3].ToString());
-            p[53] = new ReportParameter("Adhar_Array", Aadhar_ID[4].ToString());
-            p[54] = new ReportParameter("Adhar_Array", Aadhar_ID[5].ToString());
-            p[55] = new ReportParameter("Adhar_Array", Aadhar_ID[6].ToString());
-            p[56] = new ReportParameter("Adhar_Array", Aadhar_ID[7].ToString());
-            p[57] = new ReportParameter("Adhar_Array", Aadhar_ID[8].ToString());
-            p[58] = new ReportParameter("Adhar_Array", Aadhar_ID[9].ToString());
-            p[59] = new ReportParameter("Adhar_Array", Aadhar_ID[10].ToString());
-            p[60] = new ReportParameter("Adhar_Array", Aadhar_ID[11].ToString());
+            p[49] = new ReportParameter("Adhar_Array", Aadhar_ID[0]);
+            p[50] = new ReportParameter("Adhar_Array", Aadhar_ID[1]);
+            p[51] = new ReportParameter("Adhar_Array", Aadhar_ID[2]);
+            p[52] = new ReportParameter("Adhar_Array", Aadhar_ID[3]);
+            p[53] = new ReportParameter("Adhar_Array", Aadhar_ID[4]);
+            p[54] = new ReportParameter("Adhar_Array", Aadhar_ID[5]);
+            p[55] = new ReportParameter("Adhar_Array", Aadhar_ID[6]);
+            p[56] = new ReportParameter("Adhar_Array", Aadhar_ID[7]);
+            p[57] = new ReportParameter("Adhar_Array", Aadhar_ID[8]);
+            p[58] = new ReportParameter("Adhar_Array", Aadhar_ID[9]);
+            p[59] = new ReportParameter("Adhar_Array", Aadhar_ID[10]);
+            p[60] = new ReportParameter("Adhar_Array", Aadhar_ID[11]);
 
             // This call must run before GetChar below, because it is what fills BirthD_Char;
             // BirthDate is parsed with the current culture and a text that does not parse throws
@@ -213,14 +213,14 @@ namespace TorroNia
             // eight boxes filled below.
             string[] Birth_Date = new String[8];
             Birth_Date = GetChar(BirthD_Char, 8);
-            p[61] = new ReportParameter("Birth_Array", Birth_Date[0].ToString());
-            p[62] = new ReportParameter("Birth_Array", Birth_Date[1].ToString());
-            p[63] = new ReportParameter("Birth_Array", Birth_Date[2].ToString());
-            p[64] = new ReportParameter("Birth_Array", Birth_Date[3].ToString());
-            p[65] = new ReportParameter("Birth_Array", Birth_Date[4].ToString());
-            p[66] = new ReportParameter("Birth_Array", Birth_Date[5].ToString());
-            p[67] = new ReportParameter("Birth_Array", Birth_Date[6].ToString());
-            p[68] = new ReportParameter("Birth_Array", Birth_Date[7].ToString());
+            p[61] = new ReportParameter("Birth_Array", Birth_Date[0]);
+            p[62] = new ReportParameter("Birth_Array", Birth_Date[1]);
+            p[63] = new ReportParameter("Birth_Array", Birth_Date[2]);
+            p[64] = new ReportParameter("Birth_Array", Birth_Date[3]);
+            p[65] = new ReportParameter("Birth_Array", Birth_Date[4]);
+            p[66] = new ReportParameter("Birth_Array", Birth_Date[5]);
+            p[67] = new ReportParameter("Birth_Array", Birth_Date[6]);
+            p[68] = new ReportParameter("Birth_Array", Birth_Date[7]);
 
             p[69] = new ReportParameter("Lable1", Lab1);
             p[70] = new ReportParameter("Lable2", Lab2);
@@ -279,54 +279,54 @@ namespace TorroNia
 
             string[] Stud_ID = new String[19];
             Stud_ID = GetChar(S_ID, 19);
-            p[30] = new ReportParameter("ID_Array", Stud_ID[0].ToString());
-            p[31] = new ReportParameter("ID_Array", Stud_ID[1].ToString());
-            p[32] = new ReportParameter("ID_Array", Stud_ID[2].ToString());
-            p[33] = new ReportParameter("ID_Array", Stud_ID[3].ToString());
-            p[34] = new ReportParameter("ID_Array", Stud_ID[4].ToString());
-            p[35] = new ReportParameter("ID_Array", Stud_ID[5].ToString());
-            p[36] = new ReportParameter("ID_Array", Stud_ID[6].ToString());
-            p[37] = new ReportParameter("ID_Array", Stud_ID[7].ToString());
-            p[38] = new ReportParameter("ID_Array", Stud_ID[8].ToString());
-            p[39] = new ReportParameter("ID_Array", Stud_ID[9].ToString());
-            p[40] = new ReportParameter("ID_Array", Stud_ID[10].ToString());
-            p[41] = new ReportParameter("ID_Array", Stud_ID[11].ToString());
-            p[42] = new ReportParameter("ID_Array", Stud_ID[12].ToString());
-            p[43] = new ReportParameter("ID_Array", Stud_ID[13].ToString());
-            p[44] = new ReportParameter("ID_Array", Stud_ID[14].ToString());
-            p[45] = new ReportParameter("ID_Array", Stud_ID[15].ToString());
-            p[46] = new ReportParameter("ID_Array", Stud_ID[16].ToString());
-            p[47] = new ReportParameter("ID_Array", Stud_ID[17].ToString());
-            p[48] = new ReportParameter("ID_Array", Stud_ID[18].ToString());
+            p[30] = new ReportParameter("ID_Array", Stud_ID[0]);
+            p[31] = new ReportParameter("ID_Array", Stud_ID[1]);
+            p[32] = new ReportParameter("ID_Array", Stud_ID[2]);
+            p[33] = new ReportParameter("ID_Array", Stud_ID[3]);
+            p[34] = new ReportParameter("ID_Array", Stud_ID[4]);
+            p[35] = new ReportParameter("ID_Array", Stud_ID[5]);
+            p[36] = new ReportParameter("ID_Array", Stud_ID[6]);
+            p[37] = new ReportParameter("ID_Array", Stud_ID[7]);
+            p[38] = new ReportParameter("ID_Array", Stud_ID[8]);
+            p[39] = new ReportParameter("ID_Array", Stud_ID[9]);
+            p[40] = new ReportParameter("ID_Array", Stud_ID[10]);
+            p[41] = new ReportParameter("ID_Array", Stud_ID[11]);
+            p[42] = new ReportParameter("ID_Array", Stud_ID[12]);
+            p[43] = new ReportParameter("ID_Array", Stud_ID[13]);
+            p[44] = new ReportParameter("ID_Array", Stud_ID[14]);
+            p[45] = new ReportParameter("ID_Array", Stud_ID[15]);
+            p[46] = new ReportParameter("ID_Array", Stud_ID[16]);
+            p[47] = new ReportParameter("ID_Array", Stud_ID[17]);
+            p[48] = new ReportParameter("ID_Array", Stud_ID[18]);
 
 
             string[] Aadhar_ID = new String[12];
             Aadhar_ID = GetChar(AadharID, 12);
-            p[49] = new ReportParameter("Adhar_Array", Aadhar_ID[0].ToString());
-            p[50] = new ReportParameter("Adhar_Array", Aadhar_ID[1].ToString());
-            p[51] = new ReportParameter("Adhar_Array", Aadhar_ID[2].ToString());
-            p[52] = new ReportParameter("Adhar_Array", Aadhar_ID[3].ToString());
-            p[53] = new ReportParameter("Adhar_Array", Aadhar_ID[4].ToString());
-            p[54] = new ReportParameter("Adhar_Array", Aadhar_ID[5].ToString());
-            p[55] = new ReportParameter("Adhar_Array", Aadhar_ID[6].ToString());
-            p[56] = new ReportParameter("Adhar_Array", Aadhar_ID[7].ToString());
-            p[57] = new ReportParameter("Adhar_Array", Aadhar_ID[8].ToString());
-            p[58] = new ReportParameter("Adhar_Array", Aadhar_ID[9].ToString());
-            p[59] = new ReportParameter("Adhar_Array", Aadhar_ID[10].ToString());
-            p[60] = new ReportParameter("Adhar_Array", Aadhar_ID[11].ToString());
+            p[49] = new ReportParameter("Adhar_Array", Aadhar_ID[0]);
+            p[50] = new ReportParameter("Adhar_Array", Aadhar_ID[1]);
+            p[51] = new ReportParameter("Adhar_Array", Aadhar_ID[2]);
+            p[52] = new ReportParameter("Adhar_Array", Aadhar_ID[3]);
+            p[53] = new ReportParameter("Adhar_Array", Aadhar_ID[4]);
+            p[54] = new ReportParameter("Adhar_Array", Aadhar_ID[5]);
+            p[55] = new ReportParameter("Adhar_Array", Aadhar_ID[6]);
+            p[56] = new ReportParameter("Adhar_Array", Aadhar_ID[7]);
+            p[57] = new ReportParameter("Adhar_Array", Aadhar_ID[8]);
+            p[58] = new ReportParameter("Adhar_Array", Aadhar_ID[9]);
+            p[59] = new ReportParameter("Adhar_Array", Aadhar_ID[10]);
+            p[60] = new ReportParameter("Adhar_Array", Aadhar_ID[11]);
 
             GetBirthDateinNumbers(DateTime.Parse(BirthDate));
 
             string[] Birth_Date = new String[8];
             Birth_Date = GetChar(BirthD_Char, 8);
-            p[61] = new ReportParameter("Birth_Array", Birth_Date[0].ToString());
-            p[62] = new ReportParameter("Birth_Array", Birth_Date[1].ToString());
-            p[63] = new ReportParameter("Birth_Array", Birth_Date[2].ToString());
-            p[64] = new ReportParameter("Birth_Array", Birth_Date[3].ToString());
-            p[65] = new ReportParameter("Birth_Array", Birth_Date[4].ToString());
-            p[66] = new ReportParameter("Birth_Array", Birth_Date[5].ToString());
-            p[67] = new ReportParameter("Birth_Array", Birth_Date[6].ToString());
-            p[68] = new ReportParameter("Birth_Array", Birth_Date[7].ToString());
+            p[61] = new ReportParameter("Birth_Array", Birth_Date[0]);
+            p[62] = new ReportParameter("Birth_Array", Birth_Date[1]);
+            p[63] = new ReportParameter("Birth_Array", Birth_Date[2]);
+            p[64] = new ReportParameter("Birth_Array", Birth_Date[3]);
+            p[65] = new ReportParameter("Birth_Array", Birth_Date[4]);
+            p[66] = new ReportParameter("Birth_Array", Birth_Date[5]);
+            p[67] = new ReportParameter("Birth_Array", Birth_Date[6]);
+            p[68] = new ReportParameter("Birth_Array", Birth_Date[7]);
 
             p[69] = new ReportParameter("Lable1", Lab1);
             p[70] = new ReportParameter("Lable2", Lab2);
