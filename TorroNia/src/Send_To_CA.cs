@@ -8,7 +8,7 @@ namespace TorroNia
         public static void Admissions_To_CA()
         {
             // Nothing is read or written unless the dialog's result renders as "Yes".
-            if(Easy_Public.DialogueBox("Do you want to Sync C.A Report ..", "warning").ToString()=="Yes")
+            if(Easy_Public.DialogueBox("Do you want to Sync C.A Report ..", "warning")=="Yes")
             {
                 // The folder is created up front so the exports below can write into it.
                 // CreateDirectory also builds any missing parent folders.
@@ -63,7 +63,7 @@ namespace TorroNia
                             // long year label exactly as it is stored, for example "1ST Year" or
                             // "11th". A course with no matching students still gets an export,
                             // with headers only.
-                            StudentList_tbl = D1.GetTableData(Query + " And Course_ID=" + Course_ID.ToString() + " And Standard='" + Standard[j].ToString() + "'");
+                            StudentList_tbl = D1.GetTableData(Query + " And Course_ID=" + Course_ID + " And Standard='" + Standard[j] + "'");
                             for (int k = 0; k < StudentList_tbl.Rows.Count; k++)
                             {
                                 DataRow dr1 = SR_tbl.NewRow();
@@ -77,12 +77,12 @@ namespace TorroNia
                                 // Course_ID comes from the first column of Course_tbl and must
                                 // parse as an int, or int.Parse throws and the remaining courses
                                 // are not exported.
-                                dr1["Course"] = (GetCourse_Name(int.Parse(Course_ID)).ToString()+" "+Get_Standard(Standard[j].ToString()).ToString()).ToString();
+                                dr1["Course"] = GetCourse_Name(int.Parse(Course_ID))+" "+Get_Standard(Standard[j]);
                                 dr1["Admission_Date"] = StudentList_tbl.Rows[k][2].ToString();
                                 // The fee is per course and year from the fixed table in
                                 // GetFee_Amount, not per student. Every row in one sheet therefore
                                 // carries the same amount.
-                                dr1["Fees_Amount"] = GetFee_Amount(int.Parse(Course_ID.ToString()), Standard[j].ToString());
+                                dr1["Fees_Amount"] = GetFee_Amount(int.Parse(Course_ID), Standard[j]);
                                 SR_tbl.Rows.Add(dr1);
                             }
                             DataTable SendingTable = SR_tbl;
@@ -91,7 +91,7 @@ namespace TorroNia
                             // end in a path separator, or the name is glued onto the folder name.
                             // Each run overwrites only the files whose course and year it produces
                             // again.
-                            Export_To_Excel_Class.ExportToExcel(SendingTable, Easy_Public.CA_Report + GetCourse_Name(int.Parse(Course_ID)).ToString() + " " + Get_Standard(Standard[j].ToString()).ToString() + ".xlsx");
+                            Export_To_Excel_Class.ExportToExcel(SendingTable, Easy_Public.CA_Report + GetCourse_Name(int.Parse(Course_ID)) + " " + Get_Standard(Standard[j]) + ".xlsx");
                         }
                     }
                     else if (Course_Type == "Post Graduation")
@@ -113,21 +113,21 @@ namespace TorroNia
                             DataTable StudentList_tbl = new DataTable();
 
 
-                            StudentList_tbl = D1.GetTableData(Query + " And Course_ID=" + Course_ID.ToString() + " And Standard='" + Standard[j].ToString() + "'");
+                            StudentList_tbl = D1.GetTableData(Query + " And Course_ID=" + Course_ID + " And Standard='" + Standard[j] + "'");
                             for (int k = 0; k < StudentList_tbl.Rows.Count; k++)
                             {
                                 DataRow dr1 = SR_tbl.NewRow();
                                 dr1["Sr_No"] = (k + 1);
                                 dr1["Student_ID"] = StudentList_tbl.Rows[k][0].ToString();
                                 dr1["Student_Name"] = StudentList_tbl.Rows[k][1].ToString();
-                                dr1["Course"] = (GetCourse_Name(int.Parse(Course_ID)).ToString() + " " + Get_Standard(Standard[j].ToString()).ToString()).ToString();
+                                dr1["Course"] = GetCourse_Name(int.Parse(Course_ID)) + " " + Get_Standard(Standard[j]);
                                 dr1["Admission_Date"] = StudentList_tbl.Rows[k][2].ToString();
-                                dr1["Fees_Amount"] = GetFee_Amount(int.Parse(Course_ID.ToString()), Standard[j].ToString());
+                                dr1["Fees_Amount"] = GetFee_Amount(int.Parse(Course_ID), Standard[j]);
                                 SR_tbl.Rows.Add(dr1);
                             }
 
                             DataTable SendingTable = SR_tbl;
-                            Export_To_Excel_Class.ExportToExcel(SendingTable, Easy_Public.CA_Report + GetCourse_Name(int.Parse(Course_ID)).ToString() + " " + Get_Standard(Standard[j].ToString()).ToString() + ".xlsx");
+                            Export_To_Excel_Class.ExportToExcel(SendingTable, Easy_Public.CA_Report + GetCourse_Name(int.Parse(Course_ID)) + " " + Get_Standard(Standard[j]) + ".xlsx");
                         }
                     }
                     else if (Course_Type == "High School")
@@ -151,21 +151,21 @@ namespace TorroNia
                             DataTable StudentList_tbl = new DataTable();
 
 
-                            StudentList_tbl = D1.GetTableData(Query + " And Course_ID=" + Course_ID.ToString() + " And Standard='" + Standard[j].ToString() + "'");
+                            StudentList_tbl = D1.GetTableData(Query + " And Course_ID=" + Course_ID + " And Standard='" + Standard[j] + "'");
                             for (int k = 0; k < StudentList_tbl.Rows.Count; k++)
                             {
                                 DataRow dr1 = SR_tbl.NewRow();
                                 dr1["Sr_No"] = (k + 1);
                                 dr1["Student_ID"] = StudentList_tbl.Rows[k][0].ToString();
                                 dr1["Student_Name"] = StudentList_tbl.Rows[k][1].ToString();
-                                dr1["Course"] = (GetCourse_Name(int.Parse(Course_ID)).ToString() + " " + Get_Standard(Standard[j].ToString()).ToString()).ToString();
+                                dr1["Course"] = GetCourse_Name(int.Parse(Course_ID)) + " " + Get_Standard(Standard[j]);
                                 dr1["Admission_Date"] = StudentList_tbl.Rows[k][2].ToString();
-                                dr1["Fees_Amount"] = GetFee_Amount(int.Parse(Course_ID.ToString()), Standard[j].ToString());
+                                dr1["Fees_Amount"] = GetFee_Amount(int.Parse(Course_ID), Standard[j]);
                                 SR_tbl.Rows.Add(dr1);
                             }
 
                             DataTable SendingTable = SR_tbl;
-                            Export_To_Excel_Class.ExportToExcel(SendingTable, Easy_Public.CA_Report + GetCourse_Name(int.Parse(Course_ID)).ToString() + " " + Get_Standard(Standard[j].ToString()).ToString() + ".xlsx");
+                            Export_To_Excel_Class.ExportToExcel(SendingTable, Easy_Public.CA_Report + GetCourse_Name(int.Parse(Course_ID)) + " " + Get_Standard(Standard[j]) + ".xlsx");
                         }
                     }
                     else if (Course_Type == "Pharmacy")
@@ -189,21 +189,21 @@ namespace TorroNia
                             DataTable StudentList_tbl = new DataTable();
 
 
-                            StudentList_tbl = D1.GetTableData(Query + " And Course_ID=" + Course_ID.ToString() + " And Standard='" + Standard[j].ToString() + "'");
+                            StudentList_tbl = D1.GetTableData(Query + " And Course_ID=" + Course_ID + " And Standard='" + Standard[j] + "'");
                             for (int k = 0; k < StudentList_tbl.Rows.Count; k++)
                             {
                                 DataRow dr1 = SR_tbl.NewRow();
                                 dr1["Sr_No"] = (k + 1);
                                 dr1["Student_ID"] = StudentList_tbl.Rows[k][0].ToString();
                                 dr1["Student_Name"] = StudentList_tbl.Rows[k][1].ToString();
-                                dr1["Course"] = (GetCourse_Name(int.Parse(Course_ID)).ToString() + " " + Get_Standard(Standard[j].ToString()).ToString()).ToString();
+                                dr1["Course"] = GetCourse_Name(int.Parse(Course_ID)) + " " + Get_Standard(Standard[j]);
                                 dr1["Admission_Date"] = StudentList_tbl.Rows[k][2].ToString();
-                                dr1["Fees_Amount"] = GetFee_Amount(int.Parse(Course_ID.ToString()), Standard[j].ToString());
+                                dr1["Fees_Amount"] = GetFee_Amount(int.Parse(Course_ID), Standard[j]);
                                 SR_tbl.Rows.Add(dr1);
                             }
 
                             DataTable SendingTable = SR_tbl;
-                            Export_To_Excel_Class.ExportToExcel(SendingTable, Easy_Public.CA_Report + GetCourse_Name(int.Parse(Course_ID)).ToString() + " " + Get_Standard(Standard[j].ToString()).ToString() + ".xlsx");
+                            Export_To_Excel_Class.ExportToExcel(SendingTable, Easy_Public.CA_Report + GetCourse_Name(int.Parse(Course_ID)) + " " + Get_Standard(Standard[j]) + ".xlsx");
                         }
                     }
                 }

@@ -182,7 +182,7 @@ namespace TorroNia
                         {
                             // The mobile number is looked up by the chosen Student_ID at send
                             // time, and the template ID from the dialog is sent with the text.
-                            Easy.SendSMS_Template_ID(sms.Message, DataAccess.ExecuteScaler("Select Mobile_No From Students_tbl Where Student_ID=" + find.Student_ID).ToString(),sms.Temp_ID);
+                            Easy.SendSMS_Template_ID(sms.Message, DataAccess.ExecuteScaler("Select Mobile_No From Students_tbl Where Student_ID=" + find.Student_ID),sms.Temp_ID);
                             // The success message is shown once SendSMS_Template_ID returns
                             // without throwing.
                             Easy_Public.MessageBox("Message Sent..", "success");

@@ -33,7 +33,7 @@ namespace TorroNia
                 LorneFen.Dorvovel.Alert("Please select students and an option..", LorneFen.Form_Alert.enmType.Warning);
                 return;
             }
-            if (Easy_Public.DialogueBox("Do you want to update " + dt.Rows.Count.ToString() + " students..", "warning").ToString() != "Yes")
+            if (Easy_Public.DialogueBox("Do you want to update " + dt.Rows.Count.ToString() + " students..", "warning") != "Yes")
                 return;
             foreach (DataRow row in dt.Rows)
             {

@@ -192,7 +192,7 @@ namespace TorroNia
                         if ((bool)PGridView.Rows[i].Cells[2].Value)
                         {
                             DataAccess.InsertInto("Rights_tbl", "User_ID,Course_ID,Rights,Insert_Date", cmboUser.SelectedValue.ToString() + "," +
-                                PGridView.Rows[i].Cells["Course_ID"].Value.ToString() + ",'" + Rights.ToString() + "','" + Easy_Public.InsertDate.ToString() + "'");
+                                PGridView.Rows[i].Cells["Course_ID"].Value.ToString() + ",'" + Rights + "','" + Easy_Public.InsertDate + "'");
                         }
                     }
 
@@ -358,13 +358,13 @@ namespace TorroNia
             {
                 TorroNia.Properties.Settings.Default.Enrollment = "True";
                 TorroNia.Properties.Settings.Default.Save();
-                Easy_Public.Enroll_Balanace = TorroNia.Properties.Settings.Default.Enrollment.ToString();
+                Easy_Public.Enroll_Balanace = TorroNia.Properties.Settings.Default.Enrollment;
             }
             else
             {
                 TorroNia.Properties.Settings.Default.Enrollment = "False";
                 TorroNia.Properties.Settings.Default.Save();
-                Easy_Public.Enroll_Balanace = TorroNia.Properties.Settings.Default.Enrollment.ToString();
+                Easy_Public.Enroll_Balanace = TorroNia.Properties.Settings.Default.Enrollment;
             }
         }
 

@@ -54,10 +54,10 @@ namespace TorroNia
         string Logo = "";
         public string ReturnQrCode()
         {
-             string Qr_Code = Properties.Settings.Default.Qr.ToString();
+             string Qr_Code = Properties.Settings.Default.Qr;
             string Convert_ID = "";
             if (Qr_Code == "PRN") Convert_ID = Convert.ToBase64String(Easy_Public.QrByteReturn(PRNNo));
-            else if (Qr_Code == "ID") Convert_ID = Convert.ToBase64String(Easy_Public.QrByteReturn(Student_ID.ToString()));
+            else if (Qr_Code == "ID") Convert_ID = Convert.ToBase64String(Easy_Public.QrByteReturn(Student_ID));
             else if(Qr_Code=="Name") Convert_ID = Convert.ToBase64String(Easy_Public.QrByteReturn(this.Name));
             else if (Qr_Code == "Receipt") Convert_ID = Convert.ToBase64String(Easy_Public.QrByteReturn(ReceiptNo));
             return Convert_ID;
@@ -112,7 +112,7 @@ namespace TorroNia
 
                 ReportParameter[] reportParams = new ReportParameter[10]; 
                 reportParams[0] = new ReportParameter("ReceiptDate", Rec_Date);
-                reportParams[1] = new ReportParameter("ReceiptNo", ReceiptNo+" -"+Student_ID.ToString());
+                reportParams[1] = new ReportParameter("ReceiptNo", ReceiptNo+" -"+Student_ID);
                 reportParams[2] = new ReportParameter("Name", Name);
                 reportParams[3] = new ReportParameter("Course", Course);
                 reportParams[4] = new ReportParameter("ByCash", NumbersToWords(month));
@@ -163,9 +163,9 @@ namespace TorroNia
             }
              if (Easy_Public.ReceiptType == "Color Receipt 2")
             {
-                string Acadmic_Year = DataAccess.ExecuteScaler("Select A.Year_Name From AcadmicYear_tbl A,Students_tbl S Where S.Acadmic_ID=A.Acadmic_ID And S.Student_ID=" + Student_ID).ToString();
+                string Acadmic_Year = DataAccess.ExecuteScaler("Select A.Year_Name From AcadmicYear_tbl A,Students_tbl S Where S.Acadmic_ID=A.Acadmic_ID And S.Student_ID=" + Student_ID);
 
-                var _Date = DataAccess.ExecuteScaler("Select InsertDate From Cashier_tbl Where Student_ID=" +Student_ID+" And Receipt_No='"+ReceiptNo+"'").ToString();
+                var _Date = DataAccess.ExecuteScaler("Select InsertDate From Cashier_tbl Where Student_ID=" +Student_ID+" And Receipt_No='"+ReceiptNo+"'");
                 string ChequeORDD = "";
                 string Mode = "";
                 string Bank = "";
@@ -175,14 +175,14 @@ namespace TorroNia
                 string[] Parts = _Date.Split('/');
                 if (Parts.Length > 1)
                 {
-                    Mode = Parts[0].ToString();
-                    ChequeORDD = Parts[1].ToString();
+                    Mode = Parts[0];
+                    ChequeORDD = Parts[1];
 
                     if (Parts.Length > 2)
                     {
-                        Bank = Parts[2].ToString();
-                        Branch = Parts.Length > 3 ? Parts[3].ToString() : "";
-                        DDDate = Parts.Length > 4 ? Parts[4].ToString() : "";
+                        Bank = Parts[2];
+                        Branch = Parts.Length > 3 ? Parts[3] : "";
+                        DDDate = Parts.Length > 4 ? Parts[4] : "";
                     }
                 }
                 else
@@ -224,7 +224,7 @@ namespace TorroNia
                 reportParams[14] = new ReportParameter("Photo", new Uri(Get_Course_Logo(_Course)).AbsoluteUri);
 
                 reportParams[15] = new ReportParameter("Acadmic_Year", Acadmic_Year);
-                reportParams[16] = new ReportParameter("St_Address", DataAccess.ExecuteScaler("Select St_Address From Students_tbl Where Student_ID=" + Student_ID).ToString());
+                reportParams[16] = new ReportParameter("St_Address", DataAccess.ExecuteScaler("Select St_Address From Students_tbl Where Student_ID=" + Student_ID));
                 reportParams[17] = new ReportParameter("Student_ID", Easy_Public.SchoolReceiptPrefix+Acadmic_Year+"/"+Student_ID);
                 reportParams[18] = new ReportParameter("Pay_Mode", Mode);
                 reportParams[19] = new ReportParameter("CheqNo", ChequeORDD);
@@ -244,9 +244,9 @@ namespace TorroNia
             {
                 try
                 {
-                    string Acadmic_Year = DataAccess.ExecuteScaler("Select A.Year_Name From AcadmicYear_tbl A,Students_tbl S Where S.Acadmic_ID=A.Acadmic_ID And S.Student_ID=" + Student_ID).ToString();
+                    string Acadmic_Year = DataAccess.ExecuteScaler("Select A.Year_Name From AcadmicYear_tbl A,Students_tbl S Where S.Acadmic_ID=A.Acadmic_ID And S.Student_ID=" + Student_ID);
 
-                    var _Date = DataAccess.ExecuteScaler("Select InsertDate From Cashier_tbl Where Student_ID=" + Student_ID + " And Receipt_No='" + ReceiptNo + "'").ToString();
+                    var _Date = DataAccess.ExecuteScaler("Select InsertDate From Cashier_tbl Where Student_ID=" + Student_ID + " And Receipt_No='" + ReceiptNo + "'");
                     string ChequeORDD = "";
                     string Mode = "";
                     string Bank = "";
@@ -256,14 +256,14 @@ namespace TorroNia
                     string[] Parts = _Date.Split('/');
                     if (Parts.Length > 1)
                     {
-                        Mode = Parts[0].ToString();
-                        ChequeORDD = Parts[1].ToString();
+                        Mode = Parts[0];
+                        ChequeORDD = Parts[1];
 
                         if (Parts.Length > 2)
                         {
-                            Bank = Parts[2].ToString();
-                            Branch = Parts.Length > 3 ? Parts[3].ToString() : "";
-                            DDDate = Parts.Length > 4 ? Parts[4].ToString() : "";
+                            Bank = Parts[2];
+                            Branch = Parts.Length > 3 ? Parts[3] : "";
+                            DDDate = Parts.Length > 4 ? Parts[4] : "";
                         }
                     }
                     else
@@ -299,7 +299,7 @@ namespace TorroNia
                     reportParams[14] = new ReportParameter("Photo", new Uri(Get_Course_Logo(_Course)).AbsoluteUri);
 
                     reportParams[15] = new ReportParameter("Acadmic_Year", Acadmic_Year);
-                    reportParams[16] = new ReportParameter("St_Address", DataAccess.ExecuteScaler("Select St_Address From Students_tbl Where Student_ID=" + Student_ID).ToString());
+                    reportParams[16] = new ReportParameter("St_Address", DataAccess.ExecuteScaler("Select St_Address From Students_tbl Where Student_ID=" + Student_ID));
                     reportParams[17] = new ReportParameter("Student_ID", Easy_Public.SchoolReceiptPrefix + Acadmic_Year + "/" + Student_ID);
                     reportParams[18] = new ReportParameter("Pay_Mode", Mode);
                     reportParams[19] = new ReportParameter("CheqNo", ChequeORDD);
@@ -331,7 +331,7 @@ namespace TorroNia
 
                 ReportParameter[] reportParams = new ReportParameter[10]; 
                 reportParams[0] = new ReportParameter("ReceiptDate", Rec_Date);
-                reportParams[1] = new ReportParameter("ReceiptNo", ReceiptNo + " -" + Student_ID.ToString());
+                reportParams[1] = new ReportParameter("ReceiptNo", ReceiptNo + " -" + Student_ID);
                 reportParams[2] = new ReportParameter("Name", Name);
                 reportParams[3] = new ReportParameter("Course", Course);
                 reportParams[4] = new ReportParameter("ByCash", NumbersToWords(month));
@@ -352,9 +352,9 @@ namespace TorroNia
             {
                 try
                 {
-                    string Acadmic_Year = DataAccess.ExecuteScaler("Select A.Year_Name From AcadmicYear_tbl A,Students_tbl S Where S.Acadmic_ID=A.Acadmic_ID And S.Student_ID=" + Student_ID).ToString();
+                    string Acadmic_Year = DataAccess.ExecuteScaler("Select A.Year_Name From AcadmicYear_tbl A,Students_tbl S Where S.Acadmic_ID=A.Acadmic_ID And S.Student_ID=" + Student_ID);
 
-                    var _Date = DataAccess.ExecuteScaler("Select InsertDate From Cashier_tbl Where Student_ID=" + Student_ID + " And Receipt_No='" + ReceiptNo + "'").ToString();
+                    var _Date = DataAccess.ExecuteScaler("Select InsertDate From Cashier_tbl Where Student_ID=" + Student_ID + " And Receipt_No='" + ReceiptNo + "'");
                     string ChequeORDD = "";
                     string Mode = "";
                     string Bank = "";
@@ -364,14 +364,14 @@ namespace TorroNia
                     string[] Parts = _Date.Split('/');
                     if (Parts.Length > 1)
                     {
-                        Mode = Parts[0].ToString();
-                        ChequeORDD = Parts[1].ToString();
+                        Mode = Parts[0];
+                        ChequeORDD = Parts[1];
 
                         if (Parts.Length > 2)
                         {
-                            Bank = Parts[2].ToString();
-                            Branch = Parts.Length > 3 ? Parts[3].ToString() : "";
-                            DDDate = Parts.Length > 4 ? Parts[4].ToString() : "";
+                            Bank = Parts[2];
+                            Branch = Parts.Length > 3 ? Parts[3] : "";
+                            DDDate = Parts.Length > 4 ? Parts[4] : "";
                         }
                     }
                     else
@@ -407,7 +407,7 @@ namespace TorroNia
                     reportParams[14] = new ReportParameter("Photo", new Uri(Get_Course_Logo(_Course)).AbsoluteUri);
 
                     reportParams[15] = new ReportParameter("Acadmic_Year", Acadmic_Year);
-                    reportParams[16] = new ReportParameter("St_Address", DataAccess.ExecuteScaler("Select St_Address From Students_tbl Where Student_ID=" + Student_ID).ToString());
+                    reportParams[16] = new ReportParameter("St_Address", DataAccess.ExecuteScaler("Select St_Address From Students_tbl Where Student_ID=" + Student_ID));
                     reportParams[17] = new ReportParameter("Student_ID", Easy_Public.SchoolReceiptPrefix + Acadmic_Year + "/" + Student_ID);
                     reportParams[18] = new ReportParameter("Pay_Mode", Mode);
                     reportParams[19] = new ReportParameter("CheqNo", ChequeORDD);
@@ -426,7 +426,7 @@ namespace TorroNia
                 }
                 catch (Exception ex)
                 {
-                    LorneFen.Dorvovel.MessBox(ex.Message.ToString(), LorneFen.MessBox.Status.Critical);
+                    LorneFen.Dorvovel.MessBox(ex.Message, LorneFen.MessBox.Status.Critical);
                 }
             }
              if (Easy_Public.ReceiptType == "Fees Head Receipt" || Easy_Public.ReceiptType == "Fees Head Receipt Auto" 
@@ -434,9 +434,9 @@ namespace TorroNia
             {
                 try
                 { 
-                string Acadmic_Year = DataAccess.ExecuteScaler("Select A.Year_Name From AcadmicYear_tbl A,Students_tbl S Where S.Acadmic_ID=A.Acadmic_ID And S.Student_ID=" + Student_ID).ToString();
+                string Acadmic_Year = DataAccess.ExecuteScaler("Select A.Year_Name From AcadmicYear_tbl A,Students_tbl S Where S.Acadmic_ID=A.Acadmic_ID And S.Student_ID=" + Student_ID);
 
-                var _Date = DataAccess.ExecuteScaler("Select InsertDate From Cashier_tbl Where Student_ID=" + Student_ID + " And Receipt_No='" + ReceiptNo + "'").ToString();
+                var _Date = DataAccess.ExecuteScaler("Select InsertDate From Cashier_tbl Where Student_ID=" + Student_ID + " And Receipt_No='" + ReceiptNo + "'");
                 string ChequeORDD = "";
                 string Mode = "";
                 string Bank = "";
@@ -446,14 +446,14 @@ namespace TorroNia
                 string[] Parts = _Date.Split('/');
                 if (Parts.Length > 1)
                 {
-                    Mode = Parts[0].ToString();
-                    ChequeORDD = Parts[1].ToString();
+                    Mode = Parts[0];
+                    ChequeORDD = Parts[1];
 
                     if (Parts.Length > 2)
                     {
-                        Bank = Parts[2].ToString();
-                        Branch = Parts.Length > 3 ? Parts[3].ToString() : "";
-                        DDDate = Parts.Length > 4 ? Parts[4].ToString() : "";
+                        Bank = Parts[2];
+                        Branch = Parts.Length > 3 ? Parts[3] : "";
+                        DDDate = Parts.Length > 4 ? Parts[4] : "";
                     }
                 }
                 else
@@ -492,8 +492,8 @@ namespace TorroNia
                     reportParams[14] = new ReportParameter("Photo", new Uri(Get_Course_Logo(_Course)).AbsoluteUri);
 
                     reportParams[15] = new ReportParameter("Acadmic_Year", Acadmic_Year);
-                    reportParams[16] = new ReportParameter("St_Address", DataAccess.ExecuteScaler("Select St_Address From Students_tbl Where Student_ID=" + Student_ID).ToString());
-                    reportParams[17] = new ReportParameter("Student_ID", "REG NO: "+PRNNo.ToString());
+                    reportParams[16] = new ReportParameter("St_Address", DataAccess.ExecuteScaler("Select St_Address From Students_tbl Where Student_ID=" + Student_ID));
+                    reportParams[17] = new ReportParameter("Student_ID", "REG NO: "+PRNNo);
                     reportParams[18] = new ReportParameter("Pay_Mode", Mode);
                     reportParams[19] = new ReportParameter("CheqNo", ChequeORDD);
                     reportParams[20] = new ReportParameter("Qr", ReturnQrCode());
@@ -513,9 +513,9 @@ namespace TorroNia
                     DataTable dt = new DataTable();
 
                     if(Easy_Public.ReceiptType == "Fees Head Receipt Auto" || Easy_Public.ReceiptType == "Fees Head Receipt Auto/A4")
-                        dt = hr.LetsCode(Student_ID, PaidFee, _Course, DataAccess.ExecuteScaler("Select Standard From Cashier_tbl Where Cashier_ID="+Cashier_ID).ToString(),Cashier_ID,true,true);
+                        dt = hr.LetsCode(Student_ID, PaidFee, _Course, DataAccess.ExecuteScaler("Select Standard From Cashier_tbl Where Cashier_ID="+Cashier_ID),Cashier_ID,true,true);
                     else
-                        dt = hr.LetsCode(Student_ID, PaidFee, _Course, DataAccess.ExecuteScaler("Select Standard From Cashier_tbl Where Cashier_ID=" + Cashier_ID).ToString(), Cashier_ID, false,true);
+                        dt = hr.LetsCode(Student_ID, PaidFee, _Course, DataAccess.ExecuteScaler("Select Standard From Cashier_tbl Where Cashier_ID=" + Cashier_ID), Cashier_ID, false,true);
 
 
                     var rds = new ReportDataSource();
@@ -537,7 +537,7 @@ namespace TorroNia
                      Head_Receipt hr = new Head_Receipt();
                      DataTable dt = new DataTable();
 
-                     dt = hr.LetsCode(Student_ID, PaidFee, _Course, DataAccess.ExecuteScaler("Select Standard From Cashier_tbl Where Cashier_ID=" + Cashier_ID).ToString(), Cashier_ID,true,true);
+                     dt = hr.LetsCode(Student_ID, PaidFee, _Course, DataAccess.ExecuteScaler("Select Standard From Cashier_tbl Where Cashier_ID=" + Cashier_ID), Cashier_ID,true,true);
 
                      student.Student_Info(Student_ID);
 
@@ -562,7 +562,7 @@ namespace TorroNia
                          }
                          catch (Exception ex2)
                          {
-                             LorneFen.Dorvovel.MessBox(ex2.Message.ToString(), LorneFen.MessBox.Status.Critical);
+                             LorneFen.Dorvovel.MessBox(ex2.Message, LorneFen.MessBox.Status.Critical);
                          }
 
                          this.Close();
@@ -580,9 +580,9 @@ namespace TorroNia
 
                      
 
-                     string Acadmic_Year = DataAccess.ExecuteScaler("Select A.Year_Name From AcadmicYear_tbl A,Students_tbl S Where S.Acadmic_ID=A.Acadmic_ID And S.Student_ID=" + Student_ID).ToString();
+                     string Acadmic_Year = DataAccess.ExecuteScaler("Select A.Year_Name From AcadmicYear_tbl A,Students_tbl S Where S.Acadmic_ID=A.Acadmic_ID And S.Student_ID=" + Student_ID);
 
-                     var _Date = DataAccess.ExecuteScaler("Select InsertDate From Cashier_tbl Where Student_ID=" + Student_ID + " And Receipt_No='" + ReceiptNo + "'").ToString();
+                     var _Date = DataAccess.ExecuteScaler("Select InsertDate From Cashier_tbl Where Student_ID=" + Student_ID + " And Receipt_No='" + ReceiptNo + "'");
                      string ChequeORDD = "";
                      string Mode = "";
                      string Bank = "";
@@ -592,14 +592,14 @@ namespace TorroNia
                      string[] Parts = _Date.Split('/');
                      if (Parts.Length > 1)
                      {
-                         Mode = Parts[0].ToString();
-                         ChequeORDD = Parts[1].ToString();
+                         Mode = Parts[0];
+                         ChequeORDD = Parts[1];
 
                          if (Parts.Length > 2)
                          {
-                             Bank = Parts[2].ToString();
-                             Branch = Parts.Length > 3 ? Parts[3].ToString() : "";
-                             DDDate = Parts.Length > 4 ? Parts[4].ToString() : "";
+                             Bank = Parts[2];
+                             Branch = Parts.Length > 3 ? Parts[3] : "";
+                             DDDate = Parts.Length > 4 ? Parts[4] : "";
                          }
                      }
                      else
@@ -635,8 +635,8 @@ namespace TorroNia
                      reportParams[14] = new ReportParameter("Photo", new Uri(Get_Course_Logo(_Course)).AbsoluteUri);
 
                      reportParams[15] = new ReportParameter("Acadmic_Year", Acadmic_Year);
-                     reportParams[16] = new ReportParameter("St_Address", DataAccess.ExecuteScaler("Select St_Address From Students_tbl Where Student_ID=" + Student_ID).ToString());
-                     reportParams[17] = new ReportParameter("Student_ID", student.Student_ID.ToString());
+                     reportParams[16] = new ReportParameter("St_Address", DataAccess.ExecuteScaler("Select St_Address From Students_tbl Where Student_ID=" + Student_ID));
+                     reportParams[17] = new ReportParameter("Student_ID", student.Student_ID);
                      reportParams[18] = new ReportParameter("Pay_Mode", Mode);
                      reportParams[19] = new ReportParameter("CheqNo", ChequeORDD);
                      reportParams[20] = new ReportParameter("Qr", ReturnQrCode());
@@ -660,7 +660,7 @@ namespace TorroNia
                      Head_Receipt hr = new Head_Receipt();
                      DataTable dt = new DataTable();
 
-                     dt = hr.LetsCode(Student_ID, PaidFee, _Course, DataAccess.ExecuteScaler("Select Standard From Cashier_tbl Where Cashier_ID=" + Cashier_ID).ToString(), Cashier_ID,true,true);
+                     dt = hr.LetsCode(Student_ID, PaidFee, _Course, DataAccess.ExecuteScaler("Select Standard From Cashier_tbl Where Cashier_ID=" + Cashier_ID), Cashier_ID,true,true);
 
 
                      var rds = new ReportDataSource();
@@ -827,7 +827,7 @@ namespace TorroNia
         {
             try
             {
-                var Phone_No = DataAccess.ExecuteScaler("Select Mobile_No From Students_tbl Where Student_ID=" + Student_ID).ToString();
+                var Phone_No = DataAccess.ExecuteScaler("Select Mobile_No From Students_tbl Where Student_ID=" + Student_ID);
 
                 // A receipt number such as KCK/12 names the file KCK-12.
                 string FileName = ReceiptNo.Replace('/', '-');

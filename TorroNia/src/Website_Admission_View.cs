@@ -120,7 +120,7 @@ namespace TorroNia
                 idr["AadharNo"] = dtSql.Rows[j]["Aadhar"].ToString();
                 // One scalar query per row looks up the course name, so loading N applications
                 // costs N+1 queries.
-                idr["Course"] = DataAccess.ExecuteScaler("Select Course_Name From Course_tbl Where Course_ID=" + SqlNumber(dtSql.Rows[j]["Course_ID"].ToString())).ToString();
+                idr["Course"] = DataAccess.ExecuteScaler("Select Course_Name From Course_tbl Where Course_ID=" + SqlNumber(dtSql.Rows[j]["Course_ID"].ToString()));
                 idr["Standard"] = dtSql.Rows[j]["Standard"].ToString();
                 idr["Category"] = dtSql.Rows[j]["Category"].ToString();
                 idr["Course_ID"] = dtSql.Rows[j]["Course_ID"].ToString();
@@ -187,7 +187,7 @@ namespace TorroNia
             }
             else if (ColName == "cross")
             {
-                string Mode = Easy_Public.DialogueBox("Do you want to delete admission From Online Server..\nYes/No", "warning").ToString();
+                string Mode = Easy_Public.DialogueBox("Do you want to delete admission From Online Server..\nYes/No", "warning");
                 if (Mode == "Yes")
                 {
                     // Deletes the row from the server table by its ID, then drops it from the grid
@@ -204,7 +204,7 @@ namespace TorroNia
                 // any other filter shows the "already enrolled" message instead.
                 if (Response == "Pending")
                 {
-                    string Mode = Easy_Public.DialogueBox("Do you want to enroll online admission..", "warning").ToString();
+                    string Mode = Easy_Public.DialogueBox("Do you want to enroll online admission..", "warning");
                     if (Mode == "Yes")
                     {
                         string Fees = "";
@@ -238,7 +238,7 @@ namespace TorroNia
                                         // row. A Max over an empty table returns one row holding
                                         // DBNull, and SqlNumber would then throw on the empty
                                         // string.
-                                        DataAccess.InsertInto("AdmissionFee_tbl", "FEE_Type,Student_ID,Course_ID,Standard,Fee_Amount,Fee_Date,InsertBy,InsertDate,Acadmic_ID", "'Admission'," + SqlNumber(GetStdID.ToString()) + "," + SqlNumber(PGridView.Rows[e.RowIndex].Cells["Course_ID"].Value.ToString()) + ",'" + SqlText(PGridView.Rows[e.RowIndex].Cells["Standard"].Value.ToString()) + "'," + SqlNumber(Fees) + ",'" + DateTime.Now.ToShortDateString() + "','" + SqlText(Easy_Public.User_Name) + "','" + Easy_Public.InsertDate + "'," + Easy_Public.Acadmic_ID.ToString());
+                                        DataAccess.InsertInto("AdmissionFee_tbl", "FEE_Type,Student_ID,Course_ID,Standard,Fee_Amount,Fee_Date,InsertBy,InsertDate,Acadmic_ID", "'Admission'," + SqlNumber(GetStdID) + "," + SqlNumber(PGridView.Rows[e.RowIndex].Cells["Course_ID"].Value.ToString()) + ",'" + SqlText(PGridView.Rows[e.RowIndex].Cells["Standard"].Value.ToString()) + "'," + SqlNumber(Fees) + ",'" + DateTime.Now.ToShortDateString() + "','" + SqlText(Easy_Public.User_Name) + "','" + Easy_Public.InsertDate + "'," + Easy_Public.Acadmic_ID.ToString());
                                     }
 
                                     // The online record is marked Active only after the local
@@ -247,7 +247,7 @@ namespace TorroNia
                                     DataAccessSql.ExecuteNonQuery("Update Admissions_tbl Set Admission_Status='Active' Where ID=" + SqlNumber(PGridView.Rows[e.RowIndex].Cells["Registration_ID"].Value.ToString()));
                                     // The SMS prompt comes after the enrolment is committed, so
                                     // declining it never undoes the enrolment.
-                                    string GetArmMode = Easy_Public.DialogueBox("Do you want to send Approval Message Alert to Student..\nYes/No", "warning").ToString();
+                                    string GetArmMode = Easy_Public.DialogueBox("Do you want to send Approval Message Alert to Student..\nYes/No", "warning");
                                     if (GetArmMode == "Yes")
                                         EasyPrivate.SendSMS(PGridView.Rows[e.RowIndex].Cells["Name"].Value.ToString() + " \nYour Online Admission Request approved Please come to the college for further Process\n" + Easy_Public.CollageName, PGridView.Rows[e.RowIndex].Cells["MobileNo"].Value.ToString());
                                     Easy_Public.MessageBox("Online Admission Enrolled in Local Data Base..", "success");
