@@ -523,7 +523,7 @@ namespace TorroNia
                     rds.Value = dt; 
                     reportViewer1.LocalReport.DataSources.Clear();
                     reportViewer1.LocalReport.DataSources.Add(rds);
-                     (this.reportViewer1.LocalReport as Microsoft.Reporting.WinForms.LocalReport).Refresh();
+                     this.reportViewer1.LocalReport.Refresh();
                      reportViewer1.RefreshReport();
                 }
                 catch (Exception ex)
@@ -668,7 +668,7 @@ namespace TorroNia
                      rds.Value = dt;
                      reportViewer1.LocalReport.DataSources.Clear();
                      reportViewer1.LocalReport.DataSources.Add(rds);
-                     (this.reportViewer1.LocalReport as Microsoft.Reporting.WinForms.LocalReport).Refresh();
+                     this.reportViewer1.LocalReport.Refresh();
                      reportViewer1.RefreshReport();
                  }
                  catch (Exception ex)
