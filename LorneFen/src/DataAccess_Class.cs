@@ -636,7 +636,7 @@ namespace LorneFen
                 {
                     for (int i = 0; i < NoOfColumns; i++)
                     {
-                        command.Parameters.AddWithValue("@" + ArrayColumns[i].ToString(), ArrayValues[i].ToString().ToString());
+                        command.Parameters.AddWithValue("@" + ArrayColumns[i].ToString(), ArrayValues[i].ToString());
                     }
                     int Count = command.ExecuteNonQuery();
                     OleDbCommand cmd = new OleDbCommand("SELECT @@IDENTITY", connection);
