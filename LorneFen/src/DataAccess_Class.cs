@@ -64,8 +64,7 @@ namespace LorneFen
                 {
                     command.Parameters.AddWithValue(_ColumnName, _Parameter);
                     connection.Open();
-                    int val = (int)command.ExecuteScalar();
-                    return val;
+                    return (int)command.ExecuteScalar();
                 }
             }
         }
@@ -78,8 +77,7 @@ namespace LorneFen
                     command.Parameters.AddWithValue(_ColumnName1, Stard_Date);
                     command.Parameters.AddWithValue(_ColumnName2, End_Date);
                     connection.Open();
-                    int val = (int)command.ExecuteScalar();
-                    return val;
+                    return (int)command.ExecuteScalar();
                 }
             }
         }
@@ -93,8 +91,7 @@ namespace LorneFen
                     command.Parameters.AddWithValue(_ColumnName2, End_Date);
                     command.Parameters.AddWithValue(_ColumnName3, Velue_Three);
                     connection.Open();
-                    int val = (int)command.ExecuteScalar();
-                    return val;
+                    return (int)command.ExecuteScalar();
                 }
             }
         }
@@ -103,15 +100,12 @@ namespace LorneFen
 
         public int InsertInto(string Table, string Fields, string Values)
         {
-            int max = 0;
-            max = ExecuteNonQuery("Insert Into " + Table + "(" + Fields + ") Values(" + Values + ")");
-            return max;
+            return ExecuteNonQuery("Insert Into " + Table + "(" + Fields + ") Values(" + Values + ")");
         }
 
         public int Update(string Table, string Query, string Where)
         {
-            int max = ExecuteNonQuery("Update " + Table + " Set " + Query + " Where " + Where);
-            return max;
+            return ExecuteNonQuery("Update " + Table + " Set " + Query + " Where " + Where);
         }
 
 

@@ -86,8 +86,7 @@ namespace LorneFen
             string Result = "No";
             using (MessageDialogue md = new MessageDialogue(Message, Status))
             {
-                DialogResult ret = md.ShowDialog();
-                if (ret == DialogResult.Yes)
+                if (md.ShowDialog() == DialogResult.Yes)
                 {
                     Result = "Yes";
                 }
@@ -102,8 +101,7 @@ namespace LorneFen
             DorvovelDialogue md;
             using (md = new DorvovelDialogue(Message, type))
             {
-                DialogResult ret = md.ShowDialog();
-                if (ret == DialogResult.Yes)
+                if (md.ShowDialog() == DialogResult.Yes)
                 {
                     Result = DialogResult.Yes;
                 }

@@ -85,13 +85,12 @@ namespace TorroNia
                                 dr1["Fees_Amount"] = GetFee_Amount(int.Parse(Course_ID), Standard[j]);
                                 SR_tbl.Rows.Add(dr1);
                             }
-                            DataTable SendingTable = SR_tbl;
                             // The file name is the report folder joined directly to "<course name>
                             // <short year>.xlsx", for example "B.COM S.Y.xlsx". CA_Report has to
                             // end in a path separator, or the name is glued onto the folder name.
                             // Each run overwrites only the files whose course and year it produces
                             // again.
-                            Export_To_Excel_Class.ExportToExcel(SendingTable, Easy_Public.CA_Report + GetCourse_Name(int.Parse(Course_ID)) + " " + Get_Standard(Standard[j]) + ".xlsx");
+                            Export_To_Excel_Class.ExportToExcel(SR_tbl, Easy_Public.CA_Report + GetCourse_Name(int.Parse(Course_ID)) + " " + Get_Standard(Standard[j]) + ".xlsx");
                         }
                     }
                     else if (Course_Type == "Post Graduation")
@@ -126,8 +125,7 @@ namespace TorroNia
                                 SR_tbl.Rows.Add(dr1);
                             }
 
-                            DataTable SendingTable = SR_tbl;
-                            Export_To_Excel_Class.ExportToExcel(SendingTable, Easy_Public.CA_Report + GetCourse_Name(int.Parse(Course_ID)) + " " + Get_Standard(Standard[j]) + ".xlsx");
+                            Export_To_Excel_Class.ExportToExcel(SR_tbl, Easy_Public.CA_Report + GetCourse_Name(int.Parse(Course_ID)) + " " + Get_Standard(Standard[j]) + ".xlsx");
                         }
                     }
                     else if (Course_Type == "High School")
@@ -164,8 +162,7 @@ namespace TorroNia
                                 SR_tbl.Rows.Add(dr1);
                             }
 
-                            DataTable SendingTable = SR_tbl;
-                            Export_To_Excel_Class.ExportToExcel(SendingTable, Easy_Public.CA_Report + GetCourse_Name(int.Parse(Course_ID)) + " " + Get_Standard(Standard[j]) + ".xlsx");
+                            Export_To_Excel_Class.ExportToExcel(SR_tbl, Easy_Public.CA_Report + GetCourse_Name(int.Parse(Course_ID)) + " " + Get_Standard(Standard[j]) + ".xlsx");
                         }
                     }
                     else if (Course_Type == "Pharmacy")
@@ -202,8 +199,7 @@ namespace TorroNia
                                 SR_tbl.Rows.Add(dr1);
                             }
 
-                            DataTable SendingTable = SR_tbl;
-                            Export_To_Excel_Class.ExportToExcel(SendingTable, Easy_Public.CA_Report + GetCourse_Name(int.Parse(Course_ID)) + " " + Get_Standard(Standard[j]) + ".xlsx");
+                            Export_To_Excel_Class.ExportToExcel(SR_tbl, Easy_Public.CA_Report + GetCourse_Name(int.Parse(Course_ID)) + " " + Get_Standard(Standard[j]) + ".xlsx");
                         }
                     }
                 }

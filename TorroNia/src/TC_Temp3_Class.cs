@@ -14,9 +14,7 @@ namespace TorroNia
         DataAccess_Class DataAccess = new DataAccess_Class();
         public bool CheckTable(string Table)
         {
-            bool ret = true;
-            ret = DataAccess.TableExists(Table);
-            return ret;
+            return DataAccess.TableExists(Table);
         }
 
         public void Leaving_tbl()
@@ -436,8 +434,7 @@ namespace TorroNia
             string Day = Birth.ToString("dd");
             string Month = Birth.ToString("MM");
             string Year = Birth.ToString("yyyy");
-            string AllAr = Day + Month + Year;
-            return AllAr;
+            return Day + Month + Year;
         }
     }
 }

@@ -735,8 +735,7 @@ namespace TorroNia
 
                     // The words are written from the date read by the exact parse above, so the
                     // current culture does not affect them.
-                    string Birth_doj = DateToText(DateValue, false, true);
-                    PG_Information.Rows[Row_A].Cells["gInformation"].Value = Birth_doj;
+                    PG_Information.Rows[Row_A].Cells["gInformation"].Value = DateToText(DateValue, false, true);
                 }
                 else
                 {

@@ -234,9 +234,7 @@ namespace TorroNia
         /// </summary>
         public void CreateTable()
         {
-            bool MasterSetting_tbl = true;
-            MasterSetting_tbl = DataAccess.TableExists("Master_Setting_tbl");
-            if (MasterSetting_tbl == false)
+            if (DataAccess.TableExists("Master_Setting_tbl") == false)
             {
                 string sqlStr = @"CREATE TABLE Master_Setting_tbl (ID COUNTER PRIMARY KEY, User_ID Number,Edit_Student NVARCHAR(255),Edit_Fees NVARCHAR(255),Otp NVARCHAR, Insert_By NVARCHAR)";
                 DataAccess.ExecuteNonQuery(sqlStr);

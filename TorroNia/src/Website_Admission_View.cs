@@ -187,8 +187,7 @@ namespace TorroNia
             }
             else if (ColName == "cross")
             {
-                string Mode = Easy_Public.DialogueBox("Do you want to delete admission From Online Server..\nYes/No", "warning");
-                if (Mode == "Yes")
+                if (Easy_Public.DialogueBox("Do you want to delete admission From Online Server..\nYes/No", "warning") == "Yes")
                 {
                     // Deletes the row from the server table by its ID, then drops it from the grid
                     // without reloading, so the SrNo values of the remaining rows keep their old
@@ -204,8 +203,7 @@ namespace TorroNia
                 // any other filter shows the "already enrolled" message instead.
                 if (Response == "Pending")
                 {
-                    string Mode = Easy_Public.DialogueBox("Do you want to enroll online admission..", "warning");
-                    if (Mode == "Yes")
+                    if (Easy_Public.DialogueBox("Do you want to enroll online admission..", "warning") == "Yes")
                     {
                         string Fees = "";
                         // The looked-up fee is passed in as the default; the dialog's Fees value,
@@ -247,8 +245,7 @@ namespace TorroNia
                                     DataAccessSql.ExecuteNonQuery("Update Admissions_tbl Set Admission_Status='Active' Where ID=" + SqlNumber(PGridView.Rows[e.RowIndex].Cells["Registration_ID"].Value.ToString()));
                                     // The SMS prompt comes after the enrolment is committed, so
                                     // declining it never undoes the enrolment.
-                                    string GetArmMode = Easy_Public.DialogueBox("Do you want to send Approval Message Alert to Student..\nYes/No", "warning");
-                                    if (GetArmMode == "Yes")
+                                    if (Easy_Public.DialogueBox("Do you want to send Approval Message Alert to Student..\nYes/No", "warning") == "Yes")
                                         EasyPrivate.SendSMS(PGridView.Rows[e.RowIndex].Cells["Name"].Value.ToString() + " \nYour Online Admission Request approved Please come to the college for further Process\n" + Easy_Public.CollageName, PGridView.Rows[e.RowIndex].Cells["MobileNo"].Value.ToString());
                                     Easy_Public.MessageBox("Online Admission Enrolled in Local Data Base..", "success");
                                     // The row is removed last because every step above reads its
