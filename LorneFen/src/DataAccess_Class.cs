@@ -240,13 +240,13 @@ namespace LorneFen
         {
             using (OleDbConnection connection = new OleDbConnection(ConString))
             {
-                string tickets = "";
+                string result = "";
                 using (cmd = new OleDbCommand(Query, connection))
                 {
                     connection.Open();
-                    tickets = Convert.ToString(cmd.ExecuteScalar());
+                    result = Convert.ToString(cmd.ExecuteScalar());
                     connection.Close();
-                    return tickets;
+                    return result;
                 }
 
             }

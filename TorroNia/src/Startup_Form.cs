@@ -77,8 +77,8 @@ namespace TorroNia
             // several can be open at once.
             if (Easy_Public.IsAdmin)
             {
-                Fee_Collection students = new Fee_Collection();
-                students.Show();
+                Fee_Collection feeCollection = new Fee_Collection();
+                feeCollection.Show();
             }
             else
                 Easy_Public.MessageBox("You don't have permission..", "warning");
@@ -198,8 +198,8 @@ namespace TorroNia
         {
             if (Easy_Public.IsAdmin)
             {
-                Fee_Collection students = new Fee_Collection();
-                students.Show();
+                Fee_Collection feeCollection = new Fee_Collection();
+                feeCollection.Show();
             }
             else
                 Easy_Public.MessageBox("You don't have permission..", "warning");
@@ -219,16 +219,16 @@ namespace TorroNia
             {
                 if (Easy_Public.IsAdmin)
                 {
-                    Fee_Collection students = new Fee_Collection();
-                    students.Show();
+                    Fee_Collection feeCollection = new Fee_Collection();
+                    feeCollection.Show();
                 }
             }
             else if (e.Control && e.KeyCode == Keys.C)
             {
                 if (Easy_Public.IsAdmin)
                 {
-                    Fee_Collection students = new Fee_Collection();
-                    students.Show();
+                    Fee_Collection feeCollection = new Fee_Collection();
+                    feeCollection.Show();
                 }
             }
         }

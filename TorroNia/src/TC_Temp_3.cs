@@ -666,10 +666,10 @@ namespace TorroNia
         private void PG_Information_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
 
-            int Row_B = 0;
-            int Row_A = 0;
-            int Row_Ledv = 0;
-            int Row_Leav = 0;
+            int Row_Birth = 0;
+            int Row_BirthWords = 0;
+            int Row_Admission = 0;
+            int Row_Leaving = 0;
             string dateFormat = "dd/MM/yyyy";
 
             // High School layout: index 17 is birth date in figures, 18 is birth date in words, 20
@@ -677,21 +677,21 @@ namespace TorroNia
             // above these, so each index is two lower.
             if (student.Course_Type == "High School")
             {
-                Row_B = 17;
-                Row_A = 18;
-                Row_Ledv = 20;
-                Row_Leav = 22;
+                Row_Birth = 17;
+                Row_BirthWords = 18;
+                Row_Admission = 20;
+                Row_Leaving = 22;
             }
             else
             {
-                Row_B = 15;
-                Row_A = 16;
-                Row_Ledv = 18;
-                Row_Leav = 20;
+                Row_Birth = 15;
+                Row_BirthWords = 16;
+                Row_Admission = 18;
+                Row_Leaving = 20;
             }
 
 
-            if (PG_Information.CurrentCell != null && PG_Information.CurrentCell.RowIndex == Row_Ledv)
+            if (PG_Information.CurrentCell != null && PG_Information.CurrentCell.RowIndex == Row_Admission)
             {
 
                 DateTime DateValue;
@@ -699,48 +699,48 @@ namespace TorroNia
                 // Only the exact dd/MM/yyyy form is accepted, read with the invariant culture.
                 // Text that fails is replaced with today's date so the row always holds a
                 // parseable date.
-                bool isValid = DateTime.TryParseExact(PG_Information.Rows[Row_Ledv].Cells["gInformation"].Value.ToString(), dateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateValue);
+                bool isValid = DateTime.TryParseExact(PG_Information.Rows[Row_Admission].Cells["gInformation"].Value.ToString(), dateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateValue);
                 if (!isValid)
                 {
                     Dorvovel.Alert("String is not a valid date.", Form_Alert.enmType.Warning);
-                    PG_Information.Rows[Row_Ledv].Cells["gInformation"].Value = DateTime.Now.ToString("dd/MM/yyyy");
+                    PG_Information.Rows[Row_Admission].Cells["gInformation"].Value = DateTime.Now.ToString("dd/MM/yyyy");
                 }
 
             }
 
-            if (PG_Information.CurrentCell != null && PG_Information.CurrentCell.RowIndex == Row_Leav)
+            if (PG_Information.CurrentCell != null && PG_Information.CurrentCell.RowIndex == Row_Leaving)
             {
 
                 DateTime DateValue;
 
-                bool isValid = DateTime.TryParseExact(PG_Information.Rows[Row_Leav].Cells["gInformation"].Value.ToString(), dateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateValue);
+                bool isValid = DateTime.TryParseExact(PG_Information.Rows[Row_Leaving].Cells["gInformation"].Value.ToString(), dateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateValue);
                 if (!isValid)
                 {
                     Dorvovel.Alert("String is not a valid date.", Form_Alert.enmType.Warning);
-                    PG_Information.Rows[Row_Leav].Cells["gInformation"].Value = DateTime.Now.ToString("dd/MM/yyyy");
+                    PG_Information.Rows[Row_Leaving].Cells["gInformation"].Value = DateTime.Now.ToString("dd/MM/yyyy");
                 }
 
             }
 
             // A valid birth date also rewrites the in-words row. This keeps the figure and the
             // words in step after a manual edit.
-            if (PG_Information.CurrentCell != null && PG_Information.CurrentCell.RowIndex == Row_B)
+            if (PG_Information.CurrentCell != null && PG_Information.CurrentCell.RowIndex == Row_Birth)
             {
 
                 DateTime DateValue;
 
-                bool isValid = DateTime.TryParseExact(PG_Information.Rows[Row_B].Cells["gInformation"].Value.ToString(), dateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateValue);
+                bool isValid = DateTime.TryParseExact(PG_Information.Rows[Row_Birth].Cells["gInformation"].Value.ToString(), dateFormat, CultureInfo.InvariantCulture, DateTimeStyles.None, out DateValue);
                 if (isValid)
                 {
 
                     // The words are written from the date read by the exact parse above, so the
                     // current culture does not affect them.
-                    PG_Information.Rows[Row_A].Cells["gInformation"].Value = DateToText(DateValue, false, true);
+                    PG_Information.Rows[Row_BirthWords].Cells["gInformation"].Value = DateToText(DateValue, false, true);
                 }
                 else
                 {
                     Dorvovel.Alert("String is not a valid date.", Form_Alert.enmType.Warning);
-                    PG_Information.Rows[Row_B].Cells["gInformation"].Value = DateTime.Now.ToString("dd/MM/yyyy");
+                    PG_Information.Rows[Row_Birth].Cells["gInformation"].Value = DateTime.Now.ToString("dd/MM/yyyy");
                 }
 
             }

@@ -55,12 +55,12 @@ namespace TorroNia
         public string ReturnQrCode()
         {
              string Qr_Code = Properties.Settings.Default.Qr;
-            string Convert_ID = "";
-            if (Qr_Code == "PRN") Convert_ID = Convert.ToBase64String(Easy_Public.QrByteReturn(PRNNo));
-            else if (Qr_Code == "ID") Convert_ID = Convert.ToBase64String(Easy_Public.QrByteReturn(Student_ID));
-            else if(Qr_Code=="Name") Convert_ID = Convert.ToBase64String(Easy_Public.QrByteReturn(this.Name));
-            else if (Qr_Code == "Receipt") Convert_ID = Convert.ToBase64String(Easy_Public.QrByteReturn(ReceiptNo));
-            return Convert_ID;
+            string Qr_Base64 = "";
+            if (Qr_Code == "PRN") Qr_Base64 = Convert.ToBase64String(Easy_Public.QrByteReturn(PRNNo));
+            else if (Qr_Code == "ID") Qr_Base64 = Convert.ToBase64String(Easy_Public.QrByteReturn(Student_ID));
+            else if(Qr_Code=="Name") Qr_Base64 = Convert.ToBase64String(Easy_Public.QrByteReturn(this.Name));
+            else if (Qr_Code == "Receipt") Qr_Base64 = Convert.ToBase64String(Easy_Public.QrByteReturn(ReceiptNo));
+            return Qr_Base64;
         }
         private void ViewReceipt_Load(object sender, EventArgs e)
         {
@@ -73,14 +73,14 @@ namespace TorroNia
 
                 reportViewer1.LocalReport.ReportPath = exe + @"\RDLC Reports\Printed_Receipt.rdlc";
 
-                int month = int.Parse(PaidFee.ToString("00"));
+                int rupees = int.Parse(PaidFee.ToString("00"));
 
                 ReportParameter[] reportParams = new ReportParameter[15]; 
                 reportParams[0] = new ReportParameter("ReceiptDate", Rec_Date);
                 reportParams[1] = new ReportParameter("ReceiptNo", ReceiptNo);
                 reportParams[2] = new ReportParameter("Name", Name);
                 reportParams[3] = new ReportParameter("Course", Course);
-                reportParams[4] = new ReportParameter("ByCash", NumbersToWords(month));
+                reportParams[4] = new ReportParameter("ByCash", NumbersToWords(rupees));
                 reportParams[5] = new ReportParameter("Amount", PaidFee.ToString("N"));
                 reportParams[6] = new ReportParameter("Heading", Heading);
                 reportParams[7] = new ReportParameter("ReceiptBy", Easy_Public.User_Name);
@@ -108,14 +108,14 @@ namespace TorroNia
 
                 reportViewer1.LocalReport.ReportPath = exe + @"\RDLC Reports\Receipt.rdlc";
 
-                int month = int.Parse(PaidFee.ToString("00"));
+                int rupees = int.Parse(PaidFee.ToString("00"));
 
                 ReportParameter[] reportParams = new ReportParameter[10]; 
                 reportParams[0] = new ReportParameter("ReceiptDate", Rec_Date);
                 reportParams[1] = new ReportParameter("ReceiptNo", ReceiptNo+" -"+Student_ID);
                 reportParams[2] = new ReportParameter("Name", Name);
                 reportParams[3] = new ReportParameter("Course", Course);
-                reportParams[4] = new ReportParameter("ByCash", NumbersToWords(month));
+                reportParams[4] = new ReportParameter("ByCash", NumbersToWords(rupees));
                 reportParams[5] = new ReportParameter("Amount", PaidFee.ToString("N"));
                 reportParams[6] = new ReportParameter("Heading", Heading);
                 reportParams[7] = new ReportParameter("ReceiptBy", Easy_Public.User_Name + " / " + Payment_Type);
@@ -135,14 +135,14 @@ namespace TorroNia
 
                 reportViewer1.LocalReport.ReportPath = exe + @"\RDLC Reports\Full_Receipt.rdlc";
 
-                int month = int.Parse(PaidFee.ToString("00"));
+                int rupees = int.Parse(PaidFee.ToString("00"));
 
                 ReportParameter[] reportParams = new ReportParameter[14]; 
                 reportParams[0] = new ReportParameter("ReceiptDate", Rec_Date);
                 reportParams[1] = new ReportParameter("ReceiptNo", ReceiptNo);
                 reportParams[2] = new ReportParameter("Name", Name);
                 reportParams[3] = new ReportParameter("Course", Course);
-                reportParams[4] = new ReportParameter("ByCash", NumbersToWords(month));
+                reportParams[4] = new ReportParameter("ByCash", NumbersToWords(rupees));
                 reportParams[5] = new ReportParameter("Amount", PaidFee.ToString("N"));
                 reportParams[6] = new ReportParameter("Heading", Heading);
                 reportParams[7] = new ReportParameter("ReceiptBy", Easy_Public.User_Name);
@@ -201,14 +201,14 @@ namespace TorroNia
 
                 reportViewer1.LocalReport.ReportPath = exe + @"\RDLC Reports\Printed_Receipt2.rdlc";
 
-                int month = int.Parse(PaidFee.ToString("00"));
+                int rupees = int.Parse(PaidFee.ToString("00"));
 
                 ReportParameter[] reportParams = new ReportParameter[23];
                 reportParams[0] = new ReportParameter("ReceiptDate", Rec_Date);
                 reportParams[1] = new ReportParameter("ReceiptNo", ReceiptNo);
                 reportParams[2] = new ReportParameter("Name", Name);
                 reportParams[3] = new ReportParameter("Course", Course);
-                reportParams[4] = new ReportParameter("ByCash", NumbersToWords(month));
+                reportParams[4] = new ReportParameter("ByCash", NumbersToWords(rupees));
                 reportParams[5] = new ReportParameter("Amount", PaidFee.ToString("N"));
                 reportParams[6] = new ReportParameter("Heading", Heading);
                 reportParams[7] = new ReportParameter("ReceiptBy", _Heading);
@@ -276,14 +276,14 @@ namespace TorroNia
 
                     reportViewer1.LocalReport.ReportPath = exe + @"\RDLC Reports\MultiCollege_Receipt.rdlc";
 
-                    int month = int.Parse(PaidFee.ToString("00"));
+                    int rupees = int.Parse(PaidFee.ToString("00"));
 
                     ReportParameter[] reportParams = new ReportParameter[23];
                     reportParams[0] = new ReportParameter("ReceiptDate", Rec_Date);
                     reportParams[1] = new ReportParameter("ReceiptNo", ReceiptNo);
                     reportParams[2] = new ReportParameter("Name", Name);
                     reportParams[3] = new ReportParameter("Course", Course);
-                    reportParams[4] = new ReportParameter("ByCash", NumbersToWords(month));
+                    reportParams[4] = new ReportParameter("ByCash", NumbersToWords(rupees));
                     reportParams[5] = new ReportParameter("Amount", PaidFee.ToString("N"));
                     reportParams[6] = new ReportParameter("Heading", Soceity);
                     reportParams[7] = new ReportParameter("ReceiptBy", Heading);
@@ -327,14 +327,14 @@ namespace TorroNia
 
                 reportViewer1.LocalReport.ReportPath = exe + @"\RDLC Reports\Dot_SirMirezo Receipt.rdlc";
 
-                int month = int.Parse(PaidFee.ToString("00"));
+                int rupees = int.Parse(PaidFee.ToString("00"));
 
                 ReportParameter[] reportParams = new ReportParameter[10]; 
                 reportParams[0] = new ReportParameter("ReceiptDate", Rec_Date);
                 reportParams[1] = new ReportParameter("ReceiptNo", ReceiptNo + " -" + Student_ID);
                 reportParams[2] = new ReportParameter("Name", Name);
                 reportParams[3] = new ReportParameter("Course", Course);
-                reportParams[4] = new ReportParameter("ByCash", NumbersToWords(month));
+                reportParams[4] = new ReportParameter("ByCash", NumbersToWords(rupees));
                 reportParams[5] = new ReportParameter("Amount", PaidFee.ToString("N"));
                 reportParams[6] = new ReportParameter("Heading", Heading);
                 reportParams[7] = new ReportParameter("ReceiptBy", Easy_Public.User_Name + " / " + Payment_Type);
@@ -384,14 +384,14 @@ namespace TorroNia
 
                     reportViewer1.LocalReport.ReportPath = exe + @"\RDLC Reports\QrReciept.rdlc";
 
-                    int month = int.Parse(PaidFee.ToString("00"));
+                    int rupees = int.Parse(PaidFee.ToString("00"));
 
                     ReportParameter[] reportParams = new ReportParameter[24];
                     reportParams[0] = new ReportParameter("ReceiptDate", Rec_Date);
                     reportParams[1] = new ReportParameter("ReceiptNo", ReceiptNo);
                     reportParams[2] = new ReportParameter("Name", Name);
                     reportParams[3] = new ReportParameter("Course", Course);
-                    reportParams[4] = new ReportParameter("ByCash", NumbersToWords(month));
+                    reportParams[4] = new ReportParameter("ByCash", NumbersToWords(rupees));
                     reportParams[5] = new ReportParameter("Amount", PaidFee.ToString("N"));
                     reportParams[6] = new ReportParameter("Heading", Soceity);
                     reportParams[7] = new ReportParameter("ReceiptBy", Heading);
@@ -469,14 +469,14 @@ namespace TorroNia
                 else
                     reportViewer1.LocalReport.ReportPath = exe + @"\RDLC Reports\Fees Heads Receipt.rdlc";
 
-                int month = int.Parse(PaidFee.ToString("00"));
+                int rupees = int.Parse(PaidFee.ToString("00"));
 
                     ReportParameter[] reportParams = new ReportParameter[24];
                     reportParams[0] = new ReportParameter("ReceiptDate", Rec_Date);
                     reportParams[1] = new ReportParameter("ReceiptNo", ReceiptNo);
                     reportParams[2] = new ReportParameter("Name", Name);
                     reportParams[3] = new ReportParameter("Course", Course);
-                    reportParams[4] = new ReportParameter("ByCash", NumbersToWords(month));
+                    reportParams[4] = new ReportParameter("ByCash", NumbersToWords(rupees));
                     reportParams[5] = new ReportParameter("Amount", PaidFee.ToString("N"));
                     reportParams[6] = new ReportParameter("Heading", Soceity);
                     reportParams[7] = new ReportParameter("ReceiptBy", Heading);
@@ -541,15 +541,15 @@ namespace TorroNia
 
                      student.Student_Info(Student_ID);
 
-                int month = 0; string Fees_Type = "";
+                int rupees = 0; string Fees_Type = "";
                 string Fees_Group = "";
                      try
                      {
-                      month = int.Parse(PaidFee.ToString("00"));
+                      rupees = int.Parse(PaidFee.ToString("00"));
                          Fees_Type = DataAccess.ExecuteScaler("Select Category From Fees_Sub_Category_tbl Where Category_ID=" + student.Category_ID);
                          Fees_Group = DataAccess.ExecuteScaler("Select Group_Name From Fees_Group_tbl Where FGroup_ID=" + student.FGroup_ID);
                          Receipt_MST.Create_Receipt(College_Name, Address, Soceity,
-                            dt, Rec_Date, ReceiptNo, Student_ID, Name, Course, Fees_Type, Fees_Group, Payment_Type, NumbersToWords(month));
+                            dt, Rec_Date, ReceiptNo, Student_ID, Name, Course, Fees_Type, Fees_Group, Payment_Type, NumbersToWords(rupees));
 
                          this.Close();
                      }
@@ -558,7 +558,7 @@ namespace TorroNia
                          try
                          {
                              Receipt_MST.Create_Receipt(College_Name, Address, Soceity,
-                                dt, Rec_Date, ReceiptNo, Student_ID, Name, Course, Fees_Type, Fees_Group, Payment_Type, NumbersToWords(month));
+                                dt, Rec_Date, ReceiptNo, Student_ID, Name, Course, Fees_Type, Fees_Group, Payment_Type, NumbersToWords(rupees));
                          }
                          catch (Exception ex2)
                          {
@@ -612,14 +612,14 @@ namespace TorroNia
 
                      reportViewer1.LocalReport.ReportPath = exe + @"\RDLC Reports\Melvirix Receipt.rdlc";
 
-                     int month = int.Parse(PaidFee.ToString("00"));
+                     int rupees = int.Parse(PaidFee.ToString("00"));
 
                      ReportParameter[] reportParams = new ReportParameter[26];
                      reportParams[0] = new ReportParameter("ReceiptDate", Rec_Date);
                      reportParams[1] = new ReportParameter("ReceiptNo", ReceiptNo);
                      reportParams[2] = new ReportParameter("Name", Name);
                      reportParams[3] = new ReportParameter("Course", Course);
-                     reportParams[4] = new ReportParameter("ByCash", NumbersToWords(month));
+                     reportParams[4] = new ReportParameter("ByCash", NumbersToWords(rupees));
                      reportParams[5] = new ReportParameter("Amount", PaidFee.ToString("N"));
                      reportParams[6] = new ReportParameter("Heading", Soceity);
                      reportParams[7] = new ReportParameter("ReceiptBy", Heading);

@@ -31,9 +31,9 @@ namespace TorroNia
             if (Mode == "Single")
             {
                 // The rows of one result are built as List_Results builds a class's, from the header's own course, standard, year and exam.
-                DataTable _R = DataAccess.GetTable_Parameters("Select Course_ID,Standard,Acadmic_ID,Exams_ID From Results_tbl Where ID=@ID", Result_ID);
+                DataTable header = DataAccess.GetTable_Parameters("Select Course_ID,Standard,Acadmic_ID,Exams_ID From Results_tbl Where ID=@ID", Result_ID);
                 using (List_Results _List = new List_Results())
-                    Data = _List.List_Results123(_R.Rows[0]["Course_ID"].ToString(), _R.Rows[0]["Standard"].ToString(), _R.Rows[0]["Acadmic_ID"].ToString(), _R.Rows[0]["Exams_ID"].ToString());
+                    Data = _List.List_Results123(header.Rows[0]["Course_ID"].ToString(), header.Rows[0]["Standard"].ToString(), header.Rows[0]["Acadmic_ID"].ToString(), header.Rows[0]["Exams_ID"].ToString());
                 Data.DefaultView.RowFilter = "Result_ID='" + Result_ID + "'";
                 Data = Data.DefaultView.ToTable();
             }
@@ -68,11 +68,11 @@ namespace TorroNia
         /// </summary>
         public DataTable Summary(DataTable Rows)
         {
-            DataTable _S = new DataTable();
-            foreach (string c in new[] { "SrNo", "RollNo", "Name" }) _S.Columns.Add(c);
+            DataTable summary = new DataTable();
+            foreach (string c in new[] { "SrNo", "RollNo", "Name" }) summary.Columns.Add(c);
             foreach (DataRow dr in Rows.Rows)
-                if (!_S.Columns.Contains(dr["Sub_Code"].ToString())) _S.Columns.Add(dr["Sub_Code"].ToString());
-            foreach (string c in new[] { "Max", "Obtained", "Percentage", "Result", "Grade" }) _S.Columns.Add(c);
+                if (!summary.Columns.Contains(dr["Sub_Code"].ToString())) summary.Columns.Add(dr["Sub_Code"].ToString());
+            foreach (string c in new[] { "Max", "Obtained", "Percentage", "Result", "Grade" }) summary.Columns.Add(c);
 
             Dictionary<string, DataRow> Student = new Dictionary<string, DataRow>();
             foreach (DataRow dr in Rows.Rows)
@@ -80,15 +80,15 @@ namespace TorroNia
                 DataRow _Row;
                 if (!Student.TryGetValue(dr["Result_ID"].ToString(), out _Row))
                 {
-                    _Row = _S.NewRow();
-                    _Row["SrNo"] = (_S.Rows.Count + 1).ToString();
+                    _Row = summary.NewRow();
+                    _Row["SrNo"] = (summary.Rows.Count + 1).ToString();
                     foreach (string c in new[] { "RollNo", "Name", "Max", "Obtained", "Percentage", "Result", "Grade" }) _Row[c] = dr[c];
-                    _S.Rows.Add(_Row);
+                    summary.Rows.Add(_Row);
                     Student.Add(dr["Result_ID"].ToString(), _Row);
                 }
                 _Row[dr["Sub_Code"].ToString()] = dr["Obt"];
             }
-            return _S;
+            return summary;
         }
     }
 }
