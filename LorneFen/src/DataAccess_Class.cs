@@ -386,11 +386,11 @@ namespace LorneFen
 
             //Calculate Digit Groups
             digitGroups[0] = inputNo % 1000; // First 3 digits
-            digitGroups[1] = inputNo / 1000; //Last 2 digits
-            digitGroups[2] = inputNo / 100000; // digits 7 to 9
+            digitGroups[1] = inputNo / 1000; // 4th digit up
+            digitGroups[2] = inputNo / 100000; // 6th digit up
             digitGroups[1] = digitGroups[1] - 100 * digitGroups[2]; // 4th and 5th digits
-            digitGroups[3] = inputNo / 10000000; // 8th digit
-            digitGroups[2] = digitGroups[2] - 100 * digitGroups[3]; //7th digit
+            digitGroups[3] = inputNo / 10000000; // 8th digit up
+            digitGroups[2] = digitGroups[2] - 100 * digitGroups[3]; // 6th and 7th digits
 
             //get last digit group no
 
@@ -465,11 +465,11 @@ namespace LorneFen
 
             //Calculate Digit Groups
             digitGroups[0] = inputNo % 1000; // First 3 digits
-            digitGroups[1] = inputNo / 1000; //Last 2 digits
-            digitGroups[2] = inputNo / 100000; // digits 7 to 9
+            digitGroups[1] = inputNo / 1000; // 4th digit up
+            digitGroups[2] = inputNo / 100000; // 6th digit up
             digitGroups[1] = digitGroups[1] - 100 * digitGroups[2]; // 4th and 5th digits
-            digitGroups[3] = inputNo / 10000000; // 8th digit
-            digitGroups[2] = digitGroups[2] - 100 * digitGroups[3]; //7th digit
+            digitGroups[3] = inputNo / 10000000; // 8th digit up
+            digitGroups[2] = digitGroups[2] - 100 * digitGroups[3]; // 6th and 7th digits
 
             //get last digit group no
 

@@ -7,7 +7,7 @@ namespace TorroNia
     {
         public static void Admissions_To_CA()
         {
-            // Nothing is read or written unless the dialog's result renders as "Yes".
+            // Nothing is read or written unless the dialog's result is "Yes".
             if(Easy_Public.DialogueBox("Do you want to Sync C.A Report ..", "warning")=="Yes")
             {
                 // The folder is created up front so the exports below can write into it.

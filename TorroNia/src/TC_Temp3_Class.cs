@@ -120,7 +120,7 @@ namespace TorroNia
         }
 
         /// <summary>
-        /// Expects dt to hold the senior grid, with at least 29 rows and the value of each row in
+        /// Expects dt to hold the senior grid, with at least 28 rows and the value of each row in
         /// column 3. When isNew is false, CertNo and Leaving_ID identify the row to overwrite and a
         /// new number is not drawn.
         /// </summary>

@@ -181,8 +181,8 @@ namespace TorroNia
         public void UG_Leaving_Certificate()
         {
 
-            // Taking the Date part drops the time part. The birth date is parsed only once, with
-            // the current culture.
+            // Taking the Date part drops the time part. The birth date is parsed with the current
+            // culture.
             string Birth_doj = DateToText(DateTime.Parse(student.Birth_Date).Date, false, true);
 
             PG_Information.Rows.Clear();
