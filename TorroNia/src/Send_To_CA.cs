@@ -43,7 +43,7 @@ namespace TorroNia
                         Standard[0] = "1ST Year";
                         Standard[1] = "2nd Year";
                         Standard[2] = "3rd Year";
-                        for (int j = 0; j < 3; j++)
+                        for (int j = 0; j < Standard.Length; j++)
                         {
                             DataTable SR_tbl = new DataTable();
 
@@ -98,7 +98,7 @@ namespace TorroNia
                         string[] Standard = new string[2];
                         Standard[0] = "1ST Year";
                         Standard[1] = "2nd Year";
-                        for (int j = 0; j < 2; j++)
+                        for (int j = 0; j < Standard.Length; j++)
                         {
                             DataTable SR_tbl = new DataTable();
 
@@ -135,7 +135,7 @@ namespace TorroNia
                         string[] Standard = new string[2];
                         Standard[0] = "11th";
                         Standard[1] = "12th";
-                        for (int j = 0; j < 2; j++)
+                        for (int j = 0; j < Standard.Length; j++)
                         {
                             DataTable SR_tbl = new DataTable();
 
@@ -172,7 +172,7 @@ namespace TorroNia
                         string[] Standard = new string[2];
                         Standard[0] = "1ST Year";
                         Standard[1] = "2nd Year";
-                        for (int j = 0; j < 2; j++)
+                        for (int j = 0; j < Standard.Length; j++)
                         {
                             DataTable SR_tbl = new DataTable();
 
