@@ -46,7 +46,8 @@ namespace TorroNia.Tests
         }
 
         /// <summary>Adds a user in Staff Management and gives the role and the course in its User Rights.</summary>
-        int New_User(string login, string role, int course)
+        /// <summary>A new staff user with the role's rights on the course; an earlier role is saved first, with student editing.</summary>
+        int New_User(string login, string role, int course, string earlierRole = null)
         {
             Staff_Management staff = new Staff_Management();
             using (Host(staff))
@@ -60,15 +61,19 @@ namespace TorroNia.Tests
                 int user = int.Parse(DataAccess.ExecuteScaler("Select User_ID From Users_tbl Where Login_ID='" + login + "'"));
                 Assert.Contains(user, ((DataTable)Find<DataGridView>(staff, "PGridView").DataSource).Rows.Cast<DataRow>().Select(r => (int)r["User_ID"]));
 
-                Dialogs.Click(staff, "btnRights");
-                User_Rights rights = (User_Rights)Find<Panel>(staff, "PanelBody").Controls[0];
-                Find<ComboBox>(rights, "cmboUser").SelectedValue = user;
-                Handler(rights, "btnSearch_Click");
-                ((RadioButton)rights.Controls.Find(role == "Librarian" ? "RadioLibrary" : "Radio" + role, true)[0]).Checked = true;
-                foreach (DataGridViewRow row in Find<DataGridView>(rights, "PGridView").Rows)
-                    row.Cells[2].Value = row.Cells["Course_ID"].Value.ToString() == course.ToString();
-                Dialogs.Close<LorneFen.MessageB>();
-                Dialogs.Click(rights, "btnSave");
+                foreach (string saved in new[] { earlierRole, role }.Where(r => r != null))
+                {
+                    Dialogs.Click(staff, "btnRights");
+                    User_Rights rights = (User_Rights)Find<Panel>(staff, "PanelBody").Controls[0];
+                    Find<ComboBox>(rights, "cmboUser").SelectedValue = user;
+                    Handler(rights, "btnSearch_Click");
+                    ((RadioButton)rights.Controls.Find(saved == "Librarian" ? "RadioLibrary" : "Radio" + saved, true)[0]).Checked = true;
+                    if (saved == earlierRole) Find<CheckBox>(rights, "CheckSt").Checked = true;
+                    foreach (DataGridViewRow row in Find<DataGridView>(rights, "PGridView").Rows)
+                        row.Cells[2].Value = row.Cells["Course_ID"].Value.ToString() == course.ToString();
+                    Dialogs.Close<LorneFen.MessageB>();
+                    Dialogs.Click(rights, "btnSave");
+                }
                 return user;
             }
         }
@@ -85,9 +90,11 @@ namespace TorroNia.Tests
         {
             int course = New_Course("Graduation");
             string login = "lib-" + Guid.NewGuid().ToString("N").Substring(0, 6);
-            int user = New_User(login, "Librarian", course);
+            // Saved first as a clerk who may edit students, then as a librarian, who keeps no edit rights.
+            int user = New_User(login, "Librarian", course, "Clerk");
             Assert.Equal("Librarian", DataAccess.ExecuteScaler("Select Rights From Rights_tbl Where User_ID=" + user + " And Course_ID=" + course));
             Assert.Equal("1", DataAccess.ExecuteScaler("Select Count(*) From Rights_tbl Where User_ID=" + user));
+            Assert.Equal("0", DataAccess.ExecuteScaler("Select Count(*) From Master_Setting_tbl Where User_ID=" + user));
             try
             {
                 Log_In_As(login, "pw-" + login);
