@@ -84,7 +84,7 @@ namespace TorroNia
 
             PdfPTable leftTable = new PdfPTable(PGridView.ColumnCount);
             leftTable.WidthPercentage = 100;
-            leftTable.HorizontalAlignment = 0;
+            leftTable.HorizontalAlignment = Element.ALIGN_LEFT;
             leftTable.DefaultCell.Border = 0;
             paragraph.Add(leftTable);
             foreach (DataGridViewColumn column in PGridView.Columns)

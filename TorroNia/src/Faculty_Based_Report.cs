@@ -157,7 +157,7 @@ namespace TorroNia
             // The PDF table has one column per grid column, including the hidden Course_ID.
             PdfPTable StudentTable = new PdfPTable(PGridView.ColumnCount);
             StudentTable.WidthPercentage = 100;
-            StudentTable.HorizontalAlignment = 0;
+            StudentTable.HorizontalAlignment = Element.ALIGN_LEFT;
             StudentTable.DefaultCell.Border = iTextSharp.text.Rectangle.NO_BORDER;
             ppp.Add(StudentTable);
 

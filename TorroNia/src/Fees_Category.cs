@@ -222,7 +222,7 @@ namespace TorroNia
             title.AddCell(PDFClass.UnderLineCell("Fees Category List."));
             PdfPTable table = new PdfPTable(PGridView.ColumnCount);
             table.WidthPercentage = 100;
-            table.HorizontalAlignment = 0;
+            table.HorizontalAlignment = Element.ALIGN_LEFT;
             table.DefaultCell.Border = 0;
             foreach (DataGridViewColumn column in PGridView.Columns)
             {

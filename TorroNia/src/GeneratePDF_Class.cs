@@ -31,7 +31,7 @@ namespace TorroNia
             PdfPCell cell = new PdfPCell(Bmp);
             cell.Colspan = 3;
             cell.Border = 0;
-            cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            cell.HorizontalAlignment = Element.ALIGN_LEFT;
             // The left padding shifts the left-aligned photo into the page.
             cell.PaddingLeft = 50f;
 
@@ -263,7 +263,7 @@ namespace TorroNia
             PdfPCell p1Cell = new PdfPCell(p5);
             p1Cell.ExtraParagraphSpace = 1f;
             p1Cell.Colspan = 2;
-            p1Cell.HorizontalAlignment = 1; //0=Left, 1=Centre, 2=Right
+            p1Cell.HorizontalAlignment = Element.ALIGN_CENTER;
             // A border value of 2 is Rectangle.BOTTOM, so only a rule under the header is drawn.
             p1Cell.Border = 2;
             headertable.AddCell(p1Cell);
@@ -276,7 +276,7 @@ namespace TorroNia
             PdfPCell cellDname = new PdfPCell(new Paragraph(cDname)
             { SpacingBefore = 12.0f });
             cellDname.Colspan = 3;
-            cellDname.HorizontalAlignment = 1; //0=Left, 1=Centre, 2=Right
+            cellDname.HorizontalAlignment = Element.ALIGN_CENTER;
             cellDname.Border = 0;
 
             return cellDname;
@@ -289,7 +289,7 @@ namespace TorroNia
             PdfPCell cellDname = new PdfPCell(new Paragraph(cDname)
             { SpacingBefore = 8.0f });
             cellDname.Colspan = 3;
-            cellDname.HorizontalAlignment = 1; //0=Left, 1=Centre, 2=Right
+            cellDname.HorizontalAlignment = Element.ALIGN_CENTER;
             cellDname.Border = 0;
 
             return cellDname;
@@ -311,7 +311,7 @@ namespace TorroNia
             p.Add(c2);
             PdfPCell pCell = new PdfPCell(p);
             pCell.Colspan = 3;
-            pCell.HorizontalAlignment = 2; //0=Left, 1=Centre, 2=Right
+            pCell.HorizontalAlignment = Element.ALIGN_RIGHT;
             pCell.Border = 0;
             return pCell;
         }
@@ -330,7 +330,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             return p31Cell;
@@ -347,7 +347,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             return p31Cell;
@@ -364,7 +364,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             return p31Cell;
@@ -381,7 +381,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             return p31Cell;
@@ -399,7 +399,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             return p31Cell;
@@ -416,7 +416,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             return p31Cell;
@@ -433,7 +433,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             return p31Cell;
@@ -450,7 +450,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             return p31Cell;
@@ -468,7 +468,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             return p31Cell;
@@ -485,7 +485,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             return p31Cell;
@@ -502,7 +502,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             return p31Cell;
@@ -521,7 +521,7 @@ namespace TorroNia
             p31Cell.Colspan = 2;
             // Right alignment puts the fee amounts against the right edge. The left padding only
             // matters if the text wraps.
-            p31Cell.HorizontalAlignment = 2; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_RIGHT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             return p31Cell;
@@ -539,7 +539,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 2; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_RIGHT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             return p31Cell;
@@ -556,7 +556,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 2; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_RIGHT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             return p31Cell;
@@ -569,7 +569,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 50.0f;
             return p31Cell;
@@ -584,7 +584,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 50.0f;
             return p31Cell;
@@ -598,7 +598,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 2; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_RIGHT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             return p31Cell;
@@ -612,7 +612,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 2; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_RIGHT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 25.0f;
             return p31Cell;
@@ -625,7 +625,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 2; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_RIGHT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 25.0f;
             return p31Cell;
@@ -649,7 +649,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 3;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             return p31Cell;
@@ -667,7 +667,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 3;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             return p31Cell;
@@ -697,7 +697,7 @@ namespace TorroNia
             PdfPCell cExpTab = new PdfPCell(ExpTab);
             cExpTab.ExtraParagraphSpace = 1f;
             cExpTab.Colspan = 3;
-            cExpTab.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            cExpTab.HorizontalAlignment = Element.ALIGN_LEFT;
             cExpTab.Border = 0;
             cExpTab.PaddingLeft = 40.0f;
             cExpTab.PaddingTop = 20.0f;
@@ -730,7 +730,7 @@ namespace TorroNia
             PdfPCell cExpTab = new PdfPCell(ExpTab);
             cExpTab.ExtraParagraphSpace = 1f;
             cExpTab.Colspan = 3;
-            cExpTab.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            cExpTab.HorizontalAlignment = Element.ALIGN_LEFT;
             cExpTab.Border = 0;
             cExpTab.PaddingLeft = 40.0f;
             cExpTab.PaddingTop = 20.0f;
@@ -794,7 +794,7 @@ namespace TorroNia
             PdfPCell p1Cell = new PdfPCell(p5);
             p1Cell.ExtraParagraphSpace = 1f;
             p1Cell.Colspan = 2;
-            p1Cell.HorizontalAlignment = 1; //0=Left, 1=Centre, 2=Right
+            p1Cell.HorizontalAlignment = Element.ALIGN_CENTER;
             p1Cell.Border = 2;
             headertable.AddCell(p1Cell);
             return headertable;
@@ -812,7 +812,7 @@ namespace TorroNia
             p.Add(c2);
             PdfPCell pCell = new PdfPCell(p);
             pCell.Colspan = 0;
-            pCell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            pCell.HorizontalAlignment = Element.ALIGN_LEFT;
             pCell.Border = 0;
             pCell.PaddingTop = 15f;
             pCell.PaddingLeft = 40.0f;
@@ -831,7 +831,7 @@ namespace TorroNia
             p.Add(c2);
             PdfPCell pCell = new PdfPCell(p);
             pCell.Colspan = 3;
-            pCell.HorizontalAlignment = 2; //0=Left, 1=Centre, 2=Right
+            pCell.HorizontalAlignment = Element.ALIGN_RIGHT;
             pCell.Border = 0;
             pCell.PaddingTop = 15f;
             pCell.PaddingLeft = 1.0f;
@@ -851,7 +851,7 @@ namespace TorroNia
             p.Add(c2);
             PdfPCell pCell = new PdfPCell(p);
             pCell.Colspan = 1;
-            pCell.HorizontalAlignment = 2; //0=Left, 1=Centre, 2=Right
+            pCell.HorizontalAlignment = Element.ALIGN_RIGHT;
             pCell.Border = 0;
             pCell.PaddingTop = 15f;
             return pCell;
@@ -869,7 +869,7 @@ namespace TorroNia
             p21.Add(c31);
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             p31Cell.PaddingTop = 15f;
@@ -886,7 +886,7 @@ namespace TorroNia
             p21.Add(c31);
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             p31Cell.PaddingTop = 15f;
@@ -904,7 +904,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             p31Cell.PaddingTop = 15f;
@@ -923,7 +923,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             p31Cell.PaddingTop = 15f;
@@ -941,7 +941,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             p31Cell.PaddingTop = 15f;
@@ -959,7 +959,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             p31Cell.PaddingTop = 15f;
@@ -977,7 +977,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             p31Cell.PaddingTop = 15f;
@@ -995,7 +995,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             p31Cell.PaddingTop = 15f;
@@ -1014,7 +1014,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             p31Cell.PaddingTop = 15f;
@@ -1033,7 +1033,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             p31Cell.PaddingTop = 15f;
@@ -1051,7 +1051,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             p31Cell.PaddingTop = 15f;
@@ -1071,7 +1071,7 @@ namespace TorroNia
             PdfPCell p31Cell = new PdfPCell(p21);
             p31Cell.ExtraParagraphSpace = 1f;
             p31Cell.Colspan = 2;
-            p31Cell.HorizontalAlignment = 0; //0=Left, 1=Centre, 2=Right
+            p31Cell.HorizontalAlignment = Element.ALIGN_LEFT;
             p31Cell.Border = 0;
             p31Cell.PaddingLeft = 40.0f;
             p31Cell.PaddingTop = 15f;
@@ -1162,7 +1162,7 @@ namespace TorroNia
             PdfPCell p1Cell = new PdfPCell(p5);
             p1Cell.ExtraParagraphSpace = 1f;
             p1Cell.Colspan = 2;
-            p1Cell.HorizontalAlignment = 1; //0=Left, 1=Centre, 2=Right
+            p1Cell.HorizontalAlignment = Element.ALIGN_CENTER;
             p1Cell.Border = 2;
             headertable.AddCell(p1Cell);
             return headertable;
