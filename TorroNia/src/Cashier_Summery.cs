@@ -58,8 +58,9 @@ namespace TorroNia
             string Search = SqlText(txtSearch.Text);
             // Each keystroke runs this query. It returns at most 20 rows, newest first, matching
             // the text anywhere in the name, receipt number or PRN number. An empty box matches
-            // every row.
-            dt = DataAccess.GetTableData("Select Top 20 C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate as Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID And(S.Name Like '%" + Search + "%' or C.Receipt_No Like '%" + Search + "%' Or S.PRN_No Like '%" + Search + "%') Order By C.CASHIER_ID Desc");
+            // every row; a user other than the super admin sees only the rows entered under his name.
+            string ByUser = Easy_Public.IsSuperAdmin ? "" : " And C.InsertBy='" + SqlText(Easy_Public.User_Name) + "'";
+            dt = DataAccess.GetTableData("Select Top 20 C.Cashier_ID,C.Student_ID,S.Name,S.Father_Name,CR.Course_Code,C.Standard,S.PRN_No,S.Mobile_No,C.Receipt_No,C.FEE_Name,C.Amount,C.Receipt_Date,C.InsertBy,C.InsertDate as Payment_Mode From Cashier_tbl C,Students_tbl S,Course_tbl CR Where C.Student_ID=S.Student_ID And C.Course_ID=CR.Course_ID" + ByUser + " And(S.Name Like '%" + Search + "%' or C.Receipt_No Like '%" + Search + "%' Or S.PRN_No Like '%" + Search + "%') Order By C.CASHIER_ID Desc");
             PGridView.DataSource = dt;
 
             PGridView.Columns["Cashier_ID"].Visible = false;
@@ -121,8 +122,8 @@ namespace TorroNia
                             }
                             else
                             {
-                                this.EditReceipt();
-                                LorneFen.Dorvovel.Alert("Fees Edited..", LorneFen.Form_Alert.enmType.Success);
+                                if (this.EditReceipt())
+                                    LorneFen.Dorvovel.Alert("Fees Edited..", LorneFen.Form_Alert.enmType.Success);
                             }
                         }
                     }
@@ -154,9 +155,9 @@ namespace TorroNia
         }
         /// <summary>
         /// Updates the amount of the row at RowIndex. The behaviour depends on Fees_Type, which is
-        /// read from the database and not from the grid.
+        /// read from the database and not from the grid. Returns false when nothing was saved.
         /// </summary>
-        public void EditReceipt()
+        public bool EditReceipt()
         {
             string CashierID = PGridView.Rows[RowIndex].Cells["Cashier_ID"].Value.ToString();
             string FeesType = DataAccess.ExecuteScaler("Select Fees_Type From Cashier_tbl Where Cashier_ID="+CashierID);
@@ -172,14 +173,16 @@ namespace TorroNia
             }
             else if (FeesType == "Exam Fees")
             {
-                // Exam fee receipts are left unchanged here, although the grid cell already shows
-                // the new amount.
+                // Exam fee receipts are left unchanged, so the grid gets the stored amount back.
                 Easy_Public.MessageBox("Exam Fees not Editable, Delete This Transection..", "warning");
+                ((DataRowView)PGridView.Rows[RowIndex].DataBoundItem).Row["Amount"] = DataAccess.ExecuteScaler("Select Amount From Cashier_tbl Where Cashier_ID=" + CashierID);
+                return false;
             }
             else
             {
                 DataAccess.Update("Cashier_tbl", "Amount=" + Amounts.ToString(), "Cashier_ID=" + CashierID.ToString());
             }
+            return true;
         }
         /// <summary>
         /// Opens a receipt dialog for the row at RowIndex, with a title chosen by Fees_Type.

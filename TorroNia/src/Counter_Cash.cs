@@ -176,6 +176,7 @@ namespace TorroNia
             else if (feeEntryType == "Exam Fees")
             {
                 Easy_Public.MessageBox("Exam Fees not Editable, Delete This Transection..", "warning");
+                ((DataRowView)PGridView.Rows[RowIndex].DataBoundItem).Row["Amount"] = DataAccess.ExecuteScaler("Select Amount From Cashier_tbl Where Cashier_ID=" + cashierId);
             }
             else
             {

@@ -143,7 +143,8 @@ namespace TorroNia.Tests
         [Fact]
         public void Counter_Cash_Totals_Cash_And_Other_Modes_Own_Rows_Or_All()
         {
-            Fee_Collection form = Open_Fees(NewStudent(out _));
+            string id = NewStudent(out _);
+            Fee_Collection form = Open_Fees(id);
             Collect(form, "Admission", "1000");
             Collect(form, "Other Fees", "300", "Online");
             string user = Easy_Public.User_Name;
@@ -167,6 +168,7 @@ namespace TorroNia.Tests
                 Easy_Public.User_Name = user;
                 Easy_Public.IsSuperAdmin = true;
             }
+            Collect(form, "Exam Fees", "40");
             Form all = Host(new Counter_Cash());
             string today = DateTime.Now.ToShortDateString();
             // Every mode that is not cash counts as card, among the students' receipts of the day.
@@ -176,6 +178,14 @@ namespace TorroNia.Tests
             Assert.True(other >= 300 && cash >= 1090);
             Assert.Equal("Cash Payment Rs." + cash.ToString("N"), Find<Label>(all, "lblCash").Text);
             Assert.Equal("Card Payment Rs." + other.ToString("N"), Find<Label>(all, "lblCard").Text);
+
+            // An exam fee's amount is not edited, and the grid gets the stored amount back.
+            string examId = Cell("Select Cashier_ID From Cashier_tbl Where Student_ID=@ID And Fees_Type='Exam Fees'", id);
+            DataGridViewRow exam = Find<DataGridView>(all, "PGridView").Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Cashier_ID"].Value.ToString() == examId);
+            Answer(1);
+            Dialogs.Close<LorneFen.MessageB>();
+            exam.Cells["Amount"].Value = 90;
+            Assert.Equal("40", exam.Cells["Amount"].Value.ToString());
             all.Close();
             form.Close();
         }
@@ -249,18 +259,30 @@ namespace TorroNia.Tests
         [Fact]
         public void Cancel_Receipt_Removes_Its_Rows_Logs_It_And_Needs_The_Right()
         {
-            string id = NewStudent(out _);
+            string id = NewStudent(out string name);
             Fee_Collection form = Open_Fees(id);
             Collect(form, "Admission", "2500");
-            form.Close();
             string cashierId = Cell("Select Cashier_ID From Cashier_tbl Where Student_ID=@ID", id);
             string receiptNo = Cell("Select Receipt_No From Cashier_tbl Where Student_ID=@ID", id);
+            Collect(form, "Exam Fees", "800");
+            form.Close();
+            string examId = Cell("Select Cashier_ID From Cashier_tbl Where Student_ID=@ID And Fees_Type='Exam Fees'", id);
             Cashier_Summery summery = new Cashier_Summery();
             Form host = Host(summery);
             DataGridView grid = Find<DataGridView>(summery, "PGridView");
-            int row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["Cashier_ID"].Value.ToString() == cashierId).Index;
+            Func<string, DataGridViewRow> rowOf = cashier => grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Cells["Cashier_ID"].Value.ToString() == cashier);
+            int row = rowOf(cashierId).Index;
             int cross = grid.Columns["cross"].Index;
             string text = null;
+
+            // An exam fee's amount is not edited: the grid gets the stored amount back, with no success alert.
+            Answer(1);
+            Dialogs.Close<LorneFen.MessageB>(t => text = t);
+            rowOf(examId).Cells["Amount"].Value = 900;
+            Assert.Contains("Exam Fees not Editable", text);
+            Assert.Equal("800", rowOf(examId).Cells["Amount"].Value.ToString());
+            Assert.Equal("800", Cell("Select Amount From Cashier_tbl Where Cashier_ID=@C", examId));
+            Assert.DoesNotContain(Application.OpenForms.OfType<LorneFen.Form_Alert>(), a => a.Controls.Find("lblMessage", true)[0].Text == "Fees Edited..");
             try
             {
                 Easy_Public.IsEdit_Fee = false;
@@ -282,6 +304,22 @@ namespace TorroNia.Tests
             Assert.Equal("2500", Cell("Select Amount From Cancel_Receipts Where Receipt_No=@R", receiptNo));
             Assert.Equal(Easy_Public.Acadmic_ID.ToString(), Cell("Select Acadmic_ID From Cancel_Receipts Where Receipt_No=@R", receiptNo));
             Assert.Equal("Cash", Cell("Select Payment_Mode From Cancel_Receipts Where Receipt_No=@R", receiptNo));
+
+            // Another user's search lists only his own receipts.
+            string user = Easy_Public.User_Name;
+            try
+            {
+                Easy_Public.User_Name = "Cashier Two";
+                Easy_Public.IsSuperAdmin = false;
+                Find<Control>(summery, "txtSearch").Text = name;
+                Call(summery, "txtSearch_OnValueChanged");
+                Assert.Null(rowOf(examId));
+            }
+            finally
+            {
+                Easy_Public.User_Name = user;
+                Easy_Public.IsSuperAdmin = true;
+            }
             host.Close();
         }
 
