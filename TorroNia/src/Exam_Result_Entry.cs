@@ -17,7 +17,8 @@ namespace TorroNia
         DataAccess_Class DataAccess = new DataAccess_Class();
         DataTable Exams_DT;
         DataTable Student_DT;
-        string Result_ID = "";
+        // The Results_tbl ID of the loaded student; "0", when none is loaded, matches no row.
+        string Result_ID = "0";
         string Acadmic_Year_ID = "";
         int Exam_ID = 0;
         bool Flag = false;
@@ -244,6 +245,7 @@ namespace TorroNia
             if (Insert_Detials)
                 Insert_Result_Details(Result_ID);
 
+            RESULT = "PASS";
             double Max = 0; double Min = 0;
             double Obt = 0;
             double Per = 0; double Min_Per = 0;int count = 0;
@@ -331,6 +333,7 @@ namespace TorroNia
             }
             else
             {
+                Result_ID = "0";
                 label5.Text = "--";
                 PGResult.DataSource = null;
             }
@@ -385,6 +388,11 @@ namespace TorroNia
 
         private void label10_Click(object sender, EventArgs e)
         {
+            if (Student_DT == null || Student_DT.Rows.Count == 0)
+            {
+                LorneFen.Dorvovel.Alert("Please Select Student First . .", LorneFen.Form_Alert.enmType.Warning);
+                return;
+            }
             if (LorneFen.Dorvovel.DialogueBox("Do you want Delete Result ?", "warning").ToString() == "Yes")
             {
                 DataAccess.ExecuteNonQuery("Delete From Results_tbl Where Student_ID=" + Student_DT.Rows[0]["Student_ID"].ToString() + " And Course_ID=" + cmboCourseCode.SelectedValue.ToString() + " And Standard='" + Escape_Text(cmboStandard.Text) + "' And Exams_ID=" + Exam_ID);

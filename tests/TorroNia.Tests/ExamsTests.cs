@@ -147,12 +147,21 @@ namespace TorroNia.Tests
             using (home)
             using (Exam_Result_Entry entry = Entry(module, exam))
             {
+                // Delete Result before any student is looked up (a Yes is ready, should it ask).
+                Dialogs.Answer<MessageDialogue>(d => Dialogs.Click(d, "btnYes"));
+                Raise(Find<Label>(entry, "label10"), "OnClick", EventArgs.Empty);
+                Assert.Equal("Please Select Student First . .", Alert());
+
                 Marks(entry, "EXD");
                 Type(entry, "txtStudentID", "EXDB");
                 DataGridView grid = Find<DataGridView>(entry, "PGResult");
+                Action<string> delete = code =>
+                {
+                    grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Sub_Code"].Value.ToString() == code).Selected = true;
+                    Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete));
+                };
                 Assert.Equal("110 / Result FAIL", Find<Label>(entry, "label5").Text);
-                grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["Sub_Code"].Value.ToString() == "EXD2").Selected = true;
-                Raise(grid, "OnKeyDown", new KeyEventArgs(Keys.Delete));
+                delete("EXD2");
                 Assert.Equal(new[] { "100 90 90.00 O PASS " + Year }, Result("EXDB", exam));
                 Assert.Equal("90 / Result PASS", Find<Label>(entry, "label5").Text);
 
@@ -162,6 +171,22 @@ namespace TorroNia.Tests
                 Assert.Empty(Result("EXDB", exam));
                 Assert.Equal("0", DataAccess.ExecuteScaler("Select Count(ID) From Res_Details_tbl Where Result_ID=" + resultId));
                 Assert.Single(Result("EXDA", exam));
+
+                // Deleting for a student with no result, after one with a result, keeps that one's marks.
+                Type(entry, "txtStudentID", "EXDA");
+                Type(entry, "txtStudentID", "EXDB");
+                Dialogs.Answer<MessageDialogue>(d => Dialogs.Click(d, "btnYes"));
+                Raise(Find<Label>(entry, "label10"), "OnClick", EventArgs.Empty);
+                Assert.Equal("2", DataAccess.ExecuteScaler("Select Count(D.ID) From Res_Details_tbl D,Results_tbl R,Students_tbl S Where D.Result_ID=R.ID And R.Student_ID=S.Student_ID And S.PRN_No='EXDA'"));
+
+                // A delete that leaves a failing mark, then one that leaves passing marks only.
+                Mark(entry, "EXD1", "EXDB", "90");
+                Mark(entry, "EXD2", "EXDB", "20");
+                Type(entry, "txtStudentID", "EXDB");
+                delete("EXD1");
+                Type(entry, "txtStudentID", "EXDA");
+                delete("EXD2");
+                Assert.Equal(new[] { "100 80 80.00 O PASS " + Year }, Result("EXDA", exam));
             }
         }
 
