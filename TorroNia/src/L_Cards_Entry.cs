@@ -330,7 +330,8 @@ namespace TorroNia
 
                 if (ColumnName == "view")
                 {
-                    dt = Lib_Access.Member_Info(MR_GridView.Rows[e.RowIndex].Cells["Card_No"].Value.ToString());
+                    // A local table, so the members list in dt stays for the export.
+                    DataTable dt = Lib_Access.Member_Info(MR_GridView.Rows[e.RowIndex].Cells["Card_No"].Value.ToString());
                     if (dt.Rows.Count > 0)
                     {
                         txtCardNo.Text = dt.Rows[0]["Card_No"].ToString();

@@ -80,7 +80,7 @@ namespace TorroNia.Tests
         static string[] Rows(DataTable t, string column = "Name") { return t.Rows.Cast<DataRow>().Select(r => r[column].ToString()).ToArray(); }
 
         /// <summary>Answers the next save dialog (Mono's file dialog window) with the path.</summary>
-        static void SaveAs(string path)
+        internal static void SaveAs(string path)
         {
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (o, e) =>

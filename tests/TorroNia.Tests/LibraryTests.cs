@@ -270,7 +270,7 @@ namespace TorroNia.Tests
         {
             Library();
             string group = Unique("Class ");
-            string card = Member(group);
+            string card = Member(group), second = Member(group);
             Assert.Equal(group, Scalar("Select g.Group_Name From L_Members_tbl m,L_Groups_tbl g Where m.Group_ID=g.Group_ID And m.Card_No=@C", card));
 
             L_Cards_Entry cards = Open(new L_Cards_Entry());
@@ -282,6 +282,11 @@ namespace TorroNia.Tests
             Call(cards, "MR_GridView_CellClick", new DataGridViewCellEventArgs(grid.Columns["view"].Index, 0));
             Assert.Equal("Paithan", Find<Control>(cards, "txtVillage").Text);
             Assert.Equal("Aurangabad", Find<Control>(cards, "txtDistric").Text);
+            // The export after a view still holds the group's list.
+            string file = Path.Combine(AppFixture.Folder, "members " + card + ".xlsx");
+            AdmissionsTests.SaveAs(file);
+            Dialogs.Click(cards, "btnExport");
+            Assert.Equal(new[] { card, second }, MiniExcelLibs.MiniExcel.Query(file, useHeaderRow: true).Cast<System.Collections.Generic.IDictionary<string, object>>().Select(x => x["Card_No"].ToString()));
             Dialogs.Click(cards, "btnSave");
             DataRow row = DataAccess.GetTable_Parameters("Select g.Group_Name,m.City,m.Distr From L_Members_tbl m,L_Groups_tbl g Where m.Group_ID=g.Group_ID And m.Card_No=@C", card).Rows[0];
             Assert.Equal(new object[] { group, "Paithan", "Aurangabad" }, row.ItemArray);
