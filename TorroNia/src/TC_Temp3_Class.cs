@@ -212,7 +212,8 @@ namespace TorroNia
             RP[48] = new ReportParameter("ID_Array", ID[18]);
 
             string[] Adhar = new string[12];
-            Adhar = GetChar(dt.Rows[0][3].ToString(), 12);
+            // The senior grid has no UID row, so the number is read from the student's record.
+            Adhar = GetChar(DataAccess.GetTable_Parameters("Select Aadhar_No From Students_tbl Where Student_ID=@ID", Student_ID).Rows[0][0].ToString(), 12);
 
             RP[49] = new ReportParameter("Adhar_Array", Adhar[0]);
             RP[50] = new ReportParameter("Adhar_Array", Adhar[1]);

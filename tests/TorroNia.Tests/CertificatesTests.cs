@@ -207,7 +207,10 @@ namespace TorroNia.Tests
                     Assert.Equal("ORIGINAL", rows.Rows[0]["Cert_Type"]);
                     Assert.Equal(certNo, rows.Rows[0]["Cert_No"]);
                     string pdf = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Desktop), "Students Leaving Certificate", "Tara Temp.pdf");
-                    Assert.Contains("Certificate_Type = DUPLICATE", PdfText(File.ReadAllBytes(pdf)));
+                    string printed = PdfText(File.ReadAllBytes(pdf));
+                    Assert.Contains("Certificate_Type = DUPLICATE", printed);
+                    // The UID boxes hold the student's Aadhaar number, 123456789012.
+                    Assert.Contains("Adhar_Array = 9", printed);
 
                     // A duplicate asked for a student with no original, after another student was
                     // loaded, leaves nothing to save.
