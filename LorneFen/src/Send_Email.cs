@@ -27,7 +27,7 @@ namespace LorneFen
         /// Sends from the configured sender; AttachmentPath ("" for none) is attached.
         /// </summary>
         public Send_Email(string AttachmentPath)
-            : this(Setting("SmtpUser", "ceo@mail.example"), Setting("SmtpPassword", "<SMTP_PASSWORD>"))
+            : this(Setting("SmtpUser", "ceo@mail.example"), Setting("SmtpPassword", null))
         {
             txtAttachment.Text = AttachmentPath;
         }

@@ -50,7 +50,7 @@ namespace TorroNia
         public static string Naac = "Accredited";
         public static string BottomH = "Affiliated to Dr.Babasaheb Ambedkar Marathwada University ,Aurangabad.";
         public static string AdminEmail = "office@mail.example";
-        public static string AdminPassword = "<SMTP_PASSWORD>";
+        public static string AdminPassword = System.Configuration.ConfigurationManager.AppSettings["SmtpPassword"];
         public static string Logo = Path.Combine(Application.StartupPath, "logo.png");
         public static string Banner = Path.Combine(Application.StartupPath, "Banner.png");
         public static string PhotoSavePath = Path.Combine("Contoso Campus", "Students Photo");
@@ -247,7 +247,7 @@ namespace TorroNia
             // These assignments change the shared AdminEmail and AdminPassword for the whole
             // application, not just for this send.
             AdminEmail = "ceo@mail.example";
-            AdminPassword = "<SMTP_PASSWORD>";
+            AdminPassword = System.Configuration.ConfigurationManager.AppSettings["SmtpPassword"];
             string Sender_Email_ID = AdminEmail;
             string Sender_Email_Password = AdminPassword;
             string EmailIDTo = To_Email_ID;
