@@ -312,7 +312,6 @@ namespace TorroNia.Tests
                 Easy_Public.User_Name = "Cashier Two";
                 Easy_Public.IsSuperAdmin = false;
                 Find<Control>(summery, "txtSearch").Text = name;
-                Call(summery, "txtSearch_OnValueChanged");
                 Assert.Null(rowOf(examId));
             }
             finally
